@@ -1,7 +1,4 @@
-using System.Data.SqlClient;
-using System.Windows.Forms;
 
-using CSSControls;
 
 namespace BelvaVia
 {

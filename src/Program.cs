@@ -1,4 +1,3 @@
-using BelvaVia.Forms;
 using System;
 using System.Windows.Forms;
 

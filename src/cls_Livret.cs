@@ -27,7 +27,7 @@ namespace BelvaVia
             // Starts every field as an empty string instead of null, so unset options read as "".
             msADCNUM = msStudName = msFontSize = msQuit = msRemarks = "";
         }
-        public string AdcNumber
+        public string sADCNUM
         {
             get { return msADCNUM; }
             set { msADCNUM = value; }
@@ -322,12 +322,12 @@ namespace BelvaVia
             this.msStudName_FS = msADCNUM = msStudName = this.msADNUMB = msAvr_00 = msAvr_01 = msAvr_02 = msAvr_03 = msAvr_04 = msAvr_05 = msAvr_06 = msAvr_07 = msAvr_08 = msAvr_09 = msAvr_10 = msAvr_11 = msAvr_12 = msAvr_13 = msAvr_14 = msAvr_15 = msAvr_16 = msAvr_17 = msAvr_18 = msAvr_19 = msAvr_20 = msAvr_21 = msAvr_C00 = msAvr_C01 = msAvr_C02 = msAvr_C03 = msAvr_C04 = msAvr_C05 = msAvr_C06 = msAvr_C07 = msAvr_C08 = msAvr_C09 = msAvr_C10 = msAvr_C11 = msAvr_C12 = msAvr_C13 = msAvr_C14 = msAvr_C15 = msAvr_C16 = msAvr_C17 = msAvr_C18 = msAvr_C19 = msAvr_C20 = msAvr_C21 = msBorderNone_T = msBorderNone_B = msHidden00 = msHidden01 = msHidden02 = msADSHAM = msQUIT = "";
         }
 
-        public string AdmissionNumber
+        public string sADNUMB
         {
             get { return msADNUMB; }
             set { msADNUMB = value; }
         }
-        public string AdcNumber
+        public string sADCNUM
         {
             get { return msADCNUM; }
             set { msADCNUM = value; }
@@ -343,236 +343,236 @@ namespace BelvaVia
             set { msStudName_FS = value; }
         }
         #region "AVR"
-        public string Average00
+        public string sAvr_00
         {
             get { return msAvr_00; }
             set { msAvr_00 = value; }
         }
-        public string Average01
+        public string sAvr_01
         {
             get { return msAvr_01; }
             set { msAvr_01 = value; }
         }
-        public string Average02
+        public string sAvr_02
         {
             get { return msAvr_02; }
             set { msAvr_02 = value; }
         }
-        public string Average03
+        public string sAvr_03
         {
             get { return msAvr_03; }
             set { msAvr_03 = value; }
         }
-        public string Average04
+        public string sAvr_04
         {
             get { return msAvr_04; }
             set { msAvr_04 = value; }
         }
-        public string Average05
+        public string sAvr_05
         {
             get { return msAvr_05; }
             set { msAvr_05 = value; }
         }
-        public string Average06
+        public string sAvr_06
         {
             get { return msAvr_06; }
             set { msAvr_06 = value; }
         }
 
-        public string Average07
+        public string sAvr_07
         {
             get { return msAvr_07; }
             set { msAvr_07 = value; }
         }
 
-        public string Average08
+        public string sAvr_08
         {
             get { return msAvr_08; }
             set { msAvr_08 = value; }
         }
 
-        public string Average09
+        public string sAvr_09
         {
             get { return msAvr_09; }
             set { msAvr_09 = value; }
         }
-        public string Average10
+        public string sAvr_10
         {
             get { return msAvr_10; }
             set { msAvr_10 = value; }
         }
-        public string Average11
+        public string sAvr_11
         {
             get { return msAvr_11; }
             set { msAvr_11 = value; }
         }
-        public string Average12
+        public string sAvr_12
         {
             get { return msAvr_12; }
             set { msAvr_12 = value; }
         }
-        public string Average13
+        public string sAvr_13
         {
             get { return msAvr_13; }
             set { msAvr_13 = value; }
         }
-        public string Average14
+        public string sAvr_14
         {
             get { return msAvr_14; }
             set { msAvr_14 = value; }
         }
-        public string Average15
+        public string sAvr_15
         {
             get { return msAvr_15; }
             set { msAvr_15 = value; }
         }
-        public string Average16
+        public string sAvr_16
         {
             get { return msAvr_16; }
             set { msAvr_16 = value; }
         }
 
-        public string Average17
+        public string sAvr_17
         {
             get { return msAvr_17; }
             set { msAvr_17 = value; }
         }
 
-        public string Average18
+        public string sAvr_18
         {
             get { return msAvr_18; }
             set { msAvr_18 = value; }
         }
 
-        public string Average19
+        public string sAvr_19
         {
             get { return msAvr_19; }
             set { msAvr_19 = value; }
         }
-        public string Average20
+        public string sAvr_20
         {
             get { return msAvr_20; }
             set { msAvr_20 = value; }
         }
-        public string Average21
+        public string sAvr_21
         {
             get { return msAvr_21; }
             set { msAvr_21 = value; }
         }
         #endregion
         #region "AVRC"
-        public string CombinedAverage00
+        public string sAvr_C00
         {
             get { return msAvr_C00; }
             set { msAvr_C00 = value; }
         }
-        public string CombinedAverage01
+        public string sAvr_C01
         {
             get { return msAvr_C01; }
             set { msAvr_C01 = value; }
         }
-        public string CombinedAverage02
+        public string sAvr_C02
         {
             get { return msAvr_C02; }
             set { msAvr_C02 = value; }
         }
-        public string CombinedAverage03
+        public string sAvr_C03
         {
             get { return msAvr_C03; }
             set { msAvr_C03 = value; }
         }
-        public string CombinedAverage04
+        public string sAvr_C04
         {
             get { return msAvr_C04; }
             set { msAvr_C04 = value; }
         }
-        public string CombinedAverage05
+        public string sAvr_C05
         {
             get { return msAvr_C05; }
             set { msAvr_C05 = value; }
         }
-        public string CombinedAverage06
+        public string sAvr_C06
         {
             get { return msAvr_C06; }
             set { msAvr_C06 = value; }
         }
 
-        public string CombinedAverage07
+        public string sAvr_C07
         {
             get { return msAvr_C07; }
             set { msAvr_C07 = value; }
         }
 
-        public string CombinedAverage08
+        public string sAvr_C08
         {
             get { return msAvr_C08; }
             set { msAvr_C08 = value; }
         }
 
-        public string CombinedAverage09
+        public string sAvr_C09
         {
             get { return msAvr_C09; }
             set { msAvr_C09 = value; }
         }
-        public string CombinedAverage10
+        public string sAvr_C10
         {
             get { return msAvr_C10; }
             set { msAvr_C10 = value; }
         }
-        public string CombinedAverage11
+        public string sAvr_C11
         {
             get { return msAvr_C11; }
             set { msAvr_C11 = value; }
         }
-        public string CombinedAverage12
+        public string sAvr_C12
         {
             get { return msAvr_C12; }
             set { msAvr_C12 = value; }
         }
-        public string CombinedAverage13
+        public string sAvr_C13
         {
             get { return msAvr_C13; }
             set { msAvr_C13 = value; }
         }
-        public string CombinedAverage14
+        public string sAvr_C14
         {
             get { return msAvr_C14; }
             set { msAvr_C14 = value; }
         }
-        public string CombinedAverage15
+        public string sAvr_C15
         {
             get { return msAvr_C15; }
             set { msAvr_C15 = value; }
         }
-        public string CombinedAverage16
+        public string sAvr_C16
         {
             get { return msAvr_C16; }
             set { msAvr_C16 = value; }
         }
 
-        public string CombinedAverage17
+        public string sAvr_C17
         {
             get { return msAvr_C17; }
             set { msAvr_C17 = value; }
         }
 
-        public string CombinedAverage18
+        public string sAvr_C18
         {
             get { return msAvr_C18; }
             set { msAvr_C18 = value; }
         }
 
-        public string CombinedAverage19
+        public string sAvr_C19
         {
             get { return msAvr_C19; }
             set { msAvr_C19 = value; }
         }
-        public string CombinedAverage20
+        public string sAvr_C20
         {
             get { return msAvr_C20; }
             set { msAvr_C20 = value; }
         }
-        public string CombinedAverage21
+        public string sAvr_C21
         {
             get { return msAvr_C21; }
             set { msAvr_C21 = value; }
@@ -624,7 +624,7 @@ namespace BelvaVia
     }
 
     /// <summary>
-    /// One heading row for a group, with a description and 22 column texts, Term00 to Term21.
+    /// One heading row for a group, with a description and 22 column texts, sT_00 to sT_21.
     /// </summary>
     public class cls_NamesMarksT_H
     {
@@ -671,114 +671,114 @@ namespace BelvaVia
             get { return msDesc; }
             set { msDesc = value; }
         }
-        public string Term00
+        public string sT_00
         {
             get { return msT_00; }
             set { msT_00 = value; }
         }
 
-        public string Term01
+        public string sT_01
         {
             get { return msT_01; }
             set { msT_01 = value; }
         }
 
-        public string Term02
+        public string sT_02
         {
             get { return msT_02; }
             set { msT_02 = value; }
         }
-        public string Term03
+        public string sT_03
         {
             get { return msT_03; }
             set { msT_03 = value; }
         }
-        public string Term04
+        public string sT_04
         {
             get { return msT_04; }
             set { msT_04 = value; }
         }
-        public string Term05
+        public string sT_05
         {
             get { return msT_05; }
             set { msT_05 = value; }
         }
-        public string Term06
+        public string sT_06
         {
             get { return msT_06; }
             set { msT_06 = value; }
         }
-        public string Term07
+        public string sT_07
         {
             get { return msT_07; }
             set { msT_07 = value; }
         }
-        public string Term08
+        public string sT_08
         {
             get { return msT_08; }
             set { msT_08 = value; }
         }
-        public string Term09
+        public string sT_09
         {
             get { return msT_09; }
             set { msT_09 = value; }
         }
-        public string Term10
+        public string sT_10
         {
             get { return msT_10; }
             set { msT_10 = value; }
         }
-        public string Term11
+        public string sT_11
         {
             get { return msT_11; }
             set { msT_11 = value; }
         }
-        public string Term12
+        public string sT_12
         {
             get { return msT_12; }
             set { msT_12 = value; }
         }
-        public string Term13
+        public string sT_13
         {
             get { return msT_13; }
             set { msT_13 = value; }
         }
-        public string Term14
+        public string sT_14
         {
             get { return msT_14; }
             set { msT_14 = value; }
         }
-        public string Term15
+        public string sT_15
         {
             get { return msT_15; }
             set { msT_15 = value; }
         }
-        public string Term16
+        public string sT_16
         {
             get { return msT_16; }
             set { msT_16 = value; }
         }
-        public string Term17
+        public string sT_17
         {
             get { return msT_17; }
             set { msT_17 = value; }
         }
-        public string Term18
+        public string sT_18
         {
             get { return msT_18; }
             set { msT_18 = value; }
         }
-        public string Term19
+        public string sT_19
         {
             get { return msT_19; }
             set { msT_19 = value; }
         }
-        public string Term20
+        public string sT_20
         {
             get { return msT_20; }
             set { msT_20 = value; }
         }
-        public string Term21
+        public string sT_21
         {
             get { return msT_21; }
             set { msT_21 = value; }
@@ -786,7 +786,7 @@ namespace BelvaVia
 
         /// <summary>
         /// Sets heading column piIndx, which must be from 0 to 21. For example, Set_TXX(5, "x")
-        /// sets Term05. An index outside 0 to 21, such as 22 or -1, is ignored without an error, so
+        /// sets sT_05. An index outside 0 to 21, such as 22 or -1, is ignored without an error, so
         /// a caller looping past 21 loses those values with no warning.
         /// </summary>
         public void Set_TXX(int piIndx, string psT)
@@ -795,28 +795,28 @@ namespace BelvaVia
             // Each index maps to exactly one TermNN property. When adding a column, extend this
             // chain together with the field and the property, or the new column cannot be set by
             // index.
-            if (piIndx == 0) { this.Term00 = psT; }
-            else if (piIndx == 1) { this.Term01 = psT; }
-            else if (piIndx == 2) { this.Term02 = psT; }
-            else if (piIndx == 3) { this.Term03 = psT; }
-            else if (piIndx == 4) { this.Term04 = psT; }
-            else if (piIndx == 5) { this.Term05 = psT; }
-            else if (piIndx == 6) { this.Term06 = psT; }
-            else if (piIndx == 7) { this.Term07 = psT; }
-            else if (piIndx == 8) { this.Term08 = psT; }
-            else if (piIndx == 9) { this.Term09 = psT; }
-            else if (piIndx == 10) { this.Term10 = psT; }
-            else if (piIndx == 11) { this.Term11 = psT; }
-            else if (piIndx == 12) { this.Term12 = psT; }
-            else if (piIndx == 13) { this.Term13 = psT; }
-            else if (piIndx == 14) { this.Term14 = psT; }
-            else if (piIndx == 15) { this.Term15 = psT; }
-            else if (piIndx == 16) { this.Term16 = psT; }
-            else if (piIndx == 17) { this.Term17 = psT; }
-            else if (piIndx == 18) { this.Term18 = psT; }
-            else if (piIndx == 19) { this.Term19 = psT; }
-            else if (piIndx == 20) { this.Term20 = psT; }
-            else if (piIndx == 21) { this.Term21 = psT; }
+            if (piIndx == 0) { this.sT_00 = psT; }
+            else if (piIndx == 1) { this.sT_01 = psT; }
+            else if (piIndx == 2) { this.sT_02 = psT; }
+            else if (piIndx == 3) { this.sT_03 = psT; }
+            else if (piIndx == 4) { this.sT_04 = psT; }
+            else if (piIndx == 5) { this.sT_05 = psT; }
+            else if (piIndx == 6) { this.sT_06 = psT; }
+            else if (piIndx == 7) { this.sT_07 = psT; }
+            else if (piIndx == 8) { this.sT_08 = psT; }
+            else if (piIndx == 9) { this.sT_09 = psT; }
+            else if (piIndx == 10) { this.sT_10 = psT; }
+            else if (piIndx == 11) { this.sT_11 = psT; }
+            else if (piIndx == 12) { this.sT_12 = psT; }
+            else if (piIndx == 13) { this.sT_13 = psT; }
+            else if (piIndx == 14) { this.sT_14 = psT; }
+            else if (piIndx == 15) { this.sT_15 = psT; }
+            else if (piIndx == 16) { this.sT_16 = psT; }
+            else if (piIndx == 17) { this.sT_17 = psT; }
+            else if (piIndx == 18) { this.sT_18 = psT; }
+            else if (piIndx == 19) { this.sT_19 = psT; }
+            else if (piIndx == 20) { this.sT_20 = psT; }
+            else if (piIndx == 21) { this.sT_21 = psT; }
         }
     }
     public class cls_Livret : List<cls_Livret_H>

@@ -1,14 +1,3 @@
-using System.Windows.Forms;
-using System.Data.SqlClient;
-using MetroFramework;
-using MetroFramework.Forms;
-using cs_UserControls;
-using CSSControls;
-using Microsoft.Office.Interop.Excel;
-using Microsoft.Reporting.WinForms;
-using Data_Connections;
-using cs_RpgPageSetup;
-using cARTitlePageSetup;
 
 namespace BelvaVia
 {

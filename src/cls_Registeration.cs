@@ -1,7 +1,3 @@
-using Microsoft.Office.Interop;
-using MetroFramework;
-using MetroFramework.Forms;
-using MetroFramework.Drawing;
 
 namespace BelvaVia
 {

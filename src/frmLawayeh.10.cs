@@ -1,6 +1,3 @@
-using System;
-using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 

@@ -1,10 +1,5 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
-using System.Data.OleDb;
-using MetroFramework.Forms;
-using Csss;
-using cs_UserControls; 
 using Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

@@ -1,6 +1,4 @@
-using System;
 using System.Windows.Forms;
-using cs_UserControls;
 namespace BelvaVia
 {
     public partial class frmLawayeh : Form

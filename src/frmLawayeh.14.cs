@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -1,10 +1,8 @@
 #region
 
-using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using cs_UserControls;
 using Microsoft.Reporting.WinForms;
 
 #endregion

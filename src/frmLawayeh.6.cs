@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
-using cs_UserControls;
 
 namespace BelvaVia
 {

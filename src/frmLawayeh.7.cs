@@ -1,10 +1,4 @@
 using System;
-using System.Data.Odbc;
-using System.Data.OleDb;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.Windows.Forms;
-using cs_UserControls;
 using Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia {

@@ -1,9 +1,6 @@
 using System;
-using System.Data.SqlClient;
-using System.Drawing;
 using System.Windows.Forms;
 
-using CS_ICShared;
 
 namespace BelvaVia
 {

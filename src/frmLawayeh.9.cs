@@ -1,8 +1,4 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
-using cs_UserControls;
-using CSSclasses;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CSSControls;
-using cs_UserControls;
 
 namespace BelvaVia
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
-using System.Data;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using System.Security.Permissions;
 using Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

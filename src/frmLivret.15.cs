@@ -1,8 +1,4 @@
-using System;
-using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 

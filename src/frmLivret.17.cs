@@ -1,10 +1,8 @@
 using System;
-using System.Data;
 
 using System.Windows.Forms;
 using System.IO;
 
-using cs_Konting;
 
 using System.Data.SqlClient;
 

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using cs_UserControls;
-using System.Data.OleDb;
 using Microsoft.Reporting.WinForms;
 using System.Data.SqlClient;
 

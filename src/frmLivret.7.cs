@@ -1,18 +1,10 @@
-using System;
 using System.Data;
-using System.Security.Cryptography;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using System.Windows;
 
 using Microsoft.Reporting.WinForms;
-using cs_UserControls;
-using CSSControls;
 
-using MetroFramework;
-using MetroFramework.Forms;
 
-using System.Windows.Threading;
 
 namespace BelvaVia
 {

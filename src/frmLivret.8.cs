@@ -1,6 +1,4 @@
-using System;
 using System.Data;
-using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using System.Data.SqlClient;

@@ -1,4 +1,3 @@
-using CSSControls;
 namespace BelvaVia
 {
     partial class frmLivret
@@ -172,7 +171,7 @@ namespace BelvaVia
             else iCount02 = cX2.iGet_RanksCount();
             for (int i = 0; i < iCount02; i++)
             {
-                string sADNUMB; Int32 iIndX;
+                string sADNUMB; int iIndX;
                 if (chkOrderAlphatic_Exc.Checked)
                 {
                     if (DGV00.Rows[i].Cells[(int)GR00.col00].Value.ToString() != "T") continue;

@@ -2,10 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using JacksonSoft;
-using MetroFramework.Controls;
-using System.ComponentModel;
-using System.Drawing;
 
 namespace BelvaVia
 {

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using BelvaVia.Properties;
-using CS_SQLSupport;
-using CSVariables;
-using ADONET;
 
 namespace BelvaVia {
     public partial class frmPass : System.Windows.Forms.Form    // Inherits System.Windows.Forms.Form

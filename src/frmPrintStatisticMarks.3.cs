@@ -1,10 +1,7 @@
 #region Using directives
 
-using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 
 using Microsoft.Office.Interop.Excel;    // للعمل على الاكسل
@@ -16,9 +13,8 @@ namespace BelvaVia
 	/// Export form for the results screen. Both exports build one visible Excel workbook from the
 	/// grades checked in chklstAANUMBs06.
 	/// </summary>
-	public class frmPrintStatisticMarks : Form
+	public partial class frmPrintStatisticMarks : Form
 	{
-        private CheckedListBox chklstAANUMBs06;
         /// <summary>
         /// Writes one sheet with a header and, per checked grade, one row per section holding pass,
         /// fail and dropout counts, a pass rate and a grade total row.

@@ -18,7 +18,6 @@ namespace BelvaVia
 {
     public partial class frmReports : Form
     {
-        internal System.Windows.Forms.PictureBox picLogo;
 
         /// <summary>
         /// Writes the footer under a registration block whose data rows run from piTR to piR, and

@@ -386,7 +386,7 @@ namespace BelvaVia
             }
             Excel.Application relApp;
             Excel._Workbook relWorkbook;
-            Excel._Worksheet relWorksheet;
+            Excel.Worksheet relWorksheet;
             Excel.Range relRange;
             relApp = new Excel.Application();
             relApp.Visible = true;

@@ -136,7 +136,6 @@ namespace BelvaVia
         private cs_UserControls.ButtonExS butNameBrother;
         private cs_UserControls.LineSeparator lineSeparator15;
         internal System.Windows.Forms.Label label18;
-        private System.ComponentModel.IContainer components = null;
 
         public frmReports()
         {

@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -1259,7 +1257,7 @@ namespace BelvaVia
 
             eRng00 = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 7]);
             eRng00.MergeCells = true;
-            eRng00.ReadingOrder = Microsoft.Office.Interop.Excel.Constants.xlRTL;
+            eRng00.ReadingOrder = (int)Microsoft.Office.Interop.Excel.Constants.xlRTL;
             eRng00.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
 
             sNumberX = " (بالحرف) " + cls_Static.sGet_TifkitYearA(piPageCount.ToString()) + " تلميذاً " +

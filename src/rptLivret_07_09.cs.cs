@@ -1,12 +1,7 @@
-using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using System.Net.Mail;
-using Microsoft.Office.Interop;
 using Microsoft.Reporting.WinForms;
-using cs_UserControls;
-using CSSControls;
 
 namespace BelvaVia
 {

@@ -1,0 +1,117 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace BelvaVia.Tests
+{
+    /// <summary>
+    /// A school set up once per run the way the README walks a new user through it, on the SQL
+    /// Server stand-in that tests/run.sh starts: the settings saved in frmPass, the three databases
+    /// created, the tables, the db/*.sql scripts, a school year, then a sign-in.
+    /// </summary>
+    public static class School
+    {
+        public const string sServer = "Data Source=(local);User ID=sa;Password=sa";
+        public const string sConStr = sServer + ";Initial Catalog=DBSCHOOL";
+        public const string sUser = "admin", sPassword = "admin";
+        public static readonly string sIni = Path.Combine(Path.GetTempPath(), "BelvaVia.tests.ini");
+        static bool bReady;
+
+        public static string Root
+        {
+            get
+            {
+                string s = Path.GetDirectoryName(typeof(School).Assembly.Location);
+                while (!File.Exists(Path.Combine(s, "BelvaVia.csproj"))) s = Path.GetDirectoryName(s);
+                return s;
+            }
+        }
+
+        /// <summary>frmPass as Program.Main opens it, reading and writing the tests' settings file.</summary>
+        public static frmPass NewPass()
+        {
+            frmPass fp = new frmPass();
+            typeof(frmPass).GetField("sFName00_ini", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(fp, sIni);
+            fp.Show();
+            Ui.Pump();
+            return fp;
+        }
+
+        public static void Set(object pForm, string psField, string psText)
+        {
+            Ui.Get<Control>(pForm, psField).Text = psText;
+        }
+
+        /// <summary>Runs a db/*.sql script on a database, statement by statement.</summary>
+        public static void Script(string psDB, string psFile)
+        {
+            using (SqlConnection sqlConn = new SqlConnection(sServer + ";Initial Catalog=" + psDB))
+            {
+                sqlConn.Open();
+                foreach (string sBatch in Regex.Split(File.ReadAllText(Path.Combine(Root, "db", psFile)), @";\s*$|^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+                {
+                    if (sBatch.Trim().Length == 0) continue;
+                    new SqlCommand(sBatch, sqlConn).ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>The school set up and signed in; every test that needs data starts here.</summary>
+        public static void Ready()
+        {
+            if (bReady) return;
+            Ui.Run(() =>
+            {
+                File.Delete(sIni);
+                frmPass fp = NewPass();
+                Set(fp, "txtLSN01", "1010");
+                Set(fp, "txtConStr01", sConStr);
+                Set(fp, "txtDB_Shared01", "DBSHARED");
+                Set(fp, "txtDB_Teachers01", "DBTEACHERS");
+                Set(fp, "txtBANBDS01", "4");
+                Set(fp, "txtSchoolName01", "مدرسة التجربة");
+                Set(fp, "txtSchoolNumber01", "123");
+                Ui.Click(fp, "butSave01");
+
+                Set(fp, "txtConStr02", sServer);
+                Set(fp, "txtDBName02", "DBSCHOOL");
+                Ui.Click(fp, "butCreate02");
+                Set(fp, "txtDBSHARED02", "DBSHARED");
+                Ui.Click(fp, "butCreateDBSHARED02");
+                Set(fp, "txtDBTEACHERS02", "DBTEACHERS");
+                Ui.Click(fp, "butCreateDBTEACHERS02");
+                Script("DBSHARED", "shared.sql");
+                Script("DBTEACHERS", "teachers.sql");
+
+                Ui.Get<CheckBox>(fp, "chkCreateTables03").Checked = true;
+                Ui.Click(fp, "butOK03");
+                Script("DBSCHOOL", "year.sql");
+
+                Ui.Get<CheckBox>(fp, "chkCreateTables03").Checked = false;
+                Ui.Get<CheckBox>(fp, "chkOpenYear03").Checked = true;
+                Set(fp, "txtYYYY03", "2025");
+                CheckedListBox chk = Ui.Get<CheckedListBox>(fp, "chklstAANUMBs03");
+                for (int i = 0; i < chk.Items.Count; i++) chk.SetItemChecked(i, true);
+                Ui.Click(fp, "butOK03");
+                fp.Close();
+
+                SignIn(sUser, sPassword);
+            });
+            bReady = true;
+        }
+
+        /// <summary>Signs in through a new frmPass; true when it closes with OK.</summary>
+        public static bool SignIn(string psUser, string psPassword)
+        {
+            frmPass fp = NewPass();
+            Ui.Get<cs_UserControls.TextPasswordEx>(fp, "PassExBBUSER00").text = psUser;
+            Ui.Get<cs_UserControls.TextPasswordEx>(fp, "PassExBBPASW00").text = psPassword;
+            Ui.Click(fp, "butLogin");
+            bool bOK = fp.DialogResult == DialogResult.OK;
+            fp.Close();
+            return bOK;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+#!/bin/bash
+# Builds BelvaVia and its tests, starts an X display and the SQL Server stand-in on a fresh data
+# folder, runs the tests under mono and prints "N passed, N failed".
+set -u
+cd "$(dirname "$0")/.."
+dotnet build tests/BelvaVia.Tests/BelvaVia.Tests.csproj -nologo -v q || exit 1
+dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q || exit 1
+data=$(mktemp -d)
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data "$data" > "$data/server.log" 2>&1 &
+sql=$!
+Xvfb :97 -screen 0 1280x1024x24 > /dev/null 2>&1 &
+xvfb=$!
+trap 'kill $sql $xvfb 2> /dev/null' EXIT
+sleep 3
+export DISPLAY=:97 MONO_IOMAP=all
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+mono "$runner" tests/BelvaVia.Tests/bin/Debug/net48/BelvaVia.Tests.dll -noshadow -noappdomain "$@" | tee "$data/tests.log"
+total=$(grep -o 'Total: [0-9]*' "$data/tests.log" | tail -1 | grep -o '[0-9]*')
+failed=$(( $(grep -o 'Failed: [0-9]*' "$data/tests.log" | tail -1 | grep -o '[0-9]*') + $(grep -o 'Errors: [0-9]*' "$data/tests.log" | tail -1 | grep -o '[0-9]*') ))
+echo "$(( ${total:-0} - failed )) passed, $failed failed"
+[ -n "$total" ] && [ "$failed" -eq 0 ]
