@@ -1,6 +1,5 @@
 using System.Drawing;
 using CSSControls;
-using cs_UserControls;
 using System.Windows.Forms;
 
 

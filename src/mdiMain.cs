@@ -39,6 +39,7 @@ namespace BelvaVia
             ToolStripMenuItem mStudents = Menu(null, "MMStudents", "الطلاب");
             ToolStripMenuItem mMarks = Menu(null, "MMMarks", "العلامات");
             ToolStripMenuItem mPrints = Menu(null, "MMPrints", "المطبوعات والتقارير");
+            Menu(mStudents, "MMStudentsStudents", "الطلاب", "frmStudents", () => new frmStudents());
             Menu(mMarks, "MMMarksLivret", "دفاتر العلامات", "frmLivret", () => new frmLivret());
             Menu(mMarks, "MMMarksLawayeh", "اللوائح الرسمية", "frmLawayeh", () => new frmLawayeh());
             Menu(mFile, "MMFileExit", "خروج", (s, e) => Close());
