@@ -48,8 +48,9 @@ namespace BelvaVia
         public static bool bEn_Stu_ADPOFA, bEn_Stu_ADSHOU, bEn_Stu_ADWAKH, bEn_Stu_RecordID, bEn_Stu_rdGrpAll;
         public static bool bPri_Liv_BB_Color, bPri_Liv_BB_WithSignature, bPri_Liv_Original_DS, bPri_NameMarks_TotalShadaAlMutawasita;
         public static bool bPri_Rec_CoursesClassification, bPri_StudentList_Extract_AV, bPri_StudentList_withFooter;
-        public static bool bVis_Beh_Extract00_U6, bVis_Ifa_3Years, bVis_Ifa_Army_G, bVis_Ifa_Certificate, bVis_Ifa_Failed, bVis_Ifa_Marks;
-        public static bool bVis_Ifa_Moulhak04, bVis_Ifa_Namouzaj2, bVis_Ifa_Police_Z, bVis_Ifa_Register, bVis_Ifa_StopEdu;
+        public static bool bVis_Beh_Extract00_U6, bVis_Ifa_Army_G, bVis_Ifa_Moulhak04, bVis_Ifa_Namouzaj2, bVis_Ifa_Police_Z;
+        // Shown unless a school's profile (cls_Info) hides them: Fill_Info_Blanks does not reset these.
+        public static bool bVis_Ifa_3Years = true, bVis_Ifa_Certificate = true, bVis_Ifa_Failed = true, bVis_Ifa_Marks = true, bVis_Ifa_Register = true, bVis_Ifa_StopEdu = true;
         public static bool bVis_Ifa_Ta3awouniya, bVis_Ifa_Tasjil_Moutaba3a, bVis_Ifa_Warning, bVis_MDI_FileUsers;
         public static bool bVis_Rep_pnlForStud_InHS, bVis_Rep_pnlNations02_00, bVis_Stu_ADNTRE, bVis_Stu_but_PrintReg;
         public static bool bVis_Stu_chkADWARD, bVis_Stu_pnlADSCHT, bVis_StudentList_tbcRemarks;

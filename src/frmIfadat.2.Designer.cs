@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using cs_UserControls;
-using CSS_Classes;
 
 namespace BelvaVia {
     public partial class frmIfadat : Form {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Data.OleDb;
-using JacksonSoft;
 using BelvaVia.Properties;
 
 namespace BelvaVia

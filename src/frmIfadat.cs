@@ -8,15 +8,9 @@ namespace  BelvaVia
     using System;
     
     using Excel = Microsoft.Office.Interop.Excel;
-    using CS_conData;
 
-    using MetroFramework;
-    using MetroFramework.Controls;
-    using MetroFramework.Forms;
 
-    using System.Windows.Forms.DataVisualization.Charting;
 
-    using Microsoft.ReportingServices;
     using Microsoft.Reporting.WinForms;
     using Microsoft.SqlServer.Server;
 

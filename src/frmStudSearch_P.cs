@@ -151,7 +151,7 @@ namespace BelvaVia
                 sSQL = "SELECT RTRIM(AANAMA) AS F00,AANUMB AS F01 FROM CSAAPT WHERE AABANB=@BANUMB ORDER BY AAPRIO";
             else
                 sSQL = "SELECT RTRIM(AANAMA) AS F00,AANUMB AS F01 FROM CSAAPT WHERE AABANB=@BANUMB " +
-                    "AND ACAANB IN (SELECT BQAANB FROM CSBQPT WHERE BQBBNB=@BBNUMB) ORDER BY AAPRIO";
+                    "AND AANUMB IN (SELECT BQAANB FROM CSBQPT WHERE BQBBNB=@BBNUMB) ORDER BY AAPRIO";
             sqlComm.CommandText = sSQL;
             // @BBNUMB is added on both branches even though only the non-admin query uses it; an
             // extra unused parameter does not break the admin query.

@@ -42,6 +42,7 @@ namespace BelvaVia
             Menu(mStudents, "MMStudentsStudents", "الطلاب", "frmStudents", () => new frmStudents());
             Menu(mMarks, "MMMarksLivret", "دفاتر العلامات", "frmLivret", () => new frmLivret());
             Menu(mMarks, "MMMarksLawayeh", "اللوائح الرسمية", "frmLawayeh", () => new frmLawayeh());
+            Menu(mMarks, "MMMarksIfadat", "الإفادات", "frmIfadat", () => new frmIfadat());
             Menu(mFile, "MMFileExit", "خروج", (s, e) => Close());
             Apply_Rights();
         }
