@@ -44,7 +44,7 @@ namespace BelvaVia
         {
             if (!File.Exists(sFName00_ini))
             {
-                tbc.SelectedTab = tbc01;
+                Setup_Open();
                 return;
             }
             Ini_Read();
@@ -93,7 +93,7 @@ namespace BelvaVia
             }
             catch
             {
-                tbc.SelectedTab = tbc01;
+                Setup_Open();
                 return;
             }
             foreach (DataRow dr in dtBBPT00.Rows)
@@ -105,7 +105,17 @@ namespace BelvaVia
             combBANUMBs00.DataSource = dtBAPT00;
             bNACT00 = false;
             if (dtBAPT00.Rows.Count > 0) combBANUMBs00_SelectedValueChanged(combBANUMBs00, EventArgs.Empty);
-            if (dtBAPT00.Rows.Count == 0) tbc.SelectedTab = tbc01;
+            if (dtBAPT00.Rows.Count == 0) Setup_Open();
+        }
+
+        /// <summary>
+        /// A school not set up yet (no settings file, no tables or no year) opens on the settings
+        /// tab, with the steps of the tables tab enabled.
+        /// </summary>
+        private void Setup_Open()
+        {
+            tbc.SelectedTab = tbc01;
+            chkCreateTables03.Enabled = chkOpenYear03.Enabled = panOY03.Enabled = butOK03.Enabled = butCancel03.Enabled = true;
         }
 
         /// <summary>

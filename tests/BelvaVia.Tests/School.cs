@@ -14,20 +14,10 @@ namespace BelvaVia.Tests
     public static class School
     {
         public const string sServer = "Data Source=(local);User ID=sa;Password=sa";
-        public const string sConStr = sServer + ";Initial Catalog=DBSCHOOL";
+        public const string sConStr = sServer + ";Initial Catalog=DBALRITEC";
         public const string sUser = "admin", sPassword = "admin";
         public static readonly string sIni = Path.Combine(Path.GetTempPath(), "BelvaVia.tests.ini");
         static bool bReady;
-
-        public static string Root
-        {
-            get
-            {
-                string s = Path.GetDirectoryName(typeof(School).Assembly.Location);
-                while (!File.Exists(Path.Combine(s, "BelvaVia.csproj"))) s = Path.GetDirectoryName(s);
-                return s;
-            }
-        }
 
         /// <summary>frmPass as Program.Main opens it, reading and writing the tests' settings file.</summary>
         public static frmPass NewPass()
@@ -50,7 +40,7 @@ namespace BelvaVia.Tests
             using (SqlConnection sqlConn = new SqlConnection(sServer + ";Initial Catalog=" + psDB))
             {
                 sqlConn.Open();
-                foreach (string sBatch in Regex.Split(File.ReadAllText(Path.Combine(Root, "db", psFile)), @";\s*$|^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+                foreach (string sBatch in Regex.Split(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(School).Assembly.Location), "db", psFile)), @";\s*$|^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                 {
                     if (sBatch.Trim().Length == 0) continue;
                     new SqlCommand(sBatch, sqlConn).ExecuteNonQuery();
@@ -74,21 +64,30 @@ namespace BelvaVia.Tests
                 Set(fp, "txtSchoolName01", "مدرسة التجربة");
                 Set(fp, "txtSchoolNumber01", "123");
                 Ui.Click(fp, "butSave01");
+                fp.Close();
 
+                fp = NewPass();
+                Ui.Click(fp, "butCreateDB01");
                 Set(fp, "txtConStr02", sServer);
-                Set(fp, "txtDBName02", "DBSCHOOL");
+                Set(fp, "txtDBName02", "DBALRITEC");
                 Ui.Click(fp, "butCreate02");
                 Set(fp, "txtDBSHARED02", "DBSHARED");
                 Ui.Click(fp, "butCreateDBSHARED02");
                 Set(fp, "txtDBTEACHERS02", "DBTEACHERS");
                 Ui.Click(fp, "butCreateDBTEACHERS02");
+                // A failed login is remembered by the connection pool for a while (Load tried the year
+                // database before it existed); a user takes longer than that to get here.
+                SqlConnection.ClearAllPools();
                 Script("DBSHARED", "shared.sql");
                 Script("DBTEACHERS", "teachers.sql");
 
+                Ui.Get<TabControl>(fp, "tbc").SelectedTab = Ui.Get<TabPage>(fp, "tbc03");
+                Ui.Pump();
                 Ui.Get<CheckBox>(fp, "chkCreateTables03").Checked = true;
                 Ui.Click(fp, "butOK03");
-                Script("DBSCHOOL", "year.sql");
+                Script("DBALRITEC", "year.sql");
 
+                Ui.Get<TabControl>(fp, "tbc").SelectedTab = Ui.Get<TabPage>(fp, "tbc03");
                 Ui.Get<CheckBox>(fp, "chkCreateTables03").Checked = false;
                 Ui.Get<CheckBox>(fp, "chkOpenYear03").Checked = true;
                 Set(fp, "txtYYYY03", "2025");

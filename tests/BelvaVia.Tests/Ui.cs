@@ -47,7 +47,7 @@ namespace BelvaVia.Tests
             aWork = pWork;
             evWork.Set();
             evDone.WaitOne();
-            if (exWork != null) throw new Exception("UI step failed", exWork);
+            if (exWork != null) throw new Exception("UI step failed; messages shown: " + string.Join(" | ", Messages), exWork);
         }
 
         public static T Run<T>(Func<T> pWork)
@@ -93,9 +93,10 @@ namespace BelvaVia.Tests
         public static void Click(object pForm, string psField)
         {
             object o = Get<object>(pForm, psField);
-            if (o is Button) ((Button)o).PerformClick();
-            else if (o is ToolStripItem) ((ToolStripItem)o).PerformClick();
-            else o.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { EventArgs.Empty });
+            if (o is Control && !(((Control)o).Visible && ((Control)o).Enabled))
+                throw new InvalidOperationException(psField + " can't be clicked: hidden or disabled");
+            if (o is ToolStripItem) ((ToolStripItem)o).PerformClick();
+            else o.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null).Invoke(o, new object[] { EventArgs.Empty });
             Pump();
         }
 
