@@ -1,3 +1,4 @@
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Xunit;
 
@@ -5,6 +6,19 @@ namespace BelvaVia.Tests
 {
     public class frmPassTests
     {
+        /// <summary>The item named psName of mdiMain's menu, at any depth.</summary>
+        public static ToolStripMenuItem Item(mdiMain pfm, string psName)
+        {
+            System.Collections.Generic.List<ToolStripItem> l = new System.Collections.Generic.List<ToolStripItem>();
+            foreach (ToolStripItem mi in Ui.Get<MenuStrip>(pfm, "msMain").Items) l.Add(mi);
+            for (int i = 0; i < l.Count; i++)
+            {
+                if (l[i].Name == psName) return (ToolStripMenuItem)l[i];
+                if (l[i] is ToolStripMenuItem) foreach (ToolStripItem mi in ((ToolStripMenuItem)l[i]).DropDownItems) l.Add(mi);
+            }
+            throw new System.Exception("no menu item " + psName);
+        }
+
         [Fact]
         public void Settings_saved_in_setup_are_read_back_at_the_next_start()
         {
@@ -39,16 +53,38 @@ namespace BelvaVia.Tests
         }
 
         [Fact]
-        public void Main_window_menu_opens_the_screens_and_a_user_keeps_only_his_rights()
+        public void Main_window_opens_a_screen_once_and_a_user_keeps_only_his_menu_rights()
         {
             School.Ready();
             Ui.Run(() =>
             {
                 mdiMain fm = new mdiMain();
                 fm.Show();
-                MenuStrip ms = Ui.Get<MenuStrip>(fm, "msMain");
-                Assert.True(ms.Items.Count > 0);
+                ToolStripItem mi = Item(fm, "MMMarksLawayeh");
+                mi.PerformClick();
+                mi.PerformClick();
+                Ui.Pump();
+                Assert.Single(fm.MdiChildren);
+                Assert.Equal("frmLawayeh", fm.MdiChildren[0].Name);
                 fm.Close();
+
+                using (SqlConnection sqlConn = new SqlConnection(School.sConStr))
+                {
+                    sqlConn.Open();
+                    SqlCommand sqlComd = new SqlCommand("INSERT INTO CSBBPT (BBNUMB,BBUSER,BBPASW,BBADMI,BBNACT,BBBYCC) VALUES('0000000090','clerk',@P,'','','')", sqlConn);
+                    sqlComd.Parameters.AddWithValue("@P", cls_Static.sEncrypt("1234"));
+                    sqlComd.ExecuteNonQuery();
+                    new SqlCommand("INSERT INTO CSBPPT (BPBBNB,BPINDX,BPNAME) VALUES('0000000090','00001','MMMarks')", sqlConn).ExecuteNonQuery();
+                    new SqlCommand("INSERT INTO CSBPPT (BPBBNB,BPINDX,BPNAME) VALUES('0000000090','00002','MMMarksLawayeh')", sqlConn).ExecuteNonQuery();
+                }
+                Assert.True(School.SignIn("clerk", "1234"));
+                fm = new mdiMain();
+                Assert.True(Item(fm, "MMMarksLawayeh").Enabled);
+                Assert.False(Item(fm, "MMMarksLivret").Enabled);
+                Assert.False(Item(fm, "MMStudents").Enabled);
+                Assert.True(Item(fm, "MMFileExit").Enabled);
+                fm.Close();
+                Assert.True(School.SignIn(School.sUser, School.sPassword));
             });
         }
     }
