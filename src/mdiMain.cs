@@ -22,6 +22,7 @@ namespace BelvaVia
             RightToLeft = RightToLeft.Yes;
             RightToLeftLayout = true;
             IsMdiContainer = true;
+            Size = new Size(1200, 850);
             WindowState = FormWindowState.Maximized;
             msMain.Name = "msMain";
             tabForm.Dock = DockStyle.Top;
