@@ -4,15 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;
-using System.Data.OleDb;
-using System.Drawing.Printing;
-using JacksonSoft;
-using cs_UserControls;
-using CSSControls;
-using MetroFramework;
-using MetroFramework.Forms;
 using Microsoft.Reporting.WinForms;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia
 {
@@ -205,7 +197,7 @@ namespace BelvaVia
                         sTmp = Rdr.GetValue(Rdr.GetOrdinal("AGD34A")).ToString().Trim();
                     else if (psMarkType == "S1E1")
                         sTmp = Rdr.GetValue(Rdr.GetOrdinal("AGS1E1")).ToString().Trim();
-                    else if (psMarkType == "S1E2")
+                    else if (psMarkType == "S2E2")
                         sTmp = Rdr.GetValue(Rdr.GetOrdinal("AGS2E2")).ToString().Trim();
                     else if (psMarkType == "S1AV")
                         sTmp = Rdr.GetValue(Rdr.GetOrdinal("AGS1AV")).ToString().Trim();

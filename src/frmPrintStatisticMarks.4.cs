@@ -1,7 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Reflection;
@@ -118,7 +116,7 @@ namespace BelvaVia
                     wsh = (Worksheet)wb.Sheets[iR_Sheet];
                 else
                     wsh = (Worksheet)wb.Sheets.Add(Missing.Value, (Worksheet)wb.Sheets[wb.Sheets.Count], Missing.Value, Missing.Value);
-                sAAABNB = sAAAABNB + " شعبة " + sAAAABNa;
+                sAAABNB = sAAAANB + " شعبة " + sAAAABNa;
                 // The name is cut to 30 characters because Excel refuses worksheet names longer
                 // than 31 characters. Two classes whose names share the same first 30 characters
                 // would produce the same name, and Excel rejects duplicate sheet names.
@@ -227,7 +225,7 @@ namespace BelvaVia
                 {
                     if (i == 0) // رأس أول صفحة
                     {
-                        Extract_StudyResult_H(wsh, ref iR, sAAAABNB + " شعبة " + sAAAABNa
+                        Extract_StudyResult_H(wsh, ref iR, sAAAANB + " شعبة " + sAAAABNa
                                 , iClass_Pass_Count, iClass_Failed_Count, iClass_Lef_Count);
                         iR = iR + 1; // مسافة تفصل رأس الكشف عن البيانات
 
@@ -247,7 +245,7 @@ namespace BelvaVia
                     {
                         Extract_StudyResult_F(wsh, iR_Head, ref iR);
                         iR = iR + 1; // مسافة تفصل رأس الكشف عن البيانات
-                        Extract_StudyResult_H(wsh, ref iR, sAAAABNB + " شعبة " + sAAAABNa
+                        Extract_StudyResult_H(wsh, ref iR, sAAAANB + " شعبة " + sAAAABNa
                                 , iClass_Pass_Count, iClass_Failed_Count, iClass_Lef_Count);
                         iR_Head = iR + 1;
                     }

@@ -3,10 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data.SqlClient;
-using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using System.Resources;
-using Microsoft.Office.Interop;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

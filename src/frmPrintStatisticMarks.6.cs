@@ -1,12 +1,8 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 
 using Microsoft.Office.Interop.Excel;
-using System.Resources;
 using System.Data.SqlClient;
-using System.Reflection;
-using System.Drawing;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia
@@ -234,7 +230,7 @@ namespace BelvaVia
                 rg.set_Item(1, 1, sADNAME);
                 sADSEXE = dtStudents.Rows[i]["ADGEND"].ToString().Trim();
                 //
-                s = cls_Static.sGet_AGXXXX_FAV(oCommand, psABNUMB, sADNUMB, "AGD1AV");
+                s = cls_Static.sGet_AGXXXX_FAV(oCommand, cls_Static.sBANUMB, sADNUMB, "AGD1AV");
                 // An empty mark leaves its cell blank instead of writing an empty string;
                 // "General" lets Excel read a numeric string as a number.
                 if (s.Length > 0)
@@ -244,7 +240,7 @@ namespace BelvaVia
                     rg.set_Item(1, 1, s);
                 }
                 //
-                s = cls_Static.sGet_AGXXXX_FAV(oCommand, psABNUMB, sADNUMB, "AGD2AV");
+                s = cls_Static.sGet_AGXXXX_FAV(oCommand, cls_Static.sBANUMB, sADNUMB, "AGD2AV");
                 if (s.Length > 0)
                 {
                     rg = (Excel.Range)xlWorkSheet.Cells[iLine, 4];
@@ -252,7 +248,7 @@ namespace BelvaVia
                     rg.set_Item(1, 1, s);
                 }
                 //
-                s = cls_Static.sGet_AGXXXX_FAV(oCommand, psABNUMB, sADNUMB, "AGS1E1");
+                s = cls_Static.sGet_AGXXXX_FAV(oCommand, cls_Static.sBANUMB, sADNUMB, "AGS1E1");
                 if (s.Length > 0)
                 {
                     rg = (Excel.Range)xlWorkSheet.Cells[iLine, 5];
@@ -260,7 +256,7 @@ namespace BelvaVia
                     rg.set_Item(1, 1, s);
                 }
                 //
-                s = cls_Static.sGet_AGXXXX_FAV(oCommand, psABNUMB, sADNUMB, "AGS1AV");
+                s = cls_Static.sGet_AGXXXX_FAV(oCommand, cls_Static.sBANUMB, sADNUMB, "AGS1AV");
                 if (s.Length > 0)
                 {
                     rg = (Excel.Range)xlWorkSheet.Cells[iLine, 6];
@@ -268,7 +264,7 @@ namespace BelvaVia
                     rg.set_Item(1, 1, s);
                 }
                 //
-                s = cls_Static.sGet_AGXXXX_FAV(oCommand, psABNUMB, sADNUMB, "AGD3AV");
+                s = cls_Static.sGet_AGXXXX_FAV(oCommand, cls_Static.sBANUMB, sADNUMB, "AGD3AV");
                 if (s.Length > 0)
                 {
                     rg = (Excel.Range)xlWorkSheet.Cells[iLine, 7];
@@ -276,7 +272,7 @@ namespace BelvaVia
                     rg.set_Item(1, 1, s);
                 }
                 //
-                s = cls_Static.sGet_AGXXXX_FAV(oCommand, psABNUMB, sADNUMB, "AGD4AV");
+                s = cls_Static.sGet_AGXXXX_FAV(oCommand, cls_Static.sBANUMB, sADNUMB, "AGD4AV");
                 if (s.Length > 0)
                 {
                     rg = (Excel.Range)xlWorkSheet.Cells[iLine, 8];
@@ -284,7 +280,7 @@ namespace BelvaVia
                     rg.set_Item(1, 1, s);
                 }
                 //
-                s = cls_Static.sGet_AGXXXX_FAV(oCommand, psABNUMB, sADNUMB, "AGS2E2");
+                s = cls_Static.sGet_AGXXXX_FAV(oCommand, cls_Static.sBANUMB, sADNUMB, "AGS2E2");
                 if (s.Length > 0)
                 {
                     rg = (Excel.Range)xlWorkSheet.Cells[iLine, 9];
@@ -292,7 +288,7 @@ namespace BelvaVia
                     rg.set_Item(1, 1, s);
                 }
                 //
-                s = cls_Static.sGet_AGXXXX_FAV(oCommand, psABNUMB, sADNUMB, "AGS2AV");
+                s = cls_Static.sGet_AGXXXX_FAV(oCommand, cls_Static.sBANUMB, sADNUMB, "AGS2AV");
                 if (s.Length > 0)
                 {
                     rg = (Excel.Range)xlWorkSheet.Cells[iLine, 10];
@@ -300,7 +296,7 @@ namespace BelvaVia
                     rg.set_Item(1, 1, s);
                 }
                 //
-                s = cls_Static.sGet_AGXXXX_FAV(oCommand, psABNUMB, sADNUMB, "AGS12A");
+                s = cls_Static.sGet_AGXXXX_FAV(oCommand, cls_Static.sBANUMB, sADNUMB, "AGS12A");
                 if (s.Length > 0)
                 {
                     rg = (Excel.Range)xlWorkSheet.Cells[iLine, 11];

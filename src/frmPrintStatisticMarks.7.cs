@@ -1,12 +1,7 @@
 using System;
-using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
 using System.Windows.Forms;
-using CSS;
-using cs_UserControls;
 using Microsoft.Office.Interop.Excel;
-using _Workbook = Microsoft.Office.Interop.Excel._Workbook;
 using Application = Microsoft.Office.Interop.Excel.Application;
 using DataTable = System.Data.DataTable;
 

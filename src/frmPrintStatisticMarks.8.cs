@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
-using cs_UserControls.Tree_Controls;
 
 using Excel = Microsoft.Office.Interop.Excel;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Drawing.Printing;
 using System.Data.SqlClient;
 using cs_UserControls;
 using CSSControls;
@@ -339,7 +338,7 @@ namespace BelvaVia
             // "الإمتحان الثاني"
             myrow = _DTB01.NewRow();
             myrow["F00"] = "الإمتحان الثاني";
-            myrow["F01"] = "AGS2E1";
+            myrow["F01"] = "AGS2E2";
             _DTB01.Rows.Add(myrow);
 
             //********************************

@@ -486,7 +486,7 @@ namespace BelvaVia
             
         string sCMDT;
         // Under this setting the query also returns students who quit, and builds the name with
-        // slashes. The F00 column read below exists only in this query.
+        // slashes.
         if (cls_Static.iSN == 2060)
             {
                 string sADFN00 = "CASE WHEN ADFATH=NULL THEN RTRIM(ADNAME)+' / '+RTRIM(ADLAST) " +
@@ -498,7 +498,7 @@ namespace BelvaVia
                         "AND ADAANB=@AANUMB AND ADABNB=@ABNUMB ORDER BY ADCNUM";
             }
             else
-                sCMDT = " SELECT ADNAME,ADFATH,ADLAST,ADCNUM,ADQUIT,ADQDAT FROM CSADPT WHERE ADBANB=@BANUMB AND ADCACD=@CACODE " +
+                sCMDT = " SELECT ADNAME,ADFATH,ADLAST,ADCNUM,ADQUIT,ADQDAT,RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST) AS F00 FROM CSADPT WHERE ADBANB=@BANUMB AND ADCACD=@CACODE " +
                     "AND ADAANB=@AANUMB AND ADABNB=@ABNUMB AND ADQUIT<>'Y' ORDER BY ADCNUM";
 
             SCMD00.CommandText = sCMDT;

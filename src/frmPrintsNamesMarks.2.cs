@@ -1,6 +1,4 @@
 using System.IO;
-using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;

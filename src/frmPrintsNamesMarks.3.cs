@@ -1,9 +1,7 @@
-using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using cs_UserControls;
 using System.IO;
 
 namespace BelvaVia

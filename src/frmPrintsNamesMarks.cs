@@ -2,14 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing.Printing;
 using System.Drawing;
-using System.Data.OleDb;
-using BasicFrame_ME_WithOutLib;
 using CSSControls;
 using cs_UserControls;
-using BelvaVia;
-using CS_XML;
 
 namespace BelvaVia
 {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.Data.SqlClient;
-using CS_UserControls;
-using CSSControls;
 
 namespace BelvaVia
 {

@@ -1,9 +1,6 @@
-using System;
 using System.Data.SqlClient;
 using System.Data;
 using System.Drawing;
-using System.Windows.Forms;
-using CSSControls;
 
 namespace BelvaVia
 {

@@ -1,9 +1,5 @@
-using System;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CSSControls;
 
 namespace BelvaVia
 {
@@ -399,7 +395,6 @@ namespace BelvaVia
 				SaveData03();
 
 				bNACT00=true;
-				tbc.TabPages.RemoveAt(0);
 				tbc.SelectedTab=tbc00;
 				Fill_DataL00(sAANUMB00);
 				bNACT00=false;

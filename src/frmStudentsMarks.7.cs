@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using System.Web;
-using Excel = Microsoft.Office.Interop.Excel;
-using csMarks;
-using Microsoft.Reporting.WinForms;
-using System.Linq;
 
 namespace BelvaVia
 {

@@ -3,21 +3,11 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Microsoft.Office;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia
 {
 	public partial class frmStudentsMarks : Form
 	{
-		/// <summary>
-		/// Null becomes an empty string, so blank marks are stored as '' rather than NULL.
-		/// </summary>
-		private static void AddParam(SqlCommand pCmd, string pName, string pValue)
-		{
-			pCmd.Parameters.AddWithValue(pName, pValue ?? "");
-		}
-
 		/// <summary>
 		/// Writes every flagged row of DGV03, using a single open connection and one command object
 		/// that is reused for each statement.
@@ -89,10 +79,10 @@ namespace BelvaVia
                         // column not given a mark is filled with ''.
                         if (sAISEMB00 == "2")
                         {
-                            // The VALUES list must keep 33 entries, one per listed column. The
+                            // The VALUES list must keep 34 entries, one per listed column. The
                             // blank groups of 10, 10 and 3 fill AGD1P1 through AGD4AV, which puts
                             // @M1 at AGD34A.
-                            sSQLCmd = "INSERT INTO CSAGPT (AGADNB,AGAENB,AGD1P1,AGD1P2,AGD1P3,AGD1P4,AGD1AV,AGD2P1,AGD2P2,AGD2P3,AGD2P4,AGD2AV,AGD12A,AGS1E1,AGS1AV,AGD3P1,AGD3P2,AGD3P3,AGD3P4,AGD3AV,AGD4P1,AGD4P2,AGD4P3,AGD4P4,AGD4AV,AGD34A,AGS2E2,AGS2AV,AGS12A,AGUPDU,AGUPDD,AGCRTU,AGCRTD) VALUES(@ADNB,@AENB," +
+                            sSQLCmd = "INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGD1P1,AGD1P2,AGD1P3,AGD1P4,AGD1AV,AGD2P1,AGD2P2,AGD2P3,AGD2P4,AGD2AV,AGD12A,AGS1E1,AGS1AV,AGD3P1,AGD3P2,AGD3P3,AGD3P4,AGD3AV,AGD4P1,AGD4P2,AGD4P3,AGD4P4,AGD4AV,AGD34A,AGS2E2,AGS2AV,AGS12A,AGUPDU,AGUPDD,AGCRTU,AGCRTD) VALUES(@BANB,@ADNB,@AENB," +
                                 "'','','','','','','','','',''," +
                                 "'','','','','','','','','',''," +
                                 "'','',''," +
@@ -103,7 +93,7 @@ namespace BelvaVia
                             // Here the 10 blanks fill AGD1P1 to AGD2AV, @M1 to @M3 land on AGD12A,
                             // AGS1E1 and AGS1AV, and the 13 blanks that follow leave @M4 on
                             // AGS12A.
-                            sSQLCmd = "INSERT INTO CSAGPT (AGADNB,AGAENB,AGD1P1,AGD1P2,AGD1P3,AGD1P4,AGD1AV,AGD2P1,AGD2P2,AGD2P3,AGD2P4,AGD2AV,AGD12A,AGS1E1,AGS1AV,AGD3P1,AGD3P2,AGD3P3,AGD3P4,AGD3AV,AGD4P1,AGD4P2,AGD4P3,AGD4P4,AGD4AV,AGD34A,AGS2E2,AGS2AV,AGS12A,AGUPDU,AGUPDD,AGCRTU,AGCRTD) VALUES(@ADNB,@AENB," +
+                            sSQLCmd = "INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGD1P1,AGD1P2,AGD1P3,AGD1P4,AGD1AV,AGD2P1,AGD2P2,AGD2P3,AGD2P4,AGD2AV,AGD12A,AGS1E1,AGS1AV,AGD3P1,AGD3P2,AGD3P3,AGD3P4,AGD3AV,AGD4P1,AGD4P2,AGD4P3,AGD4P4,AGD4AV,AGD34A,AGS2E2,AGS2AV,AGS12A,AGUPDU,AGUPDD,AGCRTU,AGCRTD) VALUES(@BANB,@ADNB,@AENB," +
                                 "'','','','','','','','','',''," +
                                 "@M1,@M2,@M3," +
                                 "'','','','','','','','','',''," +
@@ -115,11 +105,11 @@ namespace BelvaVia
                     {
                         if (sAISEMB00 == "2")
                         {
-                            sSQLCmd = "UPDATE CSAGPT SET AGD34A=@M1,AGS2E2=@M2,AGS2AV=@M3,AGS12A=@M4,AGUPDU=@USER,AGUPDD=@DATE WHERE AGADNB=@ADNB2 AND AGAENB=@AENB";
+                            sSQLCmd = "UPDATE CSAGPT SET AGD34A=@M1,AGS2E2=@M2,AGS2AV=@M3,AGS12A=@M4,AGUPDU=@USER,AGUPDD=@DATE WHERE AGBANB=@BANB AND AGADNB=@ADNB2 AND AGAENB=@AENB";
                         }
                         else
                         {
-                            sSQLCmd = "UPDATE CSAGPT SET AGD12A=@M1,AGS1E1=@M2,AGS1AV=@M3,AGS12A=@M4,AGUPDU=@USER,AGUPDD=@DATE WHERE AGADNB=@ADNB2 AND AGAENB=@AENB";
+                            sSQLCmd = "UPDATE CSAGPT SET AGD12A=@M1,AGS1E1=@M2,AGS1AV=@M3,AGS12A=@M4,AGUPDU=@USER,AGUPDD=@DATE WHERE AGBANB=@BANB AND AGADNB=@ADNB2 AND AGAENB=@AENB";
                         }
                     }
                     cmd.CommandText = sSQLCmd;
@@ -129,6 +119,7 @@ namespace BelvaVia
                     cmd.Parameters.Clear();
                     AddParam(cmd, "@ADNB", sDGV03IBCDU);
                     AddParam(cmd, "@ADNB2", sDGV03IAGD2);
+                    AddParam(cmd, "@BANB", cls_Static.sBANUMB);
                     AddParam(cmd, "@AENB", sAENUMB00);
                     // Cells 16, 17, 18 and 20 map to @M1 to @M4 in that order. The SQL column they
                     // reach depends on the statement chosen above.

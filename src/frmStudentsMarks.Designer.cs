@@ -397,7 +397,6 @@ namespace BelvaVia
             this.butSem2_AIs.TabIndex = 330;
             this.butSem2_AIs.Text = "الفصل الثاني";
             this.butSem2_AIs.UseVisualStyleBackColor = false;
-            this.butSem2_AIs.Visible = false;
             this.butSem2_AIs.Click += new System.EventHandler(this.butSem2_AIs_Click);
             // 
             // butSem1_AIs
@@ -411,7 +410,6 @@ namespace BelvaVia
             this.butSem1_AIs.TabIndex = 329;
             this.butSem1_AIs.Text = "الفصل الاول";
             this.butSem1_AIs.UseVisualStyleBackColor = false;
-            this.butSem1_AIs.Visible = false;
             this.butSem1_AIs.Click += new System.EventHandler(this.butSem1_AIs_Click);
             // 
             // butMarks00

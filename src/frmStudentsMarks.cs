@@ -1,12 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
-using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using System.Resources;
-using System.Drawing.Imaging;
-using CSSControls;
 
 
 namespace BelvaVia

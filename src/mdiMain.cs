@@ -41,9 +41,15 @@ namespace BelvaVia
             ToolStripMenuItem mMarks = Menu(null, "MMMarks", "العلامات");
             ToolStripMenuItem mPrints = Menu(null, "MMPrints", "المطبوعات والتقارير");
             Menu(mStudents, "MMStudentsStudents", "الطلاب", "frmStudents", () => new frmStudents());
+            Menu(mMarks, "MMMarksMarks", "إدخال العلامات", "frmStudentsMarks", () => new frmStudentsMarks());
             Menu(mMarks, "MMMarksLivret", "دفاتر العلامات", "frmLivret", () => new frmLivret());
             Menu(mMarks, "MMMarksLawayeh", "اللوائح الرسمية", "frmLawayeh", () => new frmLawayeh());
             Menu(mMarks, "MMMarksIfadat", "الإفادات", "frmIfadat", () => new frmIfadat());
+            Menu(mPrints, "MMPrintsStudentsList", "أسماء التلاميذ", "frmPrintStudentsList", () => new frmPrintStudentsList());
+            Menu(mPrints, "MMPrintsNamesMarks", "علامات التلاميذ مع المواد", "frmPrintsNamesMarks", () => new frmPrintsNamesMarks());
+            Menu(mPrints, "MMPrintsStatisticMarks", "إحصاءات العلامات", "frmPrintStatisticMarks", () => new frmPrintStatisticMarks());
+            Menu(mPrints, "MMPrintsMSC", "سجل تفقد التلاميذ", "frmPrintMSC", () => new frmPrintMSC());
+            Menu(mPrints, "MMPrintsBirthplaces", "إحصاء أماكن الولادة", "frmPrintStatistic", () => new frmPrintStatistic(""));
             Menu(mFile, "MMFileExit", "خروج", (s, e) => Close());
             Apply_Rights();
         }

@@ -1,0 +1,853 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace BelvaVia.Tests
+{
+    /// <summary>
+    /// Marks entry (frmStudentsMarks), the marks prints (frmPrintsNamesMarks), the statistics
+    /// (frmPrintStatisticMarks, frmPrintStatistic), the attendance register (frmPrintMSC) and the
+    /// student lists (frmPrintStudentsList). Sections, subjects and pupils are written to the
+    /// tables the setup screens fill; marks are typed into the marks screen.
+    /// </summary>
+    public class MarksTests
+    {
+        const string MATHS = "0000000004", ARABIC = "0000000001";
+
+        // ---- data the setup screens would have entered
+
+        static void Sql(string psSql, params string[] pKV)
+        {
+            using (SqlConnection cn = new SqlConnection(School.sConStr))
+            {
+                cn.Open();
+                SqlCommand cm = new SqlCommand(psSql, cn);
+                for (int i = 0; i < pKV.Length; i += 2) cm.Parameters.AddWithValue(pKV[i], pKV[i + 1]);
+                cm.ExecuteNonQuery();
+            }
+        }
+
+        static DataTable Rows(string psSql, params string[] pKV)
+        {
+            using (SqlConnection cn = new SqlConnection(School.sConStr))
+            {
+                SqlCommand cm = new SqlCommand(psSql, cn);
+                for (int i = 0; i < pKV.Length; i += 2) cm.Parameters.AddWithValue(pKV[i], pKV[i + 1]);
+                DataTable dt = new DataTable();
+                new SqlDataAdapter(cm).Fill(dt);
+                return dt;
+            }
+        }
+
+        static DataRow Marks(string psPupil, string psSubject)
+        {
+            return Rows("SELECT * FROM CSAGPT WHERE AGBANB=@B AND AGADNB=@N AND AGAENB=@C", "@B", cls_Static.sBANUMB, "@N", psPupil, "@C", psSubject).Rows[0];
+        }
+
+        /// <summary>A section of a grade with pupils (number, name, gender) and the given subjects out of 20.</summary>
+        static void Section(string psGrade, string psSection, string[] psSubjects, params string[] pPupils)
+        {
+            // The screens list a grade's sections from 00 up to the first one missing.
+            for (int i = 0; i <= int.Parse(psSection); i++)
+                if (Rows("SELECT ACABNB FROM CSACPT WHERE ACBANB=@B AND ACCACD=@C AND ACAANB=@G AND ACABNB=@S", "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@G", psGrade, "@S", i.ToString("00")).Rows.Count == 0)
+                    Sql("INSERT INTO CSACPT (ACBANB,ACCACD,ACAANB,ACABNB,ACUPDU,ACUPDD,ACCRTU,ACCRTD) VALUES (@B,@C,@G,@S,'','','','')",
+                        "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@G", psGrade, "@S", i.ToString("00"));
+            foreach (string sSubject in psSubjects)
+                if (Rows("SELECT AFAENB FROM CSAFPT WHERE AFBANB=@B AND AFAANB=@G AND AFAENB=@N", "@B", cls_Static.sBANUMB, "@G", psGrade, "@N", sSubject).Rows.Count == 0)
+                    Sql("INSERT INTO CSAFPT (AFBANB,AFAANB,AFAENB,AFAZNB,AFMXMA,AFMXD1,AFMXD2,AFMXD3,AFMXD4,AFTYPD,AFAENM,AFEXCL,AFDSNU,AFMERG,AFREXC,AFPRIO,AFUPDU,AFUPDD,AFCRTU,AFCRTD,AFCACD) " +
+                        "VALUES (@B,@G,@N,'','20','20','20','','','2','','','','','',@N,'','','','',@C)",
+                        "@B", cls_Static.sBANUMB, "@G", psGrade, "@N", sSubject, "@C", cls_Static.sCACODE);
+            for (int i = 0; i < pPupils.Length; i += 3)
+                Sql("INSERT INTO CSADPT (ADBANB,ADCACD,ADNUMB,ADNAME,ADFATH,ADLAST,ADGEND,ADAANB,ADABNB,ADCNUM,ADQUIT,ADBDAT,ADBPLA,ADNATI,ADNLEB) " +
+                    "VALUES (@B,@C,@N,@A,'سمير','حداد',@E,@G,@S,@K,'','20120315','بيروت','لبنانية','Y')",
+                    "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@N", pPupils[i], "@A", pPupils[i + 1], "@E", pPupils[i + 2],
+                    "@G", psGrade, "@S", psSection, "@K", (i / 3 + 1).ToString());
+        }
+
+        // ---- the marks screen as a teacher uses it
+
+        /// <summary>frmStudentsMarks opened on a grade, section and subject, with the sheet of one term.</summary>
+        static frmStudentsMarks Sheet(string psGrade, string psSection, string psSubject, bool pbTerm2 = false)
+        {
+            frmStudentsMarks f = new frmStudentsMarks();
+            f.Show();
+            Ui.Pump();
+            Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = psGrade;
+            Ui.Pump();
+            Ui.Get<RadioButton>(f, "rdGrp" + psSection).Checked = true;
+            DataGridView dgvB = Ui.Get<DataGridView>(f, "DGVB00");
+            dgvB.CurrentCell = dgvB.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString() == psSubject).Cells[0];
+            Ui.Get<RadioButton>(f, pbTerm2 ? "rbSem200" : "rbSem100").Checked = true;
+            Ui.Click(f, "butMarks00");
+            return f;
+        }
+
+        static int Row(DataGridView pDGV, int piKeyCol, string psPupil)
+        {
+            return pDGV.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[piKeyCol].Value) == psPupil).Index;
+        }
+
+        /// <summary>Types a value into a cell and leaves it, as the user does.</summary>
+        static void Type(DataGridView pDGV, int piRow, int piCol, string psValue)
+        {
+            pDGV.CurrentCell = pDGV[piCol, piRow];
+            pDGV.BeginEdit(true);
+            pDGV.EditingControl.Text = psValue;
+            pDGV.EndEdit();
+        }
+
+        /// <summary>Enters the first-term exam mark of each pupil (pairs number, mark) and saves.</summary>
+        static void EnterExams(string psGrade, string psSection, string psSubject, params string[] pMarks)
+        {
+            Ui.Run(() =>
+            {
+                frmStudentsMarks f = Sheet(psGrade, psSection, psSubject);
+                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
+                for (int i = 0; i < pMarks.Length; i += 2) Type(dgv, Row(dgv, 15, pMarks[i]), 13, pMarks[i + 1]);
+                Ui.Click(f, "butSave01");
+                CloseAll();
+            });
+        }
+
+        // ---- what the screens produce
+
+        /// <summary>The text of the first sheet cell that holds psPart.</summary>
+        static string Cell(string[,] pCells, string psPart)
+        {
+            return pCells.Cast<string>().First(c => c != null && c.Contains(psPart));
+        }
+
+        /// <summary>Closes every window; a screen left on a sheet goes back to its list on the first close.</summary>
+        static void CloseAll()
+        {
+            Ui.CloseAll();
+            Ui.CloseAll();
+        }
+
+        static IList Report(string psRdlc)
+        {
+            Form frm = Ui.Open("frmReport");
+            Assert.NotNull(frm);
+            LocalReport lr = Ui.Get<ReportViewer>(frm, "reportViewer1").LocalReport;
+            Assert.EndsWith(psRdlc, lr.ReportPath ?? lr.ReportEmbeddedResource);
+            return (IList)lr.DataSources[0].Value;
+        }
+
+        static object Field(object pRow, string psName)
+        {
+            return pRow.GetType().GetProperty(psName).GetValue(pRow, null);
+        }
+
+        /// <summary>The Excel stand-in's sheets: name and cell texts (row, column from 0).</summary>
+        static string[][,] Sheets(out string[] psNames)
+        {
+            Form frm = Ui.Open("frmExcelStandIn");
+            Assert.NotNull(frm);
+            frm.GetType().GetMethod("vRefresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm, null);
+            TabControl tc = Ui.Get<TabControl>(frm, "tabSheets");
+            psNames = tc.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray();
+            return tc.TabPages.Cast<TabPage>().Select(t =>
+            {
+                DataGridView g = (DataGridView)t.Controls[0];
+                string[,] sa = new string[g.RowCount, g.ColumnCount];
+                for (int r = 0; r < g.RowCount; r++)
+                    for (int c = 0; c < g.ColumnCount; c++) sa[r, c] = Convert.ToString(g[c, r].Value);
+                return sa;
+            }).ToArray();
+        }
+
+        static string[,] Sheet1()
+        {
+            string[] sNames;
+            return Sheets(out sNames)[0];
+        }
+
+        /// <summary>The cells of the first sheet row with a cell that reads psText.</summary>
+        static string[] SheetRow(string[,] pCells, string psText)
+        {
+            for (int r = 0; r < pCells.GetLength(0); r++)
+            {
+                string[] sa = Enumerable.Range(0, pCells.GetLength(1)).Select(c => pCells[r, c]).ToArray();
+                if (sa.Contains(psText)) return sa;
+            }
+            throw new Xunit.Sdk.XunitException("no row holds " + psText);
+        }
+
+        // ================================================================ marks entry
+
+        [Fact]
+        public void FirstTermMarksAreSavedWithTheirAverages()
+        {
+            School.Ready();
+            Section("08", "01", new[] { MATHS }, "MK0101", "رامي", "M", "MK0102", "سلمى", "F");
+            Ui.Run(() =>
+            {
+                frmStudentsMarks f = Sheet("08", "01", MATHS);
+                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
+                int r = Row(dgv, 15, "MK0101");
+                Type(dgv, r, 2, "15");
+                Type(dgv, r, 3, "12");
+                Type(dgv, r, 13, "16");
+                Assert.Equal("13.5", dgv[6, r].Value);
+                Assert.Equal("14.75", dgv[14, r].Value);
+                Ui.Click(f, "butSave01");
+                Assert.Same(Ui.Get<TabPage>(f, "tbc00"), Ui.Get<TabControl>(f, "tbc").SelectedTab);
+                CloseAll();
+            });
+            DataRow dr = Marks("MK0101", MATHS);
+            Assert.Equal(new object[] { "15", "12", "13.5", "13.5", "16", "14.75", "14.75" },
+                new[] { "AGD1P1", "AGD1P2", "AGD1AV", "AGD12A", "AGS1E1", "AGS1AV", "AGS12A" }.Select(s => dr[s].ToString().Trim()).ToArray());
+            Assert.Equal(0, Rows("SELECT * FROM CSAGPT WHERE AGADNB='MK0102'").Rows.Count);
+        }
+
+        [Fact]
+        public void SecondTermMarksGiveTheYearAverage()
+        {
+            School.Ready();
+            Section("08", "02", new[] { MATHS }, "MK0201", "جاد", "M");
+            EnterExams("08", "02", MATHS, "MK0201", "12");
+            Ui.Run(() =>
+            {
+                frmStudentsMarks f = Sheet("08", "02", MATHS, true);
+                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV02");
+                int r = Row(dgv, 17, "MK0201");
+                Type(dgv, r, 2, "14");
+                Type(dgv, r, 13, "18");
+                Assert.Equal("14", dgv[16, r].Value);
+                Ui.Click(f, "butSave01");
+                CloseAll();
+            });
+            DataRow dr = Marks("MK0201", MATHS);
+            Assert.Equal("12", dr["AGS1AV"].ToString().Trim());
+            Assert.Equal("16", dr["AGS2AV"].ToString().Trim());
+            Assert.Equal("14", dr["AGS12A"].ToString().Trim());
+        }
+
+        [Fact]
+        public void AreaMarksAreSavedWithTheTermMark()
+        {
+            School.Ready();
+            Section("08", "03", new[] { MATHS }, "MK0301", "فادي", "M");
+            // The areas of a subject with their maxima; no screen sets AVMXMA.
+            foreach (string s in new[] { "01", "02" })
+                Sql("INSERT INTO CSAVPT (AVBANB,AVCACD,AVAANB,AVAENB,AVINDX,AVNAME,AVMXMA,AVPERC,AVUPDU,AVUPDD,AVCRTU,AVCRTD) VALUES (@B,@C,'08',@N,@I,@A,'20','50','','','','')",
+                    "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@N", MATHS, "@I", s, "@A", "مجال " + s);
+            Ui.Run(() =>
+            {
+                frmStudentsMarks f = Sheet("08", "03", MATHS);
+                Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
+                Ui.Click(f, "butSem1_AIs");
+                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV03");
+                int r = Row(dgv, 21, "MK0301");
+                Type(dgv, r, 5, "16");
+                Type(dgv, r + 1, 5, "12");
+                Assert.Equal("14", dgv[16, r].Value);
+                Ui.Click(f, "butSave01");
+                CloseAll();
+            });
+            Assert.Equal(new[] { "16", "12" }, Rows("SELECT AIS1O1 FROM CSAIPT WHERE AIADNB='MK0301' ORDER BY AIAVIX").Rows.Cast<DataRow>().Select(d => d[0].ToString()).ToArray());
+            Assert.Equal("14", Marks("MK0301", MATHS)["AGD12A"].ToString());
+        }
+
+        [Fact]
+        public void LetterGradeIsStoredAsItsValue()
+        {
+            School.Ready();
+            Section("02", "09", new[] { ARABIC }, "MK0901", "ريم", "F");
+            Sql("UPDATE CSAAPT SET AAALPH='Y' WHERE AABANB=@B AND AANUMB='02'", "@B", cls_Static.sBANUMB);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmStudentsMarks f = Sheet("02", "09", ARABIC);
+                    Assert.Same(Ui.Get<TabPage>(f, "tbc04"), Ui.Get<TabControl>(f, "tbc").SelectedTab);
+                    DataGridView dgv = Ui.Get<DataGridView>(f, "DGV04");
+                    int r = Row(dgv, 15, "MK0901");
+                    dgv.CurrentCell = dgv[2, r];
+                    dgv.BeginEdit(true);
+                    ((ComboBox)dgv.EditingControl).SelectedItem = "ب";
+                    dgv.EndEdit();
+                    Ui.Click(f, "butSave01");
+                    CloseAll();
+                });
+            }
+            finally { Sql("UPDATE CSAAPT SET AAALPH='' WHERE AABANB=@B AND AANUMB='02'", "@B", cls_Static.sBANUMB); }
+            Assert.Equal("15", Marks("MK0901", ARABIC)["AGD1P1"].ToString());
+        }
+
+        [Fact]
+        public void ColumnIsCopiedPastedAndCleared()
+        {
+            School.Ready();
+            Section("08", "04", new[] { MATHS }, "MK0401", "نادر", "M", "MK0402", "هلا", "F");
+            Ui.Run(() =>
+            {
+                frmStudentsMarks f = Sheet("08", "04", MATHS);
+                CSSControls.DGVN dgv = Ui.Get<CSSControls.DGVN>(f, "DGV01");
+                int r1 = Row(dgv, 15, "MK0401"), r2 = Row(dgv, 15, "MK0402");
+                Type(dgv, r1, 2, "14");
+                Type(dgv, r2, 2, "9");
+                // right click on the header of the first test, Copy; on the exam's header, Paste
+                RightClick(f, dgv, 2, -1);
+                Ui.Click(f, "cMenu01Copy");
+                RightClick(f, dgv, 13, -1);
+                Assert.True(Ui.Get<ToolStripMenuItem>(f, "cMenu01Paste").Visible);
+                Ui.Click(f, "cMenu01Paste");
+                Assert.Equal(new[] { "14", "9" }, new[] { dgv.sGet_CellValue(r1, 13), dgv.sGet_CellValue(r2, 13) });
+                // right click on one mark, Clear
+                RightClick(f, dgv, 2, r2);
+                Ui.Click(f, "cMenu01Clear");
+                Assert.Equal("", dgv.sGet_CellValue(r2, 2));
+                Assert.Equal("9", dgv.sGet_CellValue(r2, 14));
+                Ui.Click(f, "butSave01");
+                CloseAll();
+            });
+            Assert.Equal("", Marks("MK0402", MATHS)["AGD1P1"].ToString());
+            Assert.Equal("9", Marks("MK0402", MATHS)["AGS1E1"].ToString());
+            Assert.Equal("14", Marks("MK0401", MATHS)["AGS1E1"].ToString());
+        }
+
+        static void RightClick(Form f, DataGridView pDGV, int piCol, int piRow)
+        {
+            System.Drawing.Rectangle rc = pDGV.GetCellDisplayRectangle(piCol, piRow, false);
+            Ui.Call(f, "DGV01_MouseDown", pDGV, new MouseEventArgs(MouseButtons.Right, 1, rc.X + rc.Width / 2, rc.Y + rc.Height / 2, 0));
+        }
+
+        [Fact]
+        public void MarkAboveTheMaximumIsRefused()
+        {
+            School.Ready();
+            Section("08", "05", new[] { MATHS }, "MK0501", "كريم", "M");
+            Ui.Run(() =>
+            {
+                frmStudentsMarks f = Sheet("08", "05", MATHS);
+                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
+                Type(dgv, Row(dgv, 15, "MK0501"), 2, "21");
+                Ui.Messages.Clear();
+                Ui.Click(f, "butSave01");
+                Assert.Contains("العلامة المدخلة تفوق العلامة القصوى", Ui.Messages.Single());
+                Assert.Same(Ui.Get<TabPage>(f, "tbc01"), Ui.Get<TabControl>(f, "tbc").SelectedTab);
+                CloseAll();
+            });
+            Assert.Equal(0, Rows("SELECT * FROM CSAGPT WHERE AGADNB='MK0501'").Rows.Count);
+        }
+
+        [Fact]
+        public void LockedPeriodCannotBeEdited()
+        {
+            School.Ready();
+            Section("08", "06", new[] { MATHS }, "MK0601", "طوني", "M");
+            // A teacher of this section and subject (the rights frmUsers gives), and the lock
+            // frmSetting sets on the first test of term 1.
+            Sql("INSERT INTO CSBQPT (BQBBNB,BQAANB,BQABNB,BQCACD) VALUES (@U,'08','06',@C)", "@U", cls_Static.sBBNUMB, "@C", cls_Static.sCACODE);
+            Sql("INSERT INTO CSBRPT (BRBBNB,BRAANB,BRABNB,BRAENB,BRCACD) VALUES (@U,'08','06',@N,@C)", "@U", cls_Static.sBBNUMB, "@N", MATHS, "@C", cls_Static.sCACODE);
+            DataTable dtLocks = Rows("SELECT BCD1P1 FROM CSBCPT WHERE BCNUMB='0000000001'");
+            if (dtLocks.Rows.Count == 0) Sql("INSERT INTO CSBCPT (BCNUMB,BCSEM1,BCD1P1,BCSEM2) VALUES ('0000000001','','Y','')");
+            else Sql("UPDATE CSBCPT SET BCD1P1='Y' WHERE BCNUMB='0000000001'");
+            string sAdmin = cls_Static.sBBADMI;
+            cls_Static.sBBADMI = "N";
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmStudentsMarks f = Sheet("08", "06", MATHS);
+                    DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
+                    int r = Row(dgv, 15, "MK0601");
+                    dgv.CurrentCell = dgv[2, r];
+                    Assert.False(dgv.BeginEdit(true));
+                    Type(dgv, r, 3, "11");
+                    Ui.Click(f, "butSave01");
+                    CloseAll();
+                });
+            }
+            finally
+            {
+                cls_Static.sBBADMI = sAdmin;
+                if (dtLocks.Rows.Count == 0) Sql("DELETE FROM CSBCPT WHERE BCNUMB='0000000001'");
+                else Sql("UPDATE CSBCPT SET BCD1P1=@L WHERE BCNUMB='0000000001'", "@L", dtLocks.Rows[0][0].ToString());
+            }
+            Assert.Equal("", Marks("MK0601", MATHS)["AGD1P1"].ToString());
+            Assert.Equal("11", Marks("MK0601", MATHS)["AGD1P2"].ToString());
+        }
+
+        [Fact]
+        public void ClosedYearCannotBeSaved()
+        {
+            School.Ready();
+            Section("08", "07", new[] { MATHS }, "MK0701", "زياد", "M");
+            string sDone = cls_Static.sBADONE;
+            cls_Static.sBADONE = "Y";
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmStudentsMarks f = Sheet("08", "07", MATHS);
+                    Type(Ui.Get<DataGridView>(f, "DGV01"), 0, 2, "10");
+                    Assert.False(Ui.Get<Button>(f, "butSave01").Enabled);
+                    CloseAll();
+                });
+            }
+            finally { cls_Static.sBADONE = sDone; }
+            Assert.Equal(0, Rows("SELECT * FROM CSAGPT WHERE AGADNB='MK0701'").Rows.Count);
+        }
+
+        /// <summary>
+        /// The online server (tcp:s04.winhost.com) is the SQL Server stand-in: the machine points that
+        /// name at 127.0.0.1 and db/online.sql holds its table.
+        /// </summary>
+        [Fact]
+        public void MarksAreSentToTheOnlineServer()
+        {
+            School.Ready();
+            const string sOnline = "Data Source=tcp:s04.winhost.com;Initial Catalog=<database>;User ID=<user>;Password=<password>;Integrated Security=False;";
+            if (Rows("SELECT name FROM master.dbo.sysdatabases WHERE name='<database>'").Rows.Count == 0) School.Script("master", "online.sql");
+            Section("08", "08", new[] { MATHS }, "MK0801", "ربيع", "M");
+            int iSN = cls_Static.iSN;
+            cls_Static.iSN = 1020;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmStudentsMarks f = Sheet("08", "08", MATHS);
+                    DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
+                    Type(dgv, Row(dgv, 15, "MK0801"), 13, "17");
+                    Ui.Messages.Clear();
+                    Ui.Click(f, "btnExportToInternet01");
+                    Assert.Equal("Marks are sent to the Internet", Ui.Messages.Single());
+                    CloseAll();
+                });
+            }
+            finally { cls_Static.iSN = iSN; }
+            using (SqlConnection cn = new SqlConnection(sOnline))
+            {
+                SqlCommand cm = new SqlCommand("SELECT AGS1E1,AGS1AV FROM HSA_CSAGPT WHERE AGADNB='MK0801' AND AGAENB=@N AND AGSCHO='1020' AND AGYEAR=@Y", cn);
+                cm.Parameters.AddWithValue("@N", MATHS);
+                cm.Parameters.AddWithValue("@Y", cls_Static.sBAYEA1);
+                DataTable dt = new DataTable();
+                new SqlDataAdapter(cm).Fill(dt);
+                Assert.Equal("17", dt.Rows[0]["AGS1E1"].ToString());
+                Assert.Equal("17", dt.Rows[0]["AGS1AV"].ToString());
+            }
+        }
+
+        // ================================================================ marks by subject
+
+        static frmPrintsNamesMarks NamesMarks(string psGrade, string psSection)
+        {
+            frmPrintsNamesMarks f = new frmPrintsNamesMarks();
+            f.Show();
+            Ui.Pump();
+            Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = psGrade;
+            Ui.Pump();
+            Ui.Get<RadioButton>(f, "rdGrp" + psSection).Checked = true;
+            return f;
+        }
+
+        [Fact]
+        public void MarksOfAPeriodArePrintedBySubject()
+        {
+            School.Ready();
+            Section("06", "09", new[] { ARABIC, MATHS }, "MK1001", "وليد", "M", "MK1002", "دانا", "F");
+            EnterExams("06", "09", MATHS, "MK1001", "15", "MK1002", "9");
+            Ui.Run(() =>
+            {
+                frmPrintsNamesMarks f = NamesMarks("06", "09");
+                Ui.Click(f, "butExSem1");
+                Ui.Click(f, "butS1E1");
+                object oRow = Report("rptNamesMarks_Avr.rdlc").Cast<object>().First(o => Convert.ToString(Field(o, "sADNUMB")) == "MK1002");
+                Assert.Equal("دانا سمير حداد", Field(oRow, "sStudName"));
+                Assert.Equal(new[] { "", "9" }, new[] { Field(oRow, "sAvr_00"), Field(oRow, "sAvr_01") });
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void DetailedMarksArePrintedFromTheReportTemplate()
+        {
+            School.Ready();
+            Section("07", "08", new[] { MATHS }, "MK1101", "سامر", "M");
+            string sReports = Path.Combine(Application.StartupPath, "Reports");
+            Directory.CreateDirectory(sReports);
+            // The template ships beside the program; the report code looks for it beside the running
+            // executable, here the test runner.
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(frmPrintsNamesMarks).Assembly.Location), "Reports", "rptNamesMarks_AvrN.rdlc"), Path.Combine(sReports, "rptNamesMarks_AvrN.rdlc"), true);
+            Ui.Run(() =>
+            {
+                frmStudentsMarks fm = Sheet("07", "08", MATHS);
+                DataGridView dgv = Ui.Get<DataGridView>(fm, "DGV01");
+                Type(dgv, 0, 2, "13");
+                Type(dgv, 0, 3, "17");
+                Ui.Click(fm, "butSave01");
+                CloseAll();
+
+                frmPrintsNamesMarks f = NamesMarks("07", "08");
+                Ui.Click(f, "butExSem1");
+                Ui.Click(f, "butD1AVDetails");
+                // one row per test of the pupil, then the average
+                Assert.Equal(new[] { "13", "17", "15" }, Report("rptNamesMarks_Avr.rdlc").Cast<object>()
+                    .Where(o => Convert.ToString(Field(o, "sADNUMB")) == "MK1101").Select(o => Convert.ToString(Field(o, "sAvr_00"))).Where(v => v.Length > 0).ToArray());
+                CloseAll();
+            });
+            Assert.Contains("0.49213in", File.ReadAllText(Path.Combine(sReports, "rptNamesMarks_Avr.rdlc")));
+        }
+
+        // ================================================================ statistics
+
+        static bool bStats;
+
+        /// <summary>Grade 09, section 09: three pupils with their final marks in two subjects, entered in the marks screen.</summary>
+        static void StatsClass()
+        {
+            School.Ready();
+            if (bStats) return;
+            Section("09", "09", new[] { ARABIC, MATHS }, "MK2001", "عمر", "M", "MK2002", "لين", "F", "MK2003", "باسل", "M");
+            EnterExams("09", "09", MATHS, "MK2001", "15", "MK2002", "8", "MK2003", "18");
+            EnterExams("09", "09", ARABIC, "MK2001", "12", "MK2002", "9.5", "MK2003", "17");
+            bStats = true;
+        }
+
+        /// <summary>Runs steps on the statistics screen with its pages enabled (per-school flags).</summary>
+        static void RunStats(Action pSteps)
+        {
+            cls_Static.bEn_Sta_HighMarks = cls_Static.bEn_Sta_pnlClasAvr = true;
+            try { Ui.Run(pSteps); }
+            finally { cls_Static.bEn_Sta_HighMarks = cls_Static.bEn_Sta_pnlClasAvr = false; }
+        }
+
+        static frmPrintStatisticMarks Statistics()
+        {
+            frmPrintStatisticMarks f = new frmPrintStatisticMarks();
+            f.Show();
+            Ui.Pump();
+            Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "09";
+            Ui.Pump();
+            Ui.Get<RadioButton>(f, "rdGrp09").Checked = true;
+            return f;
+        }
+
+        [Fact]
+        public void SubjectStatisticsOfATermArePrinted()
+        {
+            StatsClass();
+            RunStats(() =>
+            {
+                frmPrintStatisticMarks f = Statistics();
+                Ui.Get<ComboBox>(f, "combAENUMB00").SelectedValue = MATHS;
+                Ui.Click(f, "butExSem1");
+                Ui.Click(f, "butS1AV00");
+                IList lst = Report("rptStatistic00.rdlc");
+                Assert.Equal(new[] { "8", "15", "18" }, lst.Cast<object>().Select(o => Convert.ToString(Field(o, "sMark"))).OrderBy(s => s.Length).ThenBy(s => s).ToArray());
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void SectionResultsArePrintedWithTheirAverages()
+        {
+            StatsClass();
+            RunStats(() =>
+            {
+                frmPrintStatisticMarks f = Statistics();
+                Ui.Click(f, "butExHighMarks");
+                Ui.Click(f, "butS12A04");
+                object oRow = Report("rptStatistic01.rdlc").Cast<object>().First(o => Convert.ToString(Field(o, "sStudName")).StartsWith("لين"));
+                Assert.Equal("8.75", Field(oRow, "sS12TTLOver20"));
+                Assert.StartsWith("راسب", Convert.ToString(Field(oRow, "sS12Result")));
+                CloseAll();
+            });
+        }
+
+        static frmPrintStatisticMarks StatisticsPage(string psOpen)
+        {
+            frmPrintStatisticMarks f = Statistics();
+            Ui.Click(f, psOpen);
+            return f;
+        }
+
+        [Fact]
+        public void ClassAveragesOfEachSubjectAreExported()
+        {
+            StatsClass();
+            RunStats(() =>
+            {
+                frmPrintStatisticMarks f = StatisticsPage("buttonExS1");
+                Ui.Get<ComboBox>(f, "combClasAvr").SelectedValue = "AGS12A";
+                Ui.Click(f, "butClasAvr");
+                string[,] sa = Sheet1();
+                string[] saHead = SheetRow(sa, "الصف"), saRow = SheetRow(sa, "تاسع أساسي ي");
+                Assert.Equal("12.83", saRow[Array.IndexOf(saHead, "اللغة العربية")]);
+                Assert.Equal("13.67", saRow[Array.IndexOf(saHead, "الرياضيات")]);
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void NamesAreListedWithResultsAndRanks()
+        {
+            StatsClass();
+            RunStats(() =>
+            {
+                frmPrintStatisticMarks f = StatisticsPage("buttonExS1");
+                Ui.Click(f, "btn_NamesResults_01_LH");
+                string[,] sa = Sheet1();
+                Assert.Equal(new[] { "13.5", "ناجح", "الثاني" }, SheetRow(sa, "عمر سمير حداد").Skip(10).Take(3).ToArray());
+                Assert.Equal(new[] { "8.75", "راسبة", "الثالثة" }, SheetRow(sa, "لين سمير حداد").Skip(10).Take(3).ToArray());
+                Assert.Equal(new[] { "17.5", "ناجح", "الاول" }, SheetRow(sa, "باسل سمير حداد").Skip(10).Take(3).ToArray());
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void PupilsAbove14AreListed()
+        {
+            StatsClass();
+            int iSN = cls_Static.iSN;
+            cls_Static.iSN = 2060;
+            try
+            {
+                RunStats(() =>
+                {
+                    frmPrintStatisticMarks f = new frmPrintStatisticMarks();
+                    f.Show();
+                    Ui.Pump();
+                    Ui.Click(f, "buttonExS1");
+                    Ui.Click(f, "butExtract_14");
+                    string[,] sa = Sheet1();
+                    Assert.Equal("17.50", SheetRow(sa, "باسل سمير حداد")[2]);
+                    Assert.Throws<Xunit.Sdk.XunitException>(() => SheetRow(sa, "عمر سمير حداد"));
+                    CloseAll();
+                });
+            }
+            finally { cls_Static.iSN = iSN; }
+        }
+
+        static frmPrintStatisticMarks StudyPage()
+        {
+            frmPrintStatisticMarks f = StatisticsPage("butExStudyResult");
+            CheckedListBox chk = Ui.Get<CheckedListBox>(f, "chklstAANUMBs06");
+            for (int i = 0; i < chk.Items.Count; i++) chk.SetItemChecked(i, ((DataRowView)chk.Items[i])["F01"].ToString() == "09");
+            return f;
+        }
+
+        [Fact]
+        public void ResultsStudyListsThePassedThenTheFailed()
+        {
+            StatsClass();
+            RunStats(() =>
+            {
+                frmPrintStatisticMarks f = StudyPage();
+                Ui.Click(f, "butStudyResult");
+                string[] sNames;
+                string[][,] saSheets = Sheets(out sNames);
+                string[,] sa = saSheets[Array.IndexOf(sNames, "التاسع أساسي شعبة ي")];
+                Assert.Contains("عدد الناجحين هو:  2  والراسبين هو :  1", Cell(sa, "عقدت جلسة"));
+                Assert.Equal(new[] { "1", "باسل سمير حداد", "17.50" }, SheetRow(sa, "باسل سمير حداد").Take(3).ToArray());
+                Assert.Equal(new[] { "3", "لين سمير حداد", "08.75" }, SheetRow(sa, "لين سمير حداد").Take(3).ToArray());
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void PassAndFailAreCountedBySection()
+        {
+            StatsClass();
+            RunStats(() =>
+            {
+                frmPrintStatisticMarks f = StudyPage();
+                Ui.Click(f, "butExtract06");
+                string[] sa = SheetRow(Sheet1(), "ي");
+                Assert.Equal(new[] { "2", "1" }, new[] { sa[3], sa[4] });
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void ChartShowsEachSectionAverage()
+        {
+            StatsClass();
+            int iSN = cls_Static.iSN;
+            cls_Static.iSN = 1210;
+            try
+            {
+                RunStats(() =>
+                {
+                    frmPrintStatisticMarks f = StudyPage();
+                    Ui.Click(f, "butChart06");
+                    string[,] sa = Sheet1();
+                    int c = Enumerable.Range(0, sa.GetLength(1)).First(i => sa[1, i] != null && sa[1, i].EndsWith("\"ي\"") && sa[1, i].Contains("تاسع"));
+                    Assert.Equal("66.25%", sa[2, c]);
+                    CloseAll();
+                });
+            }
+            finally { cls_Static.iSN = iSN; }
+        }
+
+        [Fact]
+        public void ThreeYearAveragesFollowTheSamePupils()
+        {
+            School.Ready();
+            // Two earlier years with their classes and marks (only the current year is typed in).
+            string[] saYear = { "0000000098", "0000000099", cls_Static.sBANUMB }, saGrade = { "07", "08", "09" };
+            Sql("INSERT INTO CSBAPT (BANUMB,BAYEA1,BAYEA2,BADONE) VALUES ('0000000098',@Y,@Z,'Y')", "@Y", (int.Parse(cls_Static.sBAYEA1) - 2).ToString(), "@Z", (int.Parse(cls_Static.sBAYEA1) - 1).ToString());
+            Sql("INSERT INTO CSBAPT (BANUMB,BAYEA1,BAYEA2,BADONE) VALUES ('0000000099',@Y,@Z,'Y')", "@Y", (int.Parse(cls_Static.sBAYEA1) - 1).ToString(), "@Z", cls_Static.sBAYEA1);
+            try
+            {
+                for (int y = 0; y < 3; y++)
+                {
+                    if (y < 2) Sql("INSERT INTO CSAFPT (AFBANB,AFAANB,AFAENB,AFMXMA,AFCACD,AFPRIO) VALUES (@B,@G,@N,'20',@C,'1')", "@B", saYear[y], "@G", saGrade[y], "@N", MATHS, "@C", cls_Static.sCACODE);
+                    else Section("09", "07", new[] { MATHS });
+                    for (int k = 1; k <= 2; k++)
+                    {
+                        Sql("INSERT INTO CSADPT (ADBANB,ADCACD,ADNUMB,ADNAME,ADFATH,ADLAST,ADGEND,ADAANB,ADABNB,ADCNUM,ADQUIT,ADBDAT,ADLYBA,ADLYAD) VALUES (@B,@C,@N,@A,'سمير','حداد','M',@G,'07',@K,'','20100101',@LB,@LA)",
+                            "@B", saYear[y], "@C", cls_Static.sCACODE, "@N", "MK3" + y + k, "@A", "تلميذ " + k, "@G", saGrade[y], "@K", k.ToString(),
+                            "@LB", y == 0 ? "0000000097" : saYear[y - 1], "@LA", y == 0 ? "X" : "MK3" + (y - 1) + k);
+                        if (y < 2) Sql("INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGS12A) VALUES (@B,@N,@C,@M)", "@B", saYear[y], "@N", "MK3" + y + k, "@C", MATHS, "@M", (10 + y + k).ToString());
+                    }
+                }
+                EnterExams("09", "07", MATHS, "MK321", "13", "MK322", "14");
+                Ui.Run(() =>
+                {
+                    frmPrintStatistic f = new frmPrintStatistic("3Y");
+                    f.Show();
+                    Ui.Pump();
+                    Ui.Click(f, "but07_09");
+                    string[,] sa = Sheet1();
+                    int y = int.Parse(cls_Static.sBAYEA1), c = Array.IndexOf(SheetRow(sa, "الصف"), "الرياضيات");
+                    string[] sa1 = SheetRow(sa, "سابع\n" + (y - 2) + "-" + (y - 1)), sa2 = SheetRow(sa, "ثامن\n" + (y - 1) + "-" + y), sa3 = SheetRow(sa, "تاسع\n" + y + "-" + (y + 1));
+                    Assert.Equal(new[] { "2", "11.5", "2", "12.5", "2", "13.5" }, new[] { sa1[1], sa1[c], sa2[1], sa2[c], sa3[1], sa3[c] });
+                    CloseAll();
+                });
+            }
+            finally
+            {
+                foreach (string t in new[] { "CSBAPT WHERE BANUMB", "CSADPT WHERE ADBANB", "CSAFPT WHERE AFBANB", "CSAGPT WHERE AGBANB" })
+                    Sql("DELETE FROM " + t + " IN ('0000000098','0000000099')");
+            }
+        }
+
+        // ================================================================ other prints
+
+        [Fact]
+        public void BirthplacesAreCountedByTown()
+        {
+            School.Ready();
+            Section("05", "08", new string[0], "MK4001", "نزار", "M", "MK4002", "مي", "F", "MK4003", "رنا", "F");
+            Sql("UPDATE CSADPT SET ADBJNM='عكار',ADBINM='عكار',ADBHNM='حلبا' WHERE ADNUMB IN ('MK4001','MK4002')");
+            Sql("UPDATE CSADPT SET ADBJNM='عكار',ADBINM='عكار',ADBHNM='القبيات' WHERE ADNUMB='MK4003'");
+            Ui.Run(() =>
+            {
+                frmPrintStatistic f = new frmPrintStatistic("");
+                f.Show();
+                Ui.Pump();
+                Ui.Click(f, "butPlacesID00");
+                string[,] sa = Sheet1();
+                Assert.Equal("2", SheetRow(sa, "حلبا")[5]);
+                Assert.Equal("1", SheetRow(sa, "القبيات")[5]);
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void MonthlyAttendanceRegisterListsTheSchoolDays()
+        {
+            School.Ready();
+            Section("04", "08", new string[0], "MK5001", "إيلي", "M", "MK5002", "ميرا", "F");
+            Ui.Run(() =>
+            {
+                frmPrintMSC f = new frmPrintMSC();
+                f.Show();
+                Ui.Pump();
+                Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "04";
+                Ui.Get<DateTimePicker>(f, "dtpYYYYMM00").Value = new DateTime(2025, 10, 1);
+                Ui.Click(f, "butExExtract00");
+                string[] sNames;
+                string[][,] saSheets = Sheets(out sNames);
+                string[,] sa = saSheets[Array.FindIndex(sNames, n => n.EndsWith(" ط"))];
+                Assert.Equal("تشرين الأول 2025", Cell(sa, "تشرين"));
+                string[] saDays = SheetRow(sa, "الرقم");
+                Assert.Equal(new[] { "1", "2", "3", "", "", "6" }, saDays.Skip(2).Take(6).ToArray());
+                Assert.Equal("ميرا سمير حداد", SheetRow(sa, "ميرا سمير حداد")[1]);
+                CloseAll();
+            });
+        }
+
+        static frmPrintStudentsList StudentsList()
+        {
+            frmPrintStudentsList f = new frmPrintStudentsList();
+            f.Show();
+            Ui.Pump();
+            Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "03";
+            Ui.Pump();
+            Ui.Get<RadioButton>(f, "rdGrp08").Checked = true;
+            return f;
+        }
+
+        [Fact]
+        public void SectionListIsPrinted()
+        {
+            School.Ready();
+            Section("03", "08", new string[0], "MK6001", "جورج", "M", "MK6002", "نور", "F");
+            Ui.Run(() =>
+            {
+                frmPrintStudentsList f = StudentsList();
+                Ui.Get<RadioButton>(f, "rbSummary").Checked = true;
+                Ui.Click(f, "butPrint00");
+                Assert.Equal(new[] { "جورج سمير حداد", "نور سمير حداد" }, Report("rptStudentsList00.rdlc").Cast<object>().Select(o => Field(o, "sStudName")).ToArray());
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void ClassListsAreExported()
+        {
+            School.Ready();
+            Section("03", "07", new string[0], "MK6101", "شادي", "M");
+            Ui.Run(() =>
+            {
+                frmPrintStudentsList f = StudentsList();
+                Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc01");
+                Ui.Pump();
+                CheckedListBox chk = Ui.Get<CheckedListBox>(f, "chklstACNUMBs01");
+                for (int i = 0; i < chk.Items.Count; i++) chk.SetItemChecked(i, chk.GetItemText(chk.Items[i]).Contains("ح"));
+                Ui.Click(f, "btnExtract01");
+                Assert.Equal(new[] { "1", "شادي سمير حداد" }, SheetRow(Sheet1(), "شادي سمير حداد").Take(2).ToArray());
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void SubjectMarksAreExportedWithTheNames()
+        {
+            School.Ready();
+            Section("03", "06", new[] { MATHS }, "MK6201", "مارك", "M");
+            EnterExams("03", "06", MATHS, "MK6201", "14.5");
+            bool bPri = cls_Static.bPri_StudentList_Extract_AV;
+            cls_Static.bPri_StudentList_Extract_AV = true;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmPrintStudentsList f = StudentsList();
+                    Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc02");
+                    Ui.Pump();
+                    Ui.Get<ComboBox>(f, "combAENUMBs02").SelectedValue = MATHS;
+                    Ui.Get<CheckBox>(f, "chkExtract02_AVs").Checked = true;
+                    CheckedListBox chk = Ui.Get<CheckedListBox>(f, "chklstACNUMBs02");
+                    for (int i = 0; i < chk.Items.Count; i++) chk.SetItemChecked(i, chk.GetItemText(chk.Items[i]).Contains("ز"));
+                    Ui.Click(f, "butExtract02_AVs");
+                    string[,] sa = Sheet1();
+                    string[] saHead = SheetRow(sa, "الإمتحان");
+                    Assert.Equal("14.5", SheetRow(sa, "مارك سمير حداد")[Array.IndexOf(saHead, "الإمتحان")]);
+                    CloseAll();
+                });
+            }
+            finally { cls_Static.bPri_StudentList_Extract_AV = bPri; }
+        }
+    }
+}
