@@ -7,4 +7,4 @@ dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data data >> data/serve
 sql=$!
 trap 'kill $sql' EXIT
 sleep 2
-MONO_IOMAP=all mono bin/Debug/net48/BelvaVia.exe
+cd bin/Debug/net48 && MONO_IOMAP=all mono BelvaVia.exe

@@ -14,7 +14,7 @@ CREATE TABLE CSCEPT (CENUMB bigint,CEBANB varchar(10),CECACD varchar(2),CECDNB b
 ALTER TABLE CSAAPT ADD AAALPT varchar(1),AAFINR varchar(1),AATREA varchar(15),AACOSC varchar(15),AACOMA varchar(15),AACOSS varchar(15);
 
 ALTER TABLE CSADPT ADD ADADPR varchar(100),ADBGNB varchar(10),ADBNNB varchar(10),ADCEHN varchar(50),ADCEHY varchar(50),ADCEHD varchar(50),ADCEHR varchar(50),ADCEHM varchar(50),
-    ADFARD varchar(100),ADLSNM varchar(100),ADMOUB varchar(100),ADNTRE varchar(1),ADPOFA varchar(1),ADSCHT varchar(100),ADSHON varchar(8),ADSHOU varchar(1),
+    ADFARD varchar(100),ADLSNM varchar(100),ADMOUB varchar(100),ADNTRE varchar(1),ADPOFA varchar(1),ADSCHT varchar(100),ADSHON varchar(8),ADSHOU varchar(50),
     ADWAKH varchar(1),ADWARD varchar(1),ADWARN varchar(50),ADWARS varchar(100),ADWATP varchar(100),
     ADADAT varchar(15),ADTARB varchar(50),ADRELI varchar(50),ADCEN2 varchar(50),ADCYY2 varchar(50),ADCED2 varchar(50),ADSHA2 varchar(100),
     ADCHN2 varchar(50),ADCHY2 varchar(50),ADCHD2 varchar(50),ADCHR2 varchar(50),ADCHM2 varchar(50),ADBADR varchar(250),ADBRAN varchar(10),ADBRNM varchar(100),ADDTYP varchar(1),ADFFAY varchar(15),ADLAWN varchar(50),ADPDAT varchar(15),ADSCHN varchar(50);

@@ -1,8 +1,5 @@
 using System;
-using System.Data;
-using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

@@ -6,8 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 // WINDOWS
 using System.Windows.Forms;
-using CSSControls;
-using cs_UserControls;
 
 namespace BelvaVia
 {

@@ -1,15 +1,7 @@
-using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Linq;
 using System.Windows.Forms;
-using System.Drawing;
-using System.Drawing.Text;
-using System.Drawing.Printing;
 using Excel = Microsoft.Office.Interop.Excel;
-using MetroFramework;
-using MetroFramework.Forms;
-using MetroFramework.Controls;
 
 namespace BelvaVia
 {

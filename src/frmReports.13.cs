@@ -3,13 +3,9 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 // CS Imports
-using CS_UserControls;
-using CSSControls;
 
 using Excel = Microsoft.Office.Interop.Excel;
 #endregion

@@ -1,11 +1,5 @@
 using System;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data.SqlClient;
-using Microsoft.Office.Interop.Excel;
-using Microsoft.Reporting.WinForms;
-using cs_UserControls;
 
 namespace BelvaVia {
     public partial class frmReports : System.Windows.Forms.Form {

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Data; 
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -1,8 +1,4 @@
-using CSSDBAccess;
-using System;
-using System.Data;
 using System.Windows.Forms;
-using System.Drawing;
 using Excel = Microsoft.Office.Interop.Excel;
 
 

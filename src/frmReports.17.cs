@@ -1,13 +1,8 @@
-using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
 using System.Windows.Forms;
 
 using Excel = Microsoft.Office.Interop.Excel;
-using CSS = CSSControls;
-using ST = cs_LogFileWriter;
-using CM = CommonFunctionsCS;
 
 
 

@@ -1,7 +1,4 @@
-using System;
-using System.Data;
 using System.Data.SqlClient;
-using System.Net.Mail;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 

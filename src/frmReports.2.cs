@@ -1,11 +1,8 @@
-using CSSControls;
-using CS_UserControls;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Excel=Microsoft.Office.Interop.Excel;
 using Microsoft.Reporting.WinForms;
@@ -394,7 +391,7 @@ namespace BelvaVia
             relWorkbook = (Excel._Workbook)(relApp.Workbooks.Add("workbook"));
             // The roster goes on a newly added sheet, not on the workbook's first sheet. That
             // sheet then becomes active, so the gridline setting below applies to it.
-            relWorksheet = (Excel._Worksheet)relWorkbook.Sheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            relWorksheet = (Excel.Worksheet)relWorkbook.Sheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             // No lines...
             relApp.ActiveWindow.DisplayGridlines = false;
 

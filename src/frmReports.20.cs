@@ -1,15 +1,8 @@
 using System;
-using System.Linq;
-using System.Windows.Forms;
-using System.Data;
 using System.Data.SqlClient;
 using Microsoft.Office.Interop.Excel;
 
-using MetroFramework;
-using MetroFramework.Forms;
-using MetroFramework.Controls;
 
-using CSSControls;
 
 namespace BelvaVia
 {

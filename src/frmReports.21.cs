@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using Microsoft.Office.Interop.Excel;
-using CSSControls;
 
 #pragma warning disable CS0168
 #pragma warning disable CS0219

@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;

@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Windows.Forms;
-using CSSControls;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

@@ -1,8 +1,5 @@
 using System;
-using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 namespace BelvaVia
 {

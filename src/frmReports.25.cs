@@ -4,12 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel ;
-using MetroFramework;
-using MetroFramework.Forms;
-using MetroFramework.Controls;
-using MetroFramework.Drawing;
-using MetroFramework.Components;
-using Microsoft.Reporting.WinForms;
 
 
 namespace BelvaVia

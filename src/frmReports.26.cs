@@ -1,12 +1,8 @@
 using System;
 using System.Data;
-using System.Drawing;
-using System.Drawing.Printing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using System.Windows;
 using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Reporting.WinForms;
 
 namespace BelvaVia
 {
@@ -123,7 +119,7 @@ namespace BelvaVia
             // are listed, ordered by ADBHNB first and then by the full name, so rows are grouped
             // that way before alphabetic order.
             cmd.CommandText = @"SELECT [ADNAME],[ADFATH],[ADLAST],[ADBHNM],[ADBINM],[ADBJNM],[ADDEAD],[ADIDNB],[AANAAS]+' '+[ABNAME] AS FCLAS " +
-                @"FROM[DBALRITEC].[dbo].[CSADPT] LEFT JOIN CSAAPT ON ADBANB = AABANB AND ADAANB = AANUMB " +
+                @"FROM [CSADPT] LEFT JOIN CSAAPT ON ADBANB = AABANB AND ADAANB = AANUMB " +
                 @"LEFT JOIN CSABPT ON ADBANB = ABBANB AND ADABNB = ABNUMB " +
                 @"WHERE  ADBANB=@BANUMB AND [ADNLEB] = '' AND ADQUIT<>'Y' ORDER BY ADBHNB,[ADNAME]+' '+[ADFATH]+' '+[ADLAST]";
             // A null school number is sent as an empty string, so the query simply matches no rows

@@ -1,14 +1,8 @@
 using System;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Data;
 using System.Data.SqlClient;
 
 
 
-using MetroFramework;
-using MetroFramework.Forms;
-using MetroFramework.Controls;
 
 using Microsoft.Office.Interop.Excel;
 

@@ -1,9 +1,5 @@
 using System;
-using System.Windows.Forms;
-using System.Drawing;
 using System.Data;
-using System.Resources;
-using Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia
 {

@@ -1,8 +1,4 @@
-using System;
 using System.Windows.Forms;
-using System.Data.OleDb;
-using System.Drawing;
-using Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-using CSSControls;
-using cs_UserControls;
-using BelvaVia;
 using System.Data.SqlClient;
 
 using Excel = Microsoft.Office.Interop.Excel;

@@ -1,12 +1,6 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
-using System.Data.SqlClient;
-using CSSControls;
-using cs_UserControls;
-using Microsoft.Reporting.WinForms;
 
 namespace BelvaVia
 {

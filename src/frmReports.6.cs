@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
 using System.Reflection;
-using System.Windows.Forms;
 
 namespace BelvaVia
 {

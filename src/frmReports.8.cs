@@ -1,13 +1,4 @@
-using System;
-using System.Drawing;
-using System.Data;
-using System.Drawing.Printing;
-using System.Windows.Forms;
-using cs_UserControls;
 using Microsoft.Office.Interop.Excel;
-using MetroFramework.Forms;
-using CSSControls;
-using MetroFramework.Components;
 using System.Data.SqlClient;
 namespace BelvaVia
 {

@@ -1,9 +1,4 @@
 using Microsoft.Office.Interop.Excel;
-using Microsoft.Reporting.WinForms;
-using MetroFramework.Forms;
-using System;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace BelvaVia
 {

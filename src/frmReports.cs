@@ -1,9 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace BelvaVia

@@ -1,14 +1,4 @@
-using System;
-using System.Drawing;
-using System.Data;
-using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
-using CS_SQL_SUPPORT;
-using CS_General_Support;
-using CS_Student_Base;
-using MetroFramework;
-using MetroFramework.Forms;
-using cs_UserControls;
 
 namespace BelvaVia
 {

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;                  // To SQL Server.
 using Microsoft.Office.Interop.Excel;
-using System.Reflection;
 using DataTable = System.Data.DataTable;
 
 

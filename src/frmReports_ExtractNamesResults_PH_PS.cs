@@ -1,9 +1,6 @@
 using Microsoft.Office.Interop.Excel;
-using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 namespace BelvaVia
 {

@@ -1,12 +1,9 @@
 namespace BelvaVia
 {
     using Microsoft.Office.Interop.Excel;
-    using Microsoft.Reporting.WinForms;
     using System;
     using System.Data;
     using System.Data.SqlClient;
-    using System.Drawing;
-    using System.Drawing.Drawing2D;
     using System.Windows.Forms;
 
     public partial class frmReports_Rib : Form

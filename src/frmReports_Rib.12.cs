@@ -1,9 +1,6 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using System.Data.OleDb;
-using Microsoft.Office.Interop.Excel;
 namespace BelvaVia
 {
     public partial class frmReports_Rib : Form

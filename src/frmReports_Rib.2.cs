@@ -1,10 +1,3 @@
-using System;
-using System.Configuration; //Geting Values from app.config
-using System.Drawing;
-using System.Data;
-using System.Data.SqlClient;
-using System.Data.Odbc;
-using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

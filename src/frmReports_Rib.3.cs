@@ -3,19 +3,14 @@ using System.IO;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;
-using System.Data;
-using System.Linq;
 
 using Microsoft.Reporting.WinForms;
 
-using cs_UserControls;
 
-using System.Reflection;
 
 using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
 
-using CSSControls;
 
 namespace BelvaVia
 {
@@ -41,9 +36,9 @@ namespace BelvaVia
                     TabPage tp = new TabPage(this.ActiveMdiChild.Text);
                     tp.Tag = this.ActiveMdiChild;
                     tp.Parent = tabForm;
+                    this.ActiveMdiChild.Tag = tp;
                     tabForm.SelectedTab = tp;
 
-                    this.ActiveMdiChild.Tag = tp;
                     this.ActiveMdiChild.FormClosed += new FormClosedEventHandler(ActiveMdiChild_FormClosed);
                 }
 

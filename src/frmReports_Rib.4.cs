@@ -1,12 +1,6 @@
-using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Data.SqlClient;
-using Microsoft.Reporting.WinForms;
 using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
-using CS_UserControls;
 
 
 namespace BelvaVia

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using cs_UserControls;using System.Drawing;using System.Windows.Media;
-using ICE_Modules;
 using Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

@@ -1,11 +1,9 @@
-using System;
 using System.Windows.Forms;
 
 
 using System.Data;
 using System.Data.SqlClient;
 
-using CSSControls_XP4;
 
 using Excel = Microsoft.Office.Interop.Excel;
 

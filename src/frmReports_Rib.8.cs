@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -118,7 +117,7 @@ namespace BelvaVia
 
         private void btn_NamesResults_PH_Click(object sender, EventArgs e)
         {
-
+            Print00NamesResults_PH_PS("PH", "الثاني ثانوي");
         }
 
         private void Print00NamesResults_PH_PS(string psAANUMB, string psAANAMA)
@@ -442,5 +441,14 @@ namespace BelvaVia
             range0.Select();
         }
 
+        private void Extract_ReportsPayments_Footer(Excel.Worksheet pwsh, int piTR, ref int piR)
+        {
+            Excel.Range r = pwsh.get_Range(pwsh.Cells[piTR, 1], pwsh.Cells[piR, 6]); r.RowHeight = 25; r.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
+            r = pwsh.get_Range(pwsh.Cells[piTR, 7], pwsh.Cells[piR, 7]); r.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+            r = pwsh.get_Range(pwsh.Cells[piTR, 3], pwsh.Cells[piR, 6]); r.NumberFormat = "#,###,##0_);";
+            r = pwsh.get_Range(pwsh.Cells[piTR, 1], pwsh.Cells[piR, 7]); r.ShrinkToFit = true;
+            foreach (Excel.XlBordersIndex b in new[] { Excel.XlBordersIndex.xlInsideHorizontal, Excel.XlBordersIndex.xlInsideVertical, Excel.XlBordersIndex.xlEdgeBottom, Excel.XlBordersIndex.xlEdgeRight, Excel.XlBordersIndex.xlEdgeLeft, Excel.XlBordersIndex.xlEdgeTop })
+                r.Borders[b].LineStyle = Excel.XlLineStyle.xlContinuous;
+        }
     }
 }

@@ -1,15 +1,16 @@
-using System;
-using cs_UserControls;
-using CSSControls;
 using System.Data.SqlClient;
 using Microsoft.Office.Interop.Excel;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace BelvaVia
 {
     public partial class frmReports_Rib : Form
     {
+        private void butFeesCollection_Click(object sender, System.EventArgs e)
+        {
+            Extract_FeesCollection();
+        }
+
         /// <summary>
         /// Builds the fees-collection statement as a live Excel workbook. It counts pupils per
         /// grade and per group from CSADPT for the branch in cls_Static.sBANUMB and lays them out

@@ -1,13 +1,10 @@
 using System;
-using System.Linq;
 using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;
 
-using CSSControls;
 
 using CS_UserControls;
 

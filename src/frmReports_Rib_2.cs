@@ -1,13 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Reflection;
 
-using CSSControls;
-using MetroFramework.Forms;
-using cs_UserControls;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

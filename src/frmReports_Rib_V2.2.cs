@@ -1,17 +1,13 @@
 using System;
 using System.IO;
-using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
-using CS_UserControls;
-using CsControls;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Reporting.WinForms;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using DataTable = System.Data.DataTable;
-using Label = System.Windows.Forms.Label;
 
 namespace BelvaVia
 {

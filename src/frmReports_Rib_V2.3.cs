@@ -1,13 +1,7 @@
 using Microsoft.Office.Interop.Excel;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
-using MetroFramework.Forms;
-using MetroFramework.Components;
-using MetroFramework;
 
 namespace BelvaVia
 {

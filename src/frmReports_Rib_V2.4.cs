@@ -1,13 +1,6 @@
-using CS_UserControls;
 using System;
-using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.IO.Packaging;
-using System.Linq;
 using System.Windows.Forms;
-using WindowsFormsApplication1;
-using Microsoft.Office.Interop;
 using Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia

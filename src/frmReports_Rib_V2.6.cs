@@ -1,19 +1,5 @@
-using System;
-using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Drawing.Text;
-using System.Drawing.Drawing2D;
-using System.Windows.Forms;
-using cs_UserControls;
-using CSSControls;
-using JacksonSoft;
-using MetroFramework.Forms;
-using Microsoft.Win32;
 using Microsoft.Office.Interop.Excel;
-using Microsoft.Reporting.WinForms;
-using cs_MyNamespace;
-using System.Net.Mail;
 
 namespace BelvaVia
 {

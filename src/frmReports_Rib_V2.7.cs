@@ -1,13 +1,5 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Data;
 using System.Data.SqlClient;
-using Microsoft.Office.Interop.Excel;
-using CS_CreiP_NewBox;
-using cs_UserControls;
-using LORRATEC_Design;
-using LORRATEC_Design.Configuration;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia
 {
@@ -348,6 +340,45 @@ namespace BelvaVia
 			oRange = oSheet.Cells[1,1];
 			oRange.Select();
 			return;
+		}
+
+		private void Extract_01_09_Footer(Excel.Worksheet pwsh, string psAANAMA, int piPageCount, int piTR, ref int piR)
+		{
+			Excel.Range range;
+			range = pwsh.get_Range(pwsh.Cells[piTR, 1], pwsh.Cells[piR, 1]); range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+			range = pwsh.get_Range(pwsh.Cells[piTR, 3], pwsh.Cells[piR, 8]); range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+			range = pwsh.get_Range(pwsh.Cells[piTR, 1], pwsh.Cells[piR, 8]); range.RowHeight = 17.5; range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
+			foreach (Excel.XlBordersIndex b in new[] { Excel.XlBordersIndex.xlEdgeLeft, Excel.XlBordersIndex.xlEdgeTop, Excel.XlBordersIndex.xlInsideVertical, Excel.XlBordersIndex.xlInsideHorizontal, Excel.XlBordersIndex.xlEdgeRight, Excel.XlBordersIndex.xlEdgeBottom })
+				range.Borders[b].LineStyle = Excel.XlLineStyle.xlContinuous;
+			piR = piR + 2;
+			range = pwsh.get_Range(pwsh.Cells[piR, 2], pwsh.Cells[piR, 7]); range.MergeCells = true; range.Font.Size = 12; range.Font.Bold = true;
+			range.set_Item(1, 1, "   فقط  " + cls_Static.sGet_TifkitYearA(piPageCount.ToString()) + " تلميذاً ");
+			piR = piR + 2;
+			range = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 7]); range.MergeCells = true;
+			if (cls_Static.sSchool_Dean_Gender == "F")
+				range.set_Item(1, 1, "   انا الموقعة ادناه " + cls_Static.sSchool_Dean_Name + " مديرة " + cls_Static.sSchool_Name);
+			else
+				range.set_Item(1, 1, "   انا الموقع ادناه  " + cls_Static.sSchool_Dean_Name + " مدير " + cls_Static.sSchool_Name);
+			piR = piR + 1;
+			range = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 7]); range.MergeCells = true;
+			range.set_Item(1, 1, "   " + "افيد ان التلاميذ المدونة اسماؤهم في هذه اللائحة و عددهم  " + piPageCount.ToString());
+			range = (Excel.Range)pwsh.Cells[piR, 8]; range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+			range.set_Item(1, 1, "ختم المدرسة");
+			piR = piR + 1;
+			range = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 7]); range.MergeCells = true;
+			range.ReadingOrder = (int)Excel.XlReadingOrder.xlRTL; range.HorizontalAlignment = Excel.XlHAlign.xlHAlignRight;
+			range.set_Item(1, 1, "   " + " (بالحرف) " + cls_Static.sGet_TifkitYearA(piPageCount.ToString()) + " تلميذاً  قد انهوا في مدرستي دراسة الصف " + psAANAMA);
+			piR = piR + 1;
+			range = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 7]); range.MergeCells = true;
+			range.set_Item(1, 1, "   " + "واصرح على مسؤوليتي ان جميع المعلومات الواردة في هذه الائحة مطابقة للواقع");
+			piR = piR + 1;
+			range = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 7]); range.MergeCells = true;
+			range.set_Item(1, 1, "          " + "                          في                      التوقيع");
+			range = pwsh.get_Range(pwsh.Cells[piR - 2, 8], pwsh.Cells[piR, 8]); range.MergeCells = true;
+			foreach (Excel.XlBordersIndex b in new[] { Excel.XlBordersIndex.xlEdgeLeft, Excel.XlBordersIndex.xlEdgeTop, Excel.XlBordersIndex.xlEdgeBottom, Excel.XlBordersIndex.xlEdgeRight })
+				range.Borders[b].LineStyle = Excel.XlLineStyle.xlContinuous;
+			range = pwsh.get_Range(pwsh.Cells[piR - 4, 1], pwsh.Cells[piR, 8]); range.RowHeight = 20; range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
+			piR = piR + 3;
 		}
 	}
 }

@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
@@ -330,6 +328,27 @@ namespace BelvaVia
 
             celLrangE = (Microsoft.Office.Interop.Excel.Range)worKsheeT.Cells[1, 1];
             celLrangE.Select();
+        }
+
+        private void Extract_ADWAKH_F(Worksheet pwsh, int piTR, int piCounter, ref int piR)
+        {
+            Range Range01;
+            while ((piCounter % 25) != 0)
+            {
+                piCounter++;
+                piR = piR + 1;
+                Range01 = (Range)pwsh.Cells[piR, 1];
+                Range01.Select();
+            }
+            Range01 = pwsh.get_Range(pwsh.Cells[piTR, 1], pwsh.Cells[piR, 3]);
+            Range01.RowHeight = 18; Range01.Font.Size = 11; Range01.Font.Bold = true; Range01.VerticalAlignment = XlVAlign.xlVAlignCenter;
+            foreach (XlBordersIndex b in new[] { XlBordersIndex.xlInsideHorizontal, XlBordersIndex.xlInsideVertical, XlBordersIndex.xlEdgeLeft, XlBordersIndex.xlEdgeTop, XlBordersIndex.xlEdgeRight, XlBordersIndex.xlEdgeBottom })
+                Range01.Borders[b].LineStyle = XlLineStyle.xlContinuous;
+            Range01 = pwsh.get_Range(pwsh.Cells[piTR, 3], pwsh.Cells[piR, 3]);
+            Range01.HorizontalAlignment = XlHAlign.xlHAlignRight;
+            piR = piR + 2;
+            Range01 = (Range)pwsh.Cells[piR, 1];
+            pwsh.HPageBreaks.Add(Range01);
         }
 
         /// <summary>

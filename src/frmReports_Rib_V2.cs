@@ -1,15 +1,11 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using System.Linq;
 
 using Microsoft.Reporting.WinForms;
 
-using CS_SQLupdate;
-using CS_General;
 
 namespace BelvaVia
     {
@@ -166,10 +162,10 @@ namespace BelvaVia
 
                     TP.Tag=this.ActiveMdiChild;
                     TP.Parent=this.tabForm;
+                    this.ActiveMdiChild.Tag=TP;
                     this.tabForm.SelectedTab=TP;
 
 //---------- make it show on tabpage as well.
-                    this.ActiveMdiChild.Tag=TP;
                     // The Tag was set just above, so this handler is attached only once per child,
                     // however often the child is reactivated.
                     this.ActiveMdiChild.FormClosed+=new FormClosedEventHandler(ActiveMdiChild_FormClosed);

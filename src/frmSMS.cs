@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Excel = Microsoft.Office.Interop.Excel;
-using System.Reflection;
 
 namespace BelvaVia
 {

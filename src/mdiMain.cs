@@ -50,6 +50,7 @@ namespace BelvaVia
             Menu(mPrints, "MMPrintsStatisticMarks", "إحصاءات العلامات", "frmPrintStatisticMarks", () => new frmPrintStatisticMarks());
             Menu(mPrints, "MMPrintsMSC", "سجل تفقد التلاميذ", "frmPrintMSC", () => new frmPrintMSC());
             Menu(mPrints, "MMPrintsBirthplaces", "إحصاء أماكن الولادة", "frmPrintStatistic", () => new frmPrintStatistic(""));
+            Menu(mPrints, "MMPrintsReports", "طبع التقارير", "frmReports", () => new frmReports());
             Menu(mFile, "MMFileExit", "خروج", (s, e) => Close());
             Apply_Rights();
         }
