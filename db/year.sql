@@ -26,3 +26,6 @@ ALTER TABLE CSBBPT ADD BBBYCC varchar(1);
 -- The first user, an administrator, so that a new install can sign in: user admin, password admin
 -- (BBPASW holds the password as cls_Static.sEncrypt writes it; a value that is not in that form, as here, reads back as it is).
 INSERT INTO CSBBPT (BBNUMB,BBUSER,BBPASW,BBADMI,BBNACT,BBBYCC,BBUPDU,BBUPDD,BBCRTU,BBCRTD) VALUES('0000000001','admin','admin','Y','','','','','','');
+
+-- The marks-entry locks of the first year (frmSetting updates this row; frmStudentsMarks reads it).
+INSERT INTO CSBCPT (BCNUMB) VALUES('0000000001');

@@ -662,7 +662,7 @@ namespace BelvaVia
         private string msCDAANB;
         private string msCDABNB;
         /// <summary>
-        /// Used with miCDNBRO to bound the valid rows: rows at or above miCDNBTA * 2 are skipped.
+        /// Tables of two seats each: columns at or above miCDNBTA * 2 are skipped.
         /// </summary>
         private int miCDNBTA;
         /// <summary>
@@ -734,9 +734,9 @@ namespace BelvaVia
         }
 
         /// <summary>
-        /// A seat counts only if its row is below both iCDNBRO and twice iCDNBTA. For example, with
-        /// iCDNBRO = 6 and iCDNBTA = 2, only rows 0 to 3 are checked. If either value is 0, no seat
-        /// counts and this returns false even when seats hold students.
+        /// A seat counts only if its row is below iCDNBRO and its column below twice iCDNBTA. For
+        /// example, with iCDNBRO = 6 and iCDNBTA = 2, rows 0 to 5 and columns 0 to 3 are checked. If
+        /// either value is 0, no seat counts and this returns false even when seats hold students.
         /// </summary>
         public bool bHasData()      //Has any of the seats assigned a student
         {
@@ -746,9 +746,8 @@ namespace BelvaVia
                 // The list can hold seats outside the current row limit, for example after the row
                 // count was lowered. Those seats are kept but ignored here.
                 if (cSeat.iRowNb >= miCDNBRO) continue;             //If this is not proper class seat's record
-                // The second limit is taken together with the first; the smaller of iCDNBRO and
-                // iCDNBTA * 2 decides. Negative rows are not filtered and would count.
-                if (cSeat.iRowNb >= this.miCDNBTA * 2) continue;    //If this is not proper class seat's record
+                // Two seats per table: columns at or above iCDNBTA * 2 lie outside the class.
+                if (cSeat.iColNb >= this.miCDNBTA * 2) continue;    //If this is not proper class seat's record
 
                 // This needs sADNUMB to be non-null. The constructors set it to "", but the setter
                 // accepts null, and a null here throws.
@@ -782,7 +781,7 @@ namespace BelvaVia
             }
         }
         /// <summary>
-        /// Uses the same row limits as bHasData, so a student placed on a seat outside them is
+        /// Uses the same row and column limits as bHasData, so a student placed on a seat outside them is
         /// reported as not seated. Matching is exact and case-sensitive. Passing "" returns true
         /// whenever any counted seat is empty.
         /// </summary>
@@ -792,7 +791,7 @@ namespace BelvaVia
             for (int i = 0; i < mcSeats.Count; i++) {
                 cSeat = mcSeats[i];
                 if (cSeat.iRowNb >= miCDNBRO) continue;             //If this is not proper class seat's record
-                if (cSeat.iRowNb >= this.miCDNBTA * 2) continue;    //If this is not proper class seat's record
+                if (cSeat.iColNb >= this.miCDNBTA * 2) continue;    //If this is not proper class seat's record
 
                 // Exact string comparison; a null argument matches only seats whose sADNUMB was
                 // set to null.

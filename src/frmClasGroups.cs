@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using cs_AcademicPreparation;
-using cs_Classes;
 
 namespace BelvaVia
 {
@@ -368,7 +366,7 @@ namespace BelvaVia
             {
                 // Lists hidden in Load belong to grades this year does not have, so they are
                 // skipped and nothing is written for them.
-                if (!achklsts[ik].Visible)
+                if (cls_Static.sAANUMBs.IndexOf(cls_Static.asClasCode[ik]) < 0)
                 {
                     continue;
                 }

@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.Data.SqlClient;
-using System.ComponentModel;
 using CSSControls;
 
 namespace BelvaVia

@@ -1,6 +1,4 @@
 using System;
-using System.Drawing;
-using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;

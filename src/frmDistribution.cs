@@ -1,17 +1,13 @@
 #region USINGS
 
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;
 
-using BelvaVia.Properties;
 using cs_UserControls;
-using CSSControls;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -51,7 +47,7 @@ namespace BelvaVia
             //
             DT00_ADNUMBs = new DataTable();
             Fill_Data00();
-            string sCACODE = "FR";
+            string sCACODE = "";
             if (swCACODE.Checked) sCACODE = "EN";
             Fill_AANUMBs00(sCACODE);
         }
@@ -201,7 +197,7 @@ namespace BelvaVia
         }
         private void swCACODE_CheckChanged(object sender, CheckChangedEventArgs e)
         {
-            string sCACODE = "FR";
+            string sCACODE = "";
             if (swCACODE.Checked) sCACODE = "EN";
             Fill_AANUMBs00(sCACODE);
         }
@@ -232,7 +228,7 @@ namespace BelvaVia
             //
             this.DT00_ABNUMBs.Rows.Clear();
             this.DT00_ADNUMBs.Rows.Clear();
-            string sCACODE = "FR";
+            string sCACODE = "";
             if (swCACODE.Checked) sCACODE = "EN";
             Fill_ABNUMBs00(sCACODE, sAANUMB);
             combABNUMBs00_SelectedValueChanged(null, null);
@@ -302,7 +298,7 @@ namespace BelvaVia
                 sABNAME = drvSelectedItem[this.combABNUMBs00.DisplayMember].ToString();
             }
             //
-            string sCACODE = "FR";
+            string sCACODE = "";
             if (swCACODE.Checked) sCACODE = "EN";
             //
             this.DT00_ADNUMBs.Rows.Clear();
@@ -356,7 +352,7 @@ namespace BelvaVia
         private void udRows00_ValueChanged(object sender, EventArgs e)
         {
             //
-            string sCACODE = "FR";
+            string sCACODE = "";
             if (swCACODE.Checked) sCACODE = "EN";
             //
             string sAANUMB, sABNUMB;
@@ -427,7 +423,7 @@ namespace BelvaVia
             if (e.Button == System.Windows.Forms.MouseButtons.Right) return;
             if (e.RowIndex < 0) return;
             //
-            string sCACODE = "FR";
+            string sCACODE = "";
             if (swCACODE.Checked) sCACODE = "EN";
             //
             string sADNUMB;
@@ -488,7 +484,7 @@ namespace BelvaVia
                 sADNAME = DGV01_ADNUMBs.Rows[this.iRowDrag00_AD].Cells["ADNAME01_ADs"].Value.ToString();
             //
             //GET CDNUMB
-            string sCACODE = "FR";
+            string sCACODE = "";
             if (swCACODE.Checked) sCACODE = "EN";
             this.iCDNUMB_Indx00 = this.cCDNUMBs00.iCDNUMB_Indx(sCACODE, sAANUMB, sABNUMB);
             cls_CDNUMB cCDNUMB;
@@ -560,7 +556,7 @@ namespace BelvaVia
             SqlConnection cnn00 = new SqlConnection(cls_Static.sConStr);
             cnn00.Open();
             SqlCommand cmd00 = cnn00.CreateCommand();
-            string sCACODE = "FR";
+            string sCACODE = "";
             if (swCACODE.Checked) sCACODE = "EN";
             string sSql; sSql = "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADAANB,AANAMA,ABNAME FROM CSADPT LEFT JOIN CSAAPT";
             sSql += " ON ADBANB=AABANB AND ADAANB=AANUMB LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB";
@@ -577,8 +573,9 @@ namespace BelvaVia
             cmd00.Dispose();
             cnn00.Dispose();
             //
-            string sAANAMA = DT00.Rows[this.combAANUMBs00.SelectedIndex]["AANAMA"].ToString().Trim();
-            string sABNAME = DT00.Rows[this.combAANUMBs00.SelectedIndex]["ABNAME"].ToString().Trim();
+            DataRow[] aDR00 = DT00.Select("ADAANB='" + this.sGet_AANUMB() + "'");
+            string sAANAMA = aDR00.Length == 0 ? "" : aDR00[0]["AANAMA"].ToString().Trim();
+            string sABNAME = this.combABNUMBs00.Text.Trim();
             //
             range = Sheet00.get_Range(Sheet00.Cells[1, 3], Sheet00.Cells[1, 4]);
             range.MergeCells = true;
@@ -819,7 +816,7 @@ namespace BelvaVia
             // layouts for both are kept apart by stream code.
             for (int ii = 0; ii < 2; ii++)
             {
-                sCACODE = "FR";  //FIRST <FR> THEN <EN> 
+                sCACODE = "";  //FIRST <FR> THEN <EN> 
                 if (ii == 1) sCACODE = "EN";
                 //
                 for (int jj = 0; jj < cCDNUMBs00.cCDNUMBs_Get(sCACODE).Count; jj++)
@@ -993,7 +990,7 @@ namespace BelvaVia
         }
         private void cMMRemove_Click(object sender, EventArgs e)
         {
-            string sCACODE = sCACODE = "FR";
+            string sCACODE = sCACODE = "";
             if (this.swCACODE.Checked) sCACODE = "EN";
             // Relies on iCDNUMB_Indx00 being valid; the menu only opens over a filled cell, and a
             // filled cell means a layout is selected.

@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
@@ -182,9 +180,9 @@ namespace BelvaVia
                  + "AELIVR"+ " FROM CSAEPT WHERE AEBANB=@BANUMB";
             Com.CommandText = sSql; Com.ExecuteNonQuery();
             //---------------------------------------------------------
-            sSql = "INSERT INTO CSAFPT (AFBANB,AFAANB,AFAENB,AFMXMA,AFMXD1,AFMXD2,AFMXD3,AFMXD4,AFTYPD,AFAENM,AFEXCL,AFDSNU,AFMERG,AFPRIO,AFUPDU,AFUPDD,AFCRTU,AFCRTD) "
+            sSql = "INSERT INTO CSAFPT (AFBANB,AFCACD,AFAANB,AFAENB,AFMXMA,AFMXD1,AFMXD2,AFMXD3,AFMXD4,AFTYPD,AFAENM,AFEXCL,AFDSNU,AFMERG,AFPRIO,AFUPDU,AFUPDD,AFCRTU,AFCRTD) "
                  + "SELECT '" + sBANUMB_New + "',"
-                 + "AFAANB,"
+                 + "AFCACD,AFAANB,"
                  + "AFAENB,"
                  + "AFMXMA,"
                  + "AFMXD1,"
@@ -203,9 +201,9 @@ namespace BelvaVia
                  + "'" + DateTime.Now.ToString("yyyyMMdd") + "'" + " FROM CSAFPT WHERE AFBANB=@BANUMB";
             Com.CommandText = sSql; Com.ExecuteNonQuery();
             //---------------------------------------------------------
-            sSql = "INSERT INTO CSAPPT (APBANB,APAANB,APNUMB,APNAME,APPRIO,APUPDU,APUPDD,APCRTU,APCRTD) "
+            sSql = "INSERT INTO CSAPPT (APBANB,APCACD,APAANB,APNUMB,APNAME,APPRIO,APUPDU,APUPDD,APCRTU,APCRTD) "
                  + "SELECT '" + sBANUMB_New + "',"
-                 + "APAANB,"
+                 + "APCACD,APAANB,"
                  + "APNUMB,"
                  + "APNAME,"
                  + "APPRIO,"
@@ -215,9 +213,9 @@ namespace BelvaVia
                  + "'" + DateTime.Now.ToString("yyyyMMdd") + "'" +" FROM CSAPPT WHERE APBANB=@BANUMB"; 
             Com.CommandText = sSql; Com.ExecuteNonQuery();
             //---------------------------------------------------------
-            sSql = "INSERT INTO CSAQPT (AQBANB,AQAANB,AQAPNB,AQAENB,AQUPDU,AQUPDD,AQCRTU,AQCRTD) "
+            sSql = "INSERT INTO CSAQPT (AQBANB,AQCACD,AQAANB,AQAPNB,AQAENB,AQUPDU,AQUPDD,AQCRTU,AQCRTD) "
                  + "SELECT '" + sBANUMB_New + "',"
-                 + "AQAANB,"
+                 + "AQCACD,AQAANB,"
                  + "AQAPNB,"
                  + "AQAENB,"
                  + "'',"
@@ -226,9 +224,9 @@ namespace BelvaVia
                  + "'" + DateTime.Now.ToString("yyyyMMdd") + "'" + " FROM CSAQPT WHERE AQBANB=@BANUMB";
             Com.CommandText = sSql; Com.ExecuteNonQuery();
             //---------------------------------------------------------
-            sSql = "INSERT INTO CSAVPT (AVBANB,AVAANB,AVAENB,AVINDX,AVNAME,AVUPDU,AVUPDD,AVCRTU,AVCRTD) "
+            sSql = "INSERT INTO CSAVPT (AVBANB,AVCACD,AVAANB,AVAENB,AVINDX,AVNAME,AVUPDU,AVUPDD,AVCRTU,AVCRTD) "
                  + "SELECT '" + sBANUMB_New + "',"
-                 + "AVAANB,"
+                 + "AVCACD,AVAANB,"
                  + "AVAENB,"
                  + "AVINDX,"
                  + "AVNAME,"
@@ -238,9 +236,9 @@ namespace BelvaVia
                  + "'" + DateTime.Now.ToString("yyyyMMdd") + "'" + " FROM CSAVPT WHERE AVBANB=@BANUMB";
             Com.CommandText = sSql; Com.ExecuteNonQuery();
             //---------------------------------------------------------
-            sSql = "INSERT INTO CSAWPT (AWBANB,AWAANB,AWAENB,AWAENE,AWUPDU,AWUPDD,AWCRTU,AWCRTD) "
+            sSql = "INSERT INTO CSAWPT (AWBANB,AWCACD,AWAANB,AWAENB,AWAENE,AWUPDU,AWUPDD,AWCRTU,AWCRTD) "
                  + "SELECT '" + sBANUMB_New + "',"
-                 + "AWAANB,"
+                 + "AWCACD,AWAANB,"
                  + "AWAENB,"
                  + "AWAENE,"
                  + "'',"

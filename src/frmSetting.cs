@@ -2,11 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using cs_UserControls;
-using MetroFramework.Forms;
 using System.Data.SqlClient;
-using System.Data;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BelvaVia
 {

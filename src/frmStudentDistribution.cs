@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 

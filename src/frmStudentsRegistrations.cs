@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
-using CSSControls;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Reporting.WinForms;
 using System.IO;
@@ -1051,9 +1050,8 @@ namespace BelvaVia
             iR++;
             oRg = oSH.get_Range(oSH.Cells[iR, 2], oSH.Cells[iR, 5]);
             oRg.MergeCells = true;
-            // The written-out total text is built here, but it is never placed in the merged
-            // cells.
             sTtl = "فقط " + (DT00.Rows.Count > 0 ? DT00.Rows[iSTart]["F08"].ToString() : "") + " ليرة لبنانية لا غير";
+            oRg.set_Item(1, 1, sTtl);
             //Cadre
             oRg = oSH.get_Range(oSH.Cells[iRLimit, 1], oSH.Cells[iR, 7]);
             oRg.RowHeight = 17.5;

@@ -1,12 +1,9 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 using Excel = Microsoft.Office.Interop.Excel;
-using System.Reflection;
 
 namespace BelvaVia
 {

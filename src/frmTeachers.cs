@@ -575,8 +575,8 @@ namespace BelvaVia
         /// <summary>
         /// Writes only this teacher's changes. Gray (Gainsboro) subject nodes belong to other
         /// teachers and are skipped. The first Tag character says whether a row existed at load:
-        /// "Y" means it did, a space means it did not. Unchecked with "Y" deletes the row. Any
-        /// checked node, whether or not it was already saved, issues an INSERT.
+        /// "Y" means it did, a space means it did not. Unchecked with "Y" deletes the row; checked
+        /// without "Y" inserts one.
         /// </summary>
         private void Upd_Data01()
         {
@@ -627,7 +627,7 @@ namespace BelvaVia
                         SCM.Parameters.AddWithValue("@AENUMB", SPLTs[2]);
                         SCM.ExecuteNonQuery();
                     }
-                    else if (TNAE.Checked)
+                    else if (TNAE.Checked && sBIT != "Y")
                     {
                         SPLTs = TNAE.Name.Split(',');
                         sSQL =  "INSERT INTO " +

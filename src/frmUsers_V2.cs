@@ -394,8 +394,8 @@ namespace BelvaVia
             }
 
             // Unchecking an item while enumerating CheckedIndices alters that collection, so this
-            // loop relies on the enumeration tolerating the change.
-            foreach (int iNDX in chklstAAsABs01.CheckedIndices)
+            // loop runs over a copy of it.
+            foreach (int iNDX in chklstAAsABs01.CheckedIndices.Cast<int>().ToList())
                 chklstAAsABs01.SetItemChecked(iNDX, false);
             
             
@@ -410,7 +410,7 @@ namespace BelvaVia
                     ClearAllChildNodes(Node);
                 }
             
-                foreach (int iNDX in chklstAAsABs01_2.CheckedIndices)
+                foreach (int iNDX in chklstAAsABs01_2.CheckedIndices.Cast<int>().ToList())
                     chklstAAsABs01_2.SetItemChecked(iNDX, false);
             }
             
@@ -797,7 +797,7 @@ namespace BelvaVia
 
             // The "edit" label tells the operator that Save will update the existing record.
             butSave.Text = "تعديل";
-            butDel.Visible = true;
+            butDel.Enabled = true;
 
             // Next and Previous are shown only when a neighbouring grid row exists, so the index
             // changes in the click handlers stay within the grid's rows.

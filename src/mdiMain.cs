@@ -38,9 +38,27 @@ namespace BelvaVia
             ToolStripMenuItem mFile = Menu(null, "MMFile", "ملف");
             ToolStripMenuItem mSetup = Menu(null, "MMSetup", "الإعداد");
             ToolStripMenuItem mStudents = Menu(null, "MMStudents", "الطلاب");
+            ToolStripMenuItem mBehave = Menu(null, "MMBehave", "السلوك");
             ToolStripMenuItem mMarks = Menu(null, "MMMarks", "العلامات");
             ToolStripMenuItem mPrints = Menu(null, "MMPrints", "المطبوعات والتقارير");
+            Menu(mFile, "MMFileUsers", "المستخدمون", "frmUsers_V2", () => new frmUsers_V2(msMain)).Visible = cls_Static.bVis_MDI_FileUsers;
+            Menu(mFile, "MMFileTeachers", "الأساتذة", "frmTeachers", () => new frmTeachers()).Enabled = cls_Static.bEn_MDI_FileTeachers;
+            Menu(mFile, "MMFileSetting", "إقفال إدخال العلامات", "frmSetting", () => new frmSetting());
+            Menu(mFile, "MMFileNewYear", "فتح سنة دراسية جديدة", (s, e) => { if (new frmNewYear().ShowDialog(this) == DialogResult.OK) Application.Exit(); });
+            Menu(mSetup, "MMSetupClasGroups", "شعب الصفوف", "frmClasGroups", () => new frmClasGroups());
+            Menu(mSetup, "MMSetupCourses", "المواد", "frmCourses", () => new frmCourses());
+            Menu(mSetup, "MMSetupClassCourses", "المواد المحددة لكل صف", "frmClassCourses", () => new frmClassCourses());
+            Menu(mSetup, "MMSetupCourseGrouping", "مجموعات المواد للبطاقة", "frmClassCourseGrouping", () => new frmClassCourseGrouping());
+            Menu(mSetup, "MMSetupCourseGroupingS", "مجموعات المواد للإحصاء", "frmClassCourseGrouping_S", () => new frmClassCourseGrouping_S());
             Menu(mStudents, "MMStudentsStudents", "الطلاب", "frmStudents", () => new frmStudents());
+            Menu(mStudents, "MMStudentsUpgrade", "نقل التلاميذ من السنة السابقة", "frmStudentsUpgrade", () => new frmStudentsUpgrade());
+            Menu(mStudents, "MMStudentsDistribution", "توزيع التلاميذ على الشعب", "frmStudentDistribution", () => new frmStudentDistribution());
+            Menu(mStudents, "MMStudentsSeating", "توزيع التلاميذ على المقاعد", "frmDistribution", () => new frmDistribution());
+            Menu(mStudents, "MMStudentsTel", "أرقام الهواتف", "frmStudentsTel", () => new frmStudentsTel());
+            Menu(mStudents, "MMStudentsRegistrations", "مساهمات الأهالي", "frmStudentsRegistrations", () => new frmStudentsRegistrations());
+            Menu(mStudents, "MMStudentsStatistic", "عدد التلاميذ في كل صف", "frmStatistic_CS", () => new frmStatistic_CS());
+            Menu(mBehave, "MMBehaveBehave", "السلوك والغياب", "frmBehave", () => new frmBehave()).Enabled = cls_Static.bEn_MDI_Behave;
+            Menu(mBehave, "MMBehaveTakarir", "التقارير", "frmTakarir", () => new frmTakarir());
             Menu(mMarks, "MMMarksMarks", "إدخال العلامات", "frmStudentsMarks", () => new frmStudentsMarks());
             Menu(mMarks, "MMMarksLivret", "دفاتر العلامات", "frmLivret", () => new frmLivret());
             Menu(mMarks, "MMMarksLawayeh", "اللوائح الرسمية", "frmLawayeh", () => new frmLawayeh());
@@ -87,8 +105,11 @@ namespace BelvaVia
             SqlConnection sqlConn = new SqlConnection(cls_Static.sConStr);
             sqlConn.Open();
             SqlCommand sqlComd = sqlConn.CreateCommand();
-            sqlComd.CommandText = "SELECT BPNAME FROM CSBPPT WHERE BPBBNB=@BBNUMB";
+            // frmUsers_V2 keeps menu rights only for a user whose rights go by courses and classes (BBBYCC 'Y').
+            sqlComd.CommandText = "SELECT BBBYCC FROM CSBBPT WHERE BBNUMB=@BBNUMB";
             sqlComd.Parameters.AddWithValue("@BBNUMB", cls_Static.sBBNUMB ?? "");
+            if (Convert.ToString(sqlComd.ExecuteScalar()).Trim() != "Y") { sqlConn.Dispose(); return; }
+            sqlComd.CommandText = "SELECT BPNAME FROM CSBPPT WHERE BPBBNB=@BBNUMB";
             SqlDataReader sqlRead = sqlComd.ExecuteReader();
             while (sqlRead.Read()) lRights.Add(sqlRead.GetValue(0).ToString().Trim());
             sqlRead.Close();
@@ -115,9 +136,9 @@ namespace BelvaVia
             {
                 TabPage tp = new TabPage(ActiveMdiChild.Text);
                 tp.Tag = ActiveMdiChild;
+                ActiveMdiChild.Tag = tp;
                 tp.Parent = tabForm;
                 tabForm.SelectedTab = tp;
-                ActiveMdiChild.Tag = tp;
                 ActiveMdiChild.FormClosed += (s, ev) => (((Form)s).Tag as TabPage).Dispose();
             }
             else tabForm.SelectedTab = ActiveMdiChild.Tag as TabPage;

@@ -185,12 +185,12 @@ namespace BelvaVia.Tests
         public void FirstTermMarksAreSavedWithTheirAverages()
         {
             School.Ready();
-            Section("08", "01", new[] { MATHS }, "MK0101", "رامي", "M", "MK0102", "سلمى", "F");
+            Section("08", "01", new[] { MATHS }, "0000090101", "رامي", "M", "0000090102", "سلمى", "F");
             Ui.Run(() =>
             {
                 frmStudentsMarks f = Sheet("08", "01", MATHS);
                 DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
-                int r = Row(dgv, 15, "MK0101");
+                int r = Row(dgv, 15, "0000090101");
                 Type(dgv, r, 2, "15");
                 Type(dgv, r, 3, "12");
                 Type(dgv, r, 13, "16");
@@ -200,30 +200,30 @@ namespace BelvaVia.Tests
                 Assert.Same(Ui.Get<TabPage>(f, "tbc00"), Ui.Get<TabControl>(f, "tbc").SelectedTab);
                 CloseAll();
             });
-            DataRow dr = Marks("MK0101", MATHS);
+            DataRow dr = Marks("0000090101", MATHS);
             Assert.Equal(new object[] { "15", "12", "13.5", "13.5", "16", "14.75", "14.75" },
                 new[] { "AGD1P1", "AGD1P2", "AGD1AV", "AGD12A", "AGS1E1", "AGS1AV", "AGS12A" }.Select(s => dr[s].ToString().Trim()).ToArray());
-            Assert.Equal(0, Rows("SELECT * FROM CSAGPT WHERE AGADNB='MK0102'").Rows.Count);
+            Assert.Equal(0, Rows("SELECT * FROM CSAGPT WHERE AGADNB='0000090102'").Rows.Count);
         }
 
         [Fact]
         public void SecondTermMarksGiveTheYearAverage()
         {
             School.Ready();
-            Section("08", "02", new[] { MATHS }, "MK0201", "جاد", "M");
-            EnterExams("08", "02", MATHS, "MK0201", "12");
+            Section("08", "02", new[] { MATHS }, "0000090201", "جاد", "M");
+            EnterExams("08", "02", MATHS, "0000090201", "12");
             Ui.Run(() =>
             {
                 frmStudentsMarks f = Sheet("08", "02", MATHS, true);
                 DataGridView dgv = Ui.Get<DataGridView>(f, "DGV02");
-                int r = Row(dgv, 17, "MK0201");
+                int r = Row(dgv, 17, "0000090201");
                 Type(dgv, r, 2, "14");
                 Type(dgv, r, 13, "18");
                 Assert.Equal("14", dgv[16, r].Value);
                 Ui.Click(f, "butSave01");
                 CloseAll();
             });
-            DataRow dr = Marks("MK0201", MATHS);
+            DataRow dr = Marks("0000090201", MATHS);
             Assert.Equal("12", dr["AGS1AV"].ToString().Trim());
             Assert.Equal("16", dr["AGS2AV"].ToString().Trim());
             Assert.Equal("14", dr["AGS12A"].ToString().Trim());
@@ -233,7 +233,7 @@ namespace BelvaVia.Tests
         public void AreaMarksAreSavedWithTheTermMark()
         {
             School.Ready();
-            Section("08", "03", new[] { MATHS }, "MK0301", "فادي", "M");
+            Section("08", "03", new[] { MATHS }, "0000090301", "فادي", "M");
             // The areas of a subject with their maxima; no screen sets AVMXMA.
             foreach (string s in new[] { "01", "02" })
                 Sql("INSERT INTO CSAVPT (AVBANB,AVCACD,AVAANB,AVAENB,AVINDX,AVNAME,AVMXMA,AVPERC,AVUPDU,AVUPDD,AVCRTU,AVCRTD) VALUES (@B,@C,'08',@N,@I,@A,'20','50','','','','')",
@@ -244,22 +244,22 @@ namespace BelvaVia.Tests
                 Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
                 Ui.Click(f, "butSem1_AIs");
                 DataGridView dgv = Ui.Get<DataGridView>(f, "DGV03");
-                int r = Row(dgv, 21, "MK0301");
+                int r = Row(dgv, 21, "0000090301");
                 Type(dgv, r, 5, "16");
                 Type(dgv, r + 1, 5, "12");
                 Assert.Equal("14", dgv[16, r].Value);
                 Ui.Click(f, "butSave01");
                 CloseAll();
             });
-            Assert.Equal(new[] { "16", "12" }, Rows("SELECT AIS1O1 FROM CSAIPT WHERE AIADNB='MK0301' ORDER BY AIAVIX").Rows.Cast<DataRow>().Select(d => d[0].ToString()).ToArray());
-            Assert.Equal("14", Marks("MK0301", MATHS)["AGD12A"].ToString());
+            Assert.Equal(new[] { "16", "12" }, Rows("SELECT AIS1O1 FROM CSAIPT WHERE AIADNB='0000090301' ORDER BY AIAVIX").Rows.Cast<DataRow>().Select(d => d[0].ToString()).ToArray());
+            Assert.Equal("14", Marks("0000090301", MATHS)["AGD12A"].ToString());
         }
 
         [Fact]
         public void LetterGradeIsStoredAsItsValue()
         {
             School.Ready();
-            Section("02", "09", new[] { ARABIC }, "MK0901", "ريم", "F");
+            Section("02", "09", new[] { ARABIC }, "0000090901", "ريم", "F");
             Sql("UPDATE CSAAPT SET AAALPH='Y' WHERE AABANB=@B AND AANUMB='02'", "@B", cls_Static.sBANUMB);
             try
             {
@@ -268,7 +268,7 @@ namespace BelvaVia.Tests
                     frmStudentsMarks f = Sheet("02", "09", ARABIC);
                     Assert.Same(Ui.Get<TabPage>(f, "tbc04"), Ui.Get<TabControl>(f, "tbc").SelectedTab);
                     DataGridView dgv = Ui.Get<DataGridView>(f, "DGV04");
-                    int r = Row(dgv, 15, "MK0901");
+                    int r = Row(dgv, 15, "0000090901");
                     dgv.CurrentCell = dgv[2, r];
                     dgv.BeginEdit(true);
                     ((ComboBox)dgv.EditingControl).SelectedItem = "ب";
@@ -278,19 +278,19 @@ namespace BelvaVia.Tests
                 });
             }
             finally { Sql("UPDATE CSAAPT SET AAALPH='' WHERE AABANB=@B AND AANUMB='02'", "@B", cls_Static.sBANUMB); }
-            Assert.Equal("15", Marks("MK0901", ARABIC)["AGD1P1"].ToString());
+            Assert.Equal("15", Marks("0000090901", ARABIC)["AGD1P1"].ToString());
         }
 
         [Fact]
         public void ColumnIsCopiedPastedAndCleared()
         {
             School.Ready();
-            Section("08", "04", new[] { MATHS }, "MK0401", "نادر", "M", "MK0402", "هلا", "F");
+            Section("08", "04", new[] { MATHS }, "0000090401", "نادر", "M", "0000090402", "هلا", "F");
             Ui.Run(() =>
             {
                 frmStudentsMarks f = Sheet("08", "04", MATHS);
                 CSSControls.DGVN dgv = Ui.Get<CSSControls.DGVN>(f, "DGV01");
-                int r1 = Row(dgv, 15, "MK0401"), r2 = Row(dgv, 15, "MK0402");
+                int r1 = Row(dgv, 15, "0000090401"), r2 = Row(dgv, 15, "0000090402");
                 Type(dgv, r1, 2, "14");
                 Type(dgv, r2, 2, "9");
                 // right click on the header of the first test, Copy; on the exam's header, Paste
@@ -308,9 +308,9 @@ namespace BelvaVia.Tests
                 Ui.Click(f, "butSave01");
                 CloseAll();
             });
-            Assert.Equal("", Marks("MK0402", MATHS)["AGD1P1"].ToString());
-            Assert.Equal("9", Marks("MK0402", MATHS)["AGS1E1"].ToString());
-            Assert.Equal("14", Marks("MK0401", MATHS)["AGS1E1"].ToString());
+            Assert.Equal("", Marks("0000090402", MATHS)["AGD1P1"].ToString());
+            Assert.Equal("9", Marks("0000090402", MATHS)["AGS1E1"].ToString());
+            Assert.Equal("14", Marks("0000090401", MATHS)["AGS1E1"].ToString());
         }
 
         static void RightClick(Form f, DataGridView pDGV, int piCol, int piRow)
@@ -323,26 +323,26 @@ namespace BelvaVia.Tests
         public void MarkAboveTheMaximumIsRefused()
         {
             School.Ready();
-            Section("08", "05", new[] { MATHS }, "MK0501", "كريم", "M");
+            Section("08", "05", new[] { MATHS }, "0000090501", "كريم", "M");
             Ui.Run(() =>
             {
                 frmStudentsMarks f = Sheet("08", "05", MATHS);
                 DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
-                Type(dgv, Row(dgv, 15, "MK0501"), 2, "21");
+                Type(dgv, Row(dgv, 15, "0000090501"), 2, "21");
                 Ui.Messages.Clear();
                 Ui.Click(f, "butSave01");
                 Assert.Contains("العلامة المدخلة تفوق العلامة القصوى", Ui.Messages.Single());
                 Assert.Same(Ui.Get<TabPage>(f, "tbc01"), Ui.Get<TabControl>(f, "tbc").SelectedTab);
                 CloseAll();
             });
-            Assert.Equal(0, Rows("SELECT * FROM CSAGPT WHERE AGADNB='MK0501'").Rows.Count);
+            Assert.Equal(0, Rows("SELECT * FROM CSAGPT WHERE AGADNB='0000090501'").Rows.Count);
         }
 
         [Fact]
         public void LockedPeriodCannotBeEdited()
         {
             School.Ready();
-            Section("08", "06", new[] { MATHS }, "MK0601", "طوني", "M");
+            Section("08", "06", new[] { MATHS }, "0000090601", "طوني", "M");
             // A teacher of this section and subject (the rights frmUsers gives), and the lock
             // frmSetting sets on the first test of term 1.
             Sql("INSERT INTO CSBQPT (BQBBNB,BQAANB,BQABNB,BQCACD) VALUES (@U,'08','06',@C)", "@U", cls_Static.sBBNUMB, "@C", cls_Static.sCACODE);
@@ -358,7 +358,7 @@ namespace BelvaVia.Tests
                 {
                     frmStudentsMarks f = Sheet("08", "06", MATHS);
                     DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
-                    int r = Row(dgv, 15, "MK0601");
+                    int r = Row(dgv, 15, "0000090601");
                     dgv.CurrentCell = dgv[2, r];
                     Assert.False(dgv.BeginEdit(true));
                     Type(dgv, r, 3, "11");
@@ -372,15 +372,15 @@ namespace BelvaVia.Tests
                 if (dtLocks.Rows.Count == 0) Sql("DELETE FROM CSBCPT WHERE BCNUMB='0000000001'");
                 else Sql("UPDATE CSBCPT SET BCD1P1=@L WHERE BCNUMB='0000000001'", "@L", dtLocks.Rows[0][0].ToString());
             }
-            Assert.Equal("", Marks("MK0601", MATHS)["AGD1P1"].ToString());
-            Assert.Equal("11", Marks("MK0601", MATHS)["AGD1P2"].ToString());
+            Assert.Equal("", Marks("0000090601", MATHS)["AGD1P1"].ToString());
+            Assert.Equal("11", Marks("0000090601", MATHS)["AGD1P2"].ToString());
         }
 
         [Fact]
         public void ClosedYearCannotBeSaved()
         {
             School.Ready();
-            Section("08", "07", new[] { MATHS }, "MK0701", "زياد", "M");
+            Section("08", "07", new[] { MATHS }, "0000090701", "زياد", "M");
             string sDone = cls_Static.sBADONE;
             cls_Static.sBADONE = "Y";
             try
@@ -394,7 +394,7 @@ namespace BelvaVia.Tests
                 });
             }
             finally { cls_Static.sBADONE = sDone; }
-            Assert.Equal(0, Rows("SELECT * FROM CSAGPT WHERE AGADNB='MK0701'").Rows.Count);
+            Assert.Equal(0, Rows("SELECT * FROM CSAGPT WHERE AGADNB='0000090701'").Rows.Count);
         }
 
         /// <summary>
@@ -407,7 +407,7 @@ namespace BelvaVia.Tests
             School.Ready();
             const string sOnline = "Data Source=tcp:s04.winhost.com;Initial Catalog=<database>;User ID=<user>;Password=<password>;Integrated Security=False;";
             if (Rows("SELECT name FROM master.dbo.sysdatabases WHERE name='<database>'").Rows.Count == 0) School.Script("master", "online.sql");
-            Section("08", "08", new[] { MATHS }, "MK0801", "ربيع", "M");
+            Section("08", "08", new[] { MATHS }, "0000090801", "ربيع", "M");
             int iSN = cls_Static.iSN;
             cls_Static.iSN = 1020;
             try
@@ -416,7 +416,7 @@ namespace BelvaVia.Tests
                 {
                     frmStudentsMarks f = Sheet("08", "08", MATHS);
                     DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
-                    Type(dgv, Row(dgv, 15, "MK0801"), 13, "17");
+                    Type(dgv, Row(dgv, 15, "0000090801"), 13, "17");
                     Ui.Messages.Clear();
                     Ui.Click(f, "btnExportToInternet01");
                     Assert.Equal("Marks are sent to the Internet", Ui.Messages.Single());
@@ -426,7 +426,7 @@ namespace BelvaVia.Tests
             finally { cls_Static.iSN = iSN; }
             using (SqlConnection cn = new SqlConnection(sOnline))
             {
-                SqlCommand cm = new SqlCommand("SELECT AGS1E1,AGS1AV FROM HSA_CSAGPT WHERE AGADNB='MK0801' AND AGAENB=@N AND AGSCHO='1020' AND AGYEAR=@Y", cn);
+                SqlCommand cm = new SqlCommand("SELECT AGS1E1,AGS1AV FROM HSA_CSAGPT WHERE AGADNB='0000090801' AND AGAENB=@N AND AGSCHO='1020' AND AGYEAR=@Y", cn);
                 cm.Parameters.AddWithValue("@N", MATHS);
                 cm.Parameters.AddWithValue("@Y", cls_Static.sBAYEA1);
                 DataTable dt = new DataTable();
@@ -453,14 +453,14 @@ namespace BelvaVia.Tests
         public void MarksOfAPeriodArePrintedBySubject()
         {
             School.Ready();
-            Section("06", "09", new[] { ARABIC, MATHS }, "MK1001", "وليد", "M", "MK1002", "دانا", "F");
-            EnterExams("06", "09", MATHS, "MK1001", "15", "MK1002", "9");
+            Section("06", "09", new[] { ARABIC, MATHS }, "0000091001", "وليد", "M", "0000091002", "دانا", "F");
+            EnterExams("06", "09", MATHS, "0000091001", "15", "0000091002", "9");
             Ui.Run(() =>
             {
                 frmPrintsNamesMarks f = NamesMarks("06", "09");
                 Ui.Click(f, "butExSem1");
                 Ui.Click(f, "butS1E1");
-                object oRow = Report("rptNamesMarks_Avr.rdlc").Cast<object>().First(o => Convert.ToString(Field(o, "sADNUMB")) == "MK1002");
+                object oRow = Report("rptNamesMarks_Avr.rdlc").Cast<object>().First(o => Convert.ToString(Field(o, "sADNUMB")) == "0000091002");
                 Assert.Equal("دانا سمير حداد", Field(oRow, "sStudName"));
                 Assert.Equal(new[] { "", "9" }, new[] { Field(oRow, "sAvr_00"), Field(oRow, "sAvr_01") });
                 CloseAll();
@@ -471,7 +471,7 @@ namespace BelvaVia.Tests
         public void DetailedMarksArePrintedFromTheReportTemplate()
         {
             School.Ready();
-            Section("07", "08", new[] { MATHS }, "MK1101", "سامر", "M");
+            Section("07", "08", new[] { MATHS }, "0000091101", "سامر", "M");
             string sReports = Path.Combine(Application.StartupPath, "Reports");
             Directory.CreateDirectory(sReports);
             // The template ships beside the program; the report code looks for it beside the running
@@ -491,7 +491,7 @@ namespace BelvaVia.Tests
                 Ui.Click(f, "butD1AVDetails");
                 // one row per test of the pupil, then the average
                 Assert.Equal(new[] { "13", "17", "15" }, Report("rptNamesMarks_Avr.rdlc").Cast<object>()
-                    .Where(o => Convert.ToString(Field(o, "sADNUMB")) == "MK1101").Select(o => Convert.ToString(Field(o, "sAvr_00"))).Where(v => v.Length > 0).ToArray());
+                    .Where(o => Convert.ToString(Field(o, "sADNUMB")) == "0000091101").Select(o => Convert.ToString(Field(o, "sAvr_00"))).Where(v => v.Length > 0).ToArray());
                 CloseAll();
             });
             Assert.Contains("0.49213in", File.ReadAllText(Path.Combine(sReports, "rptNamesMarks_Avr.rdlc")));
@@ -506,9 +506,9 @@ namespace BelvaVia.Tests
         {
             School.Ready();
             if (bStats) return;
-            Section("09", "09", new[] { ARABIC, MATHS }, "MK2001", "عمر", "M", "MK2002", "لين", "F", "MK2003", "باسل", "M");
-            EnterExams("09", "09", MATHS, "MK2001", "15", "MK2002", "8", "MK2003", "18");
-            EnterExams("09", "09", ARABIC, "MK2001", "12", "MK2002", "9.5", "MK2003", "17");
+            Section("09", "09", new[] { ARABIC, MATHS }, "0000092001", "عمر", "M", "0000092002", "لين", "F", "0000092003", "باسل", "M");
+            EnterExams("09", "09", MATHS, "0000092001", "15", "0000092002", "8", "0000092003", "18");
+            EnterExams("09", "09", ARABIC, "0000092001", "12", "0000092002", "9.5", "0000092003", "17");
             bStats = true;
         }
 
@@ -705,12 +705,12 @@ namespace BelvaVia.Tests
                     for (int k = 1; k <= 2; k++)
                     {
                         Sql("INSERT INTO CSADPT (ADBANB,ADCACD,ADNUMB,ADNAME,ADFATH,ADLAST,ADGEND,ADAANB,ADABNB,ADCNUM,ADQUIT,ADBDAT,ADLYBA,ADLYAD) VALUES (@B,@C,@N,@A,'سمير','حداد','M',@G,'07',@K,'','20100101',@LB,@LA)",
-                            "@B", saYear[y], "@C", cls_Static.sCACODE, "@N", "MK3" + y + k, "@A", "تلميذ " + k, "@G", saGrade[y], "@K", k.ToString(),
-                            "@LB", y == 0 ? "0000000097" : saYear[y - 1], "@LA", y == 0 ? "X" : "MK3" + (y - 1) + k);
-                        if (y < 2) Sql("INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGS12A) VALUES (@B,@N,@C,@M)", "@B", saYear[y], "@N", "MK3" + y + k, "@C", MATHS, "@M", (10 + y + k).ToString());
+                            "@B", saYear[y], "@C", cls_Static.sCACODE, "@N", "00000930" + y + k, "@A", "تلميذ " + k, "@G", saGrade[y], "@K", k.ToString(),
+                            "@LB", y == 0 ? "0000000097" : saYear[y - 1], "@LA", y == 0 ? "X" : "00000930" + (y - 1) + k);
+                        if (y < 2) Sql("INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGS12A) VALUES (@B,@N,@C,@M)", "@B", saYear[y], "@N", "00000930" + y + k, "@C", MATHS, "@M", (10 + y + k).ToString());
                     }
                 }
-                EnterExams("09", "07", MATHS, "MK321", "13", "MK322", "14");
+                EnterExams("09", "07", MATHS, "0000093021", "13", "0000093022", "14");
                 Ui.Run(() =>
                 {
                     frmPrintStatistic f = new frmPrintStatistic("3Y");
@@ -737,9 +737,9 @@ namespace BelvaVia.Tests
         public void BirthplacesAreCountedByTown()
         {
             School.Ready();
-            Section("05", "08", new string[0], "MK4001", "نزار", "M", "MK4002", "مي", "F", "MK4003", "رنا", "F");
-            Sql("UPDATE CSADPT SET ADBJNM='عكار',ADBINM='عكار',ADBHNM='حلبا' WHERE ADNUMB IN ('MK4001','MK4002')");
-            Sql("UPDATE CSADPT SET ADBJNM='عكار',ADBINM='عكار',ADBHNM='القبيات' WHERE ADNUMB='MK4003'");
+            Section("05", "08", new string[0], "0000094001", "نزار", "M", "0000094002", "مي", "F", "0000094003", "رنا", "F");
+            Sql("UPDATE CSADPT SET ADBJNM='عكار',ADBINM='عكار',ADBHNM='حلبا' WHERE ADNUMB IN ('0000094001','0000094002')");
+            Sql("UPDATE CSADPT SET ADBJNM='عكار',ADBINM='عكار',ADBHNM='القبيات' WHERE ADNUMB='0000094003'");
             Ui.Run(() =>
             {
                 frmPrintStatistic f = new frmPrintStatistic("");
@@ -757,7 +757,7 @@ namespace BelvaVia.Tests
         public void MonthlyAttendanceRegisterListsTheSchoolDays()
         {
             School.Ready();
-            Section("04", "08", new string[0], "MK5001", "إيلي", "M", "MK5002", "ميرا", "F");
+            Section("04", "08", new string[0], "0000095001", "إيلي", "M", "0000095002", "ميرا", "F");
             Ui.Run(() =>
             {
                 frmPrintMSC f = new frmPrintMSC();
@@ -792,7 +792,7 @@ namespace BelvaVia.Tests
         public void SectionListIsPrinted()
         {
             School.Ready();
-            Section("03", "08", new string[0], "MK6001", "جورج", "M", "MK6002", "نور", "F");
+            Section("03", "08", new string[0], "0000096001", "جورج", "M", "0000096002", "نور", "F");
             Ui.Run(() =>
             {
                 frmPrintStudentsList f = StudentsList();
@@ -807,7 +807,7 @@ namespace BelvaVia.Tests
         public void ClassListsAreExported()
         {
             School.Ready();
-            Section("03", "07", new string[0], "MK6101", "شادي", "M");
+            Section("03", "07", new string[0], "0000096101", "شادي", "M");
             Ui.Run(() =>
             {
                 frmPrintStudentsList f = StudentsList();
@@ -825,8 +825,8 @@ namespace BelvaVia.Tests
         public void SubjectMarksAreExportedWithTheNames()
         {
             School.Ready();
-            Section("03", "06", new[] { MATHS }, "MK6201", "مارك", "M");
-            EnterExams("03", "06", MATHS, "MK6201", "14.5");
+            Section("03", "06", new[] { MATHS }, "0000096201", "مارك", "M");
+            EnterExams("03", "06", MATHS, "0000096201", "14.5");
             bool bPri = cls_Static.bPri_StudentList_Extract_AV;
             cls_Static.bPri_StudentList_Extract_AV = true;
             try

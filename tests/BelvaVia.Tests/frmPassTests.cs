@@ -71,7 +71,7 @@ namespace BelvaVia.Tests
                 using (SqlConnection sqlConn = new SqlConnection(School.sConStr))
                 {
                     sqlConn.Open();
-                    SqlCommand sqlComd = new SqlCommand("INSERT INTO CSBBPT (BBNUMB,BBUSER,BBPASW,BBADMI,BBNACT,BBBYCC) VALUES('0000000090','clerk',@P,'','','')", sqlConn);
+                    SqlCommand sqlComd = new SqlCommand("INSERT INTO CSBBPT (BBNUMB,BBUSER,BBPASW,BBADMI,BBNACT,BBBYCC) VALUES('0000000090','clerk',@P,'','','Y')", sqlConn);
                     sqlComd.Parameters.AddWithValue("@P", cls_Static.sEncrypt("1234"));
                     sqlComd.ExecuteNonQuery();
                     new SqlCommand("INSERT INTO CSBPPT (BPBBNB,BPINDX,BPNAME) VALUES('0000000090','00001','MMMarks')", sqlConn).ExecuteNonQuery();
