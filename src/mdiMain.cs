@@ -69,6 +69,8 @@ namespace BelvaVia
             Menu(mPrints, "MMPrintsMSC", "سجل تفقد التلاميذ", "frmPrintMSC", () => new frmPrintMSC());
             Menu(mPrints, "MMPrintsBirthplaces", "إحصاء أماكن الولادة", "frmPrintStatistic", () => new frmPrintStatistic(""));
             Menu(mPrints, "MMPrintsReports", "طبع التقارير", "frmReports", () => new frmReports());
+            Menu(mPrints, "MMPrintsReportsRib", "طبع التقارير (الشريط)", "frmReports_Rib", () => new frmReports_Rib());
+            Menu(mPrints, "MMPrintsReportsRibV2", "طبع التقارير (الشريط 2)", "frmReports_Rib_V2", () => new frmReports_Rib_V2());
             Menu(mFile, "MMFileExit", "خروج", (s, e) => Close());
             Apply_Rights();
         }

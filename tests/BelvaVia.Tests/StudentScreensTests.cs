@@ -356,11 +356,11 @@ namespace BelvaVia.Tests
                 Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "03"; Ui.Pump();
                 DataGridView dgv = Ui.Get<DataGridView>(f, "DGV00");
                 int iRow = RowOf(dgv, 5, s1);
-                Type(dgv, iRow, 2, "R-77");
+                Type(dgv, iRow, 2, "77");
                 Type(dgv, iRow, 3, "15/03/2025");
                 Type(dgv, iRow, 4, "150000");
                 Ui.Click(f, "butSave00");
-                Assert.Equal("R-77", Field("ADRECN", s1));
+                Assert.Equal("77", Field("ADRECN", s1));
                 Assert.Equal("20250315", Field("ADRECD", s1));
                 Assert.Equal(150000m, cls_Static.decValue(Field("ADRECV", s1)));
                 Assert.Equal(-1, RowOf(dgv, 5, s1));   // it left the "no receipt" list
@@ -369,11 +369,11 @@ namespace BelvaVia.Tests
                 Ui.Get<RadioButton>(f, "rbPrimary00").Checked = true;
                 Ui.Click(f, "butSave");
                 cls_Registeration lst = (cls_Registeration)ReportData();
-                Assert.Contains(lst, h => h.sStudName == "مساهمة سامي حداد" && h.sADRECN == "R-77" && h.sADRECD == "2025/03/15");
+                Assert.Contains(lst, h => h.sStudName == "مساهمة سامي حداد" && h.sADRECN == "77" && h.sADRECD == "2025/03/15");
 
                 Ui.Click(f, "butExtract00");
                 string[] aRows = Sheet();
-                Assert.Contains(aRows, r => Has(r, "مساهمة سامي حداد", "R-77", "2025/03/15"));
+                Assert.Contains(aRows, r => Has(r, "مساهمة سامي حداد", "77", "2025/03/15"));
                 Assert.Contains(aRows, r => r.StartsWith("فقط ") && r.EndsWith(" ليرة لبنانية لا غير") && r.Length > 25);
                 Ui.CloseAll();
             });
