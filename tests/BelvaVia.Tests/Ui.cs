@@ -33,10 +33,6 @@ namespace BelvaVia.Tests
                 {
                     evWork.WaitOne();
                     try { aWork(); exWork = null; } catch (Exception ex) { exWork = ex; }
-                    // Fonts and images left to the finalizer are freed here, while no form is being
-                    // drawn: libgdiplus can crash when fonts are freed on the finalizer thread meanwhile.
-                    GC.Collect();
-                    GC.WaitForPendingFinalizers();
                     evDone.Set();
                 }
             });
