@@ -16,7 +16,7 @@ for attempt in 1 2; do
   Xvfb :97 -screen 0 1280x1024x24 > /dev/null 2>&1 &
   xvfb=$!
   sleep 3
-  timeout 1800 mono "$runner" tests/BelvaVia.Tests/bin/Debug/net48/BelvaVia.Tests.dll -noshadow -noappdomain "$@" | tee "$data/tests.log"
+  timeout 900 mono "$runner" tests/BelvaVia.Tests/bin/Debug/net48/BelvaVia.Tests.dll -noshadow -noappdomain "$@" | tee "$data/tests.log"
   kill $sql $xvfb 2> /dev/null
   wait $sql $xvfb 2> /dev/null
   grep -q 'Total: [0-9]*' "$data/tests.log" && break
