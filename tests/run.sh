@@ -24,5 +24,6 @@ for attempt in 1 2; do
 done
 total=$(grep -o 'Total: [0-9]*' "$data/tests.log" | tail -1 | grep -o '[0-9]*')
 failed=$(( $(grep -o 'Failed: [0-9]*' "$data/tests.log" | tail -1 | grep -o '[0-9]*' || echo 0) + $(grep -o 'Errors: [0-9]*' "$data/tests.log" | tail -1 | grep -o '[0-9]*' || echo 0) ))
-echo "$(( ${total:-0} - failed )) passed, $failed failed"
+skipped=$(grep -o 'Skipped: [0-9]*' "$data/tests.log" | tail -1 | grep -o '[0-9]*' || echo 0)
+echo "$(( ${total:-0} - failed - ${skipped:-0} )) passed, $failed failed, ${skipped:-0} skipped"
 [ -n "$total" ] && [ "$failed" -eq 0 ]

@@ -172,6 +172,7 @@ namespace BelvaVia.Tests
             School.Ready();
             Ui.Run(() =>
             {
+                Ui.CloseAll();      // counts the screens open: none of another test
                 frmReports_Rib fh = Hub<frmReports_Rib>();
                 Click(fh, "butSMS");
                 Click(fh, "butSMS");

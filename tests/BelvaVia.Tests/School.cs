@@ -14,10 +14,15 @@ namespace BelvaVia.Tests
     public static class School
     {
         public const string sServer = "Data Source=(local);User ID=sa;Password=sa";
-        public const string sConStr = sServer + ";Initial Catalog=DBALRITEC";
+        /// <summary>Each test class gets a school of its own: its own year, shared and teachers databases.</summary>
+        static int iSchool;
+        static string sClass;
+        public static string sYear { get { return "DBALRITEC" + iSchool; } }
+        public static string sShared { get { return "DBSHARED" + iSchool; } }
+        public static string sTeachers { get { return "DBTEACHERS" + iSchool; } }
+        public static string sConStr { get { return sServer + ";Initial Catalog=" + sYear; } }
         public const string sUser = "admin", sPassword = "admin";
         public static readonly string sIni = Path.Combine(Path.GetTempPath(), "BelvaVia.tests.ini");
-        static bool bReady;
 
         /// <summary>frmPass as Program.Main opens it, reading and writing the tests' settings file.</summary>
         public static frmPass NewPass()
@@ -51,15 +56,24 @@ namespace BelvaVia.Tests
         /// <summary>The school set up and signed in; every test that needs data starts here.</summary>
         public static void Ready()
         {
-            if (bReady) return;
+            Type tClass = null;
+            foreach (System.Diagnostics.StackFrame sf in new System.Diagnostics.StackTrace().GetFrames())
+            {
+                Type t = sf.GetMethod().DeclaringType;
+                while (t != null && t.DeclaringType != null) t = t.DeclaringType;
+                if (t != null && t != typeof(School) && t.Namespace == "BelvaVia.Tests") { tClass = t; break; }
+            }
+            if (tClass != null && tClass.FullName == sClass) return;
+            sClass = null;
+            iSchool++;
             Ui.Run(() =>
             {
                 File.Delete(sIni);
                 frmPass fp = NewPass();
                 Set(fp, "txtLSN01", "1010");
                 Set(fp, "txtConStr01", sConStr);
-                Set(fp, "txtDB_Shared01", "DBSHARED");
-                Set(fp, "txtDB_Teachers01", "DBTEACHERS");
+                Set(fp, "txtDB_Shared01", sShared);
+                Set(fp, "txtDB_Teachers01", sTeachers);
                 Set(fp, "txtBANBDS01", "4");
                 Set(fp, "txtSchoolName01", "مدرسة التجربة");
                 Set(fp, "txtSchoolNumber01", "123");
@@ -69,23 +83,23 @@ namespace BelvaVia.Tests
                 fp = NewPass();
                 Ui.Click(fp, "butCreateDB01");
                 Set(fp, "txtConStr02", sServer);
-                Set(fp, "txtDBName02", "DBALRITEC");
+                Set(fp, "txtDBName02", sYear);
                 Ui.Click(fp, "butCreate02");
-                Set(fp, "txtDBSHARED02", "DBSHARED");
+                Set(fp, "txtDBSHARED02", sShared);
                 Ui.Click(fp, "butCreateDBSHARED02");
-                Set(fp, "txtDBTEACHERS02", "DBTEACHERS");
+                Set(fp, "txtDBTEACHERS02", sTeachers);
                 Ui.Click(fp, "butCreateDBTEACHERS02");
                 // A failed login is remembered by the connection pool for a while (Load tried the year
                 // database before it existed); a user takes longer than that to get here.
                 SqlConnection.ClearAllPools();
-                Script("DBSHARED", "shared.sql");
-                Script("DBTEACHERS", "teachers.sql");
+                Script(sShared, "shared.sql");
+                Script(sTeachers, "teachers.sql");
 
                 Ui.Get<TabControl>(fp, "tbc").SelectedTab = Ui.Get<TabPage>(fp, "tbc03");
                 Ui.Pump();
                 Ui.Get<CheckBox>(fp, "chkCreateTables03").Checked = true;
                 Ui.Click(fp, "butOK03");
-                Script("DBALRITEC", "year.sql");
+                Script(sYear, "year.sql");
 
                 Ui.Get<TabControl>(fp, "tbc").SelectedTab = Ui.Get<TabPage>(fp, "tbc03");
                 Ui.Get<CheckBox>(fp, "chkCreateTables03").Checked = false;
@@ -98,7 +112,7 @@ namespace BelvaVia.Tests
 
                 SignIn(sUser, sPassword);
             });
-            bReady = true;
+            sClass = tClass == null ? "" : tClass.FullName;
         }
 
         /// <summary>Signs in through a new frmPass; true when it closes with OK.</summary>

@@ -61,6 +61,12 @@ namespace BelvaVia.Tests
             return -1;
         }
 
+        /// <summary>The index of the item whose value (F01) is psValue.</summary>
+        static int Item(CheckedListBox pChk, string psValue)
+        {
+            return Enumerable.Range(0, pChk.Items.Count).First(i => ((DataRowView)pChk.Items[i])["F01"].ToString().Trim() == psValue);
+        }
+
         static void Choose(ComboBox pComb, string psValue)
         {
             pComb.SelectedValue = psValue;
@@ -88,7 +94,7 @@ namespace BelvaVia.Tests
             foreach (string sAENUMB in psAENUMBs)
             {
                 int iRow = Row(dgv, 14, sAENUMB);
-                Tick(dgv, iRow, 0);
+                if (Convert.ToString(dgv.Rows[iRow].Cells[0].Value) != "T") Tick(dgv, iRow, 0);
                 Edit(dgv, iRow, 3, "100");
             }
             Ui.Click(fc, "butSave");
@@ -106,10 +112,13 @@ namespace BelvaVia.Tests
             bGrade09 = true;
         }
 
+        /// <summary>Closes every window; one still open (its closing question got OK, not Yes) is disposed.</summary>
         static void CloseAll()
         {
             Ui.CloseAll();
             Ui.CloseAll();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            Ui.Pump();
         }
 
         static frmUsers_V2 NewUser(mdiMain pfm, string psUser, string psPassword)
@@ -129,6 +138,15 @@ namespace BelvaVia.Tests
             dgv.CurrentCell = dgv.Rows[Row(dgv, 0, psUser)].Cells[0];
             Ui.Click(fu, "butUpd00");
             return fu;
+        }
+
+        /// <summary>Runs pWork signed in to the English programme, whose grades get subjects from no other test.</summary>
+        static void English(Action pWork)
+        {
+            string sCACODE = cls_Static.sCACODE;
+            cls_Static.sCACODE = "EN";
+            try { pWork(); }
+            finally { cls_Static.sCACODE = sCACODE; }
         }
 
         static mdiMain Main()
@@ -162,7 +180,7 @@ namespace BelvaVia.Tests
                 Assert.True(Row(Ui.Get<DataGridView>(fu, "DGV00"), 0, "menus") >= 0);
                 string sBBNUMB = Q("SELECT BBNUMB FROM CSBBPT WHERE BBUSER='menus'");
                 Assert.Equal(miGranted.Name, Q("SELECT BPNAME FROM CSBPPT WHERE BPBBNB='" + sBBNUMB + "' AND BPNAME='" + miGranted.Name + "'"));
-                Assert.Equal("0000000004", Q("SELECT BRAENB FROM CSBRPT WHERE BRBBNB='" + sBBNUMB + "' AND BRAANB='04'"));
+                Assert.Equal("0000000004", Q("SELECT BRAENB FROM CSBRPT WHERE BRBBNB='" + sBBNUMB + "' AND BRAANB='04' AND BRAENB='0000000004'"));
                 CloseAll();
 
                 try
@@ -365,7 +383,7 @@ namespace BelvaVia.Tests
         public void A_grade_gets_its_subjects_with_max_marks_order_and_fees()
         {
             School.Ready();
-            Ui.Run(() =>
+            Ui.Run(() => English(() =>
             {
                 Sections("05", 1);
                 frmClassCourses fc = Open(() => new frmClassCourses());
@@ -378,18 +396,18 @@ namespace BelvaVia.Tests
                 Assert.Equal("100", Ui.Get<TextBox>(fc, "txtMarkMax_TTL").Text);
                 School.Set(fc, "txtAATREA00", "150000");
                 Ui.Click(fc, "butSave");
-                Assert.Equal("60", Q("SELECT AFMXMA FROM CSAFPT WHERE AFBANB='0000000001' AND AFAANB='05' AND AFAENB='0000000001'"));
-                Assert.Equal("002", Q("SELECT AFPRIO FROM CSAFPT WHERE AFBANB='0000000001' AND AFAANB='05' AND AFAENB='0000000004'"));
+                Assert.Equal("60", Q("SELECT AFMXMA FROM CSAFPT WHERE AFBANB='0000000001' AND AFCACD='EN' AND AFAANB='05' AND AFAENB='0000000001'"));
+                Assert.Equal("002", Q("SELECT AFPRIO FROM CSAFPT WHERE AFBANB='0000000001' AND AFCACD='EN' AND AFAANB='05' AND AFAENB='0000000004'"));
                 Assert.Equal("150000", Q("SELECT AATREA FROM CSAAPT WHERE AABANB='0000000001' AND AANUMB='05'"));
 
                 dgv.CurrentCell = dgv.Rows[Row(dgv, 14, "0000000004")].Cells[2];
                 Ui.Click(fc, "btnMoveUP00");
                 Ui.Click(fc, "butSave");
-                Assert.Equal("001", Q("SELECT AFPRIO FROM CSAFPT WHERE AFBANB='0000000001' AND AFAANB='05' AND AFAENB='0000000004'"));
+                Assert.Equal("001", Q("SELECT AFPRIO FROM CSAFPT WHERE AFBANB='0000000001' AND AFCACD='EN' AND AFAANB='05' AND AFAENB='0000000004'"));
                 Assert.Equal("0000000004", Convert.ToString(dgv.Rows[0].Cells[14].Value));
                 Ui.Answer(DialogResult.Yes);
                 CloseAll();
-            });
+            }));
         }
 
         [Fact]
@@ -429,22 +447,23 @@ namespace BelvaVia.Tests
                 Choose(Ui.Get<ComboBox>(fc, "combAANUMBs00"), "07");
                 Ui.Click(fc, "butMerge00");
                 DataGridView dgv = Ui.Get<DataGridView>(fc, "DGV02");
+                int iRows = dgv.Rows.Count;     // other tests' subjects of grade 07 are listed too
                 Tick(dgv, Row(dgv, 3, "0000000006"), 0);
                 Tick(dgv, Row(dgv, 3, "0000000007"), 0);
                 Ui.Click(fc, "butMerge02");
-                Assert.Equal(1, dgv.Rows.Count);
+                Assert.Equal(iRows - 1, dgv.Rows.Count);
                 Ui.Answer(DialogResult.Yes);
                 Ui.Click(fc, "butSave");
                 Assert.Equal("0000000007", Q("SELECT AWAENE FROM CSAWPT WHERE AWBANB='0000000001' AND AWAANB='07' AND AWAENB='0000000006'"));
                 Assert.Equal("S", Q("SELECT AFMERG FROM CSAFPT WHERE AFBANB='0000000001' AND AFAANB='07' AND AFAENB='0000000007'"));
 
                 Ui.Click(fc, "butMerge00");
-                Tick(dgv, 0, 0);
+                Tick(dgv, Row(dgv, 3, "0000000006"), 0);
                 Ui.Click(fc, "butSplit02");
-                Assert.Equal(2, dgv.Rows.Count);
+                Assert.Equal(iRows, dgv.Rows.Count);
                 Ui.Answer(DialogResult.Yes);
                 Ui.Click(fc, "butSave");
-                Assert.Null(Q("SELECT AWAENE FROM CSAWPT WHERE AWBANB='0000000001' AND AWAANB='07'"));
+                Assert.Null(Q("SELECT AWAENE FROM CSAWPT WHERE AWBANB='0000000001' AND AWAANB='07' AND AWAENB='0000000006'"));
                 Assert.Equal("", Q("SELECT AFMERG FROM CSAFPT WHERE AFBANB='0000000001' AND AFAANB='07' AND AFAENB='0000000007'"));
                 Ui.Answer(DialogResult.Yes);
                 CloseAll();
@@ -462,11 +481,12 @@ namespace BelvaVia.Tests
                 Subjects("08", "0000000009", "0000000010");
                 frmClassCourseGrouping fg = Open(() => new frmClassCourseGrouping());
                 Choose(Ui.Get<ComboBox>(fg, "combAANUMBs00"), "08");
+                int iGroups = Ui.Get<DataGridView>(fg, "DGV00_Groups").Rows.Count;
                 Ui.Click(fg, "butNew00");
                 School.Set(fg, "txtAPNAME01", "اجتماعيات");
                 CheckedListBox chk = Ui.Get<CheckedListBox>(fg, "chklstAENUMBs01");
-                chk.SetItemChecked(0, true);
-                chk.SetItemChecked(1, true);
+                chk.SetItemChecked(Item(chk, "0000000009"), true);
+                chk.SetItemChecked(Item(chk, "0000000010"), true);
                 Ui.Click(fg, "butSave");
                 Assert.Equal(2, Ui.Get<DataGridView>(fg, "dgvAENUMBs00").Rows.Count);
                 string sAPNUMB = Q("SELECT APNUMB FROM CSAPPT WHERE APBANB='0000000001' AND APAANB='08' AND APNAME='اجتماعيات'");
@@ -474,15 +494,15 @@ namespace BelvaVia.Tests
 
                 Ui.Click(fg, "butUpd00");
                 School.Set(fg, "txtAPNAME01", "تاريخ");
-                chk.SetItemChecked(1, false);
+                chk.SetItemChecked(Item(chk, "0000000010"), false);
                 Ui.Click(fg, "butSave");
                 Assert.Equal("تاريخ", Q("SELECT APNAME FROM CSAPPT WHERE APBANB='0000000001' AND APAANB='08' AND APNUMB='" + sAPNUMB + "'"));
                 Assert.Equal("1", Q("SELECT COUNT(*) FROM CSAQPT WHERE AQBANB='0000000001' AND AQAANB='08' AND AQAPNB='" + sAPNUMB + "'"));
 
                 Ui.Click(fg, "butUpd00");
                 Ui.Click(fg, "btnDel01");
-                Assert.Equal(0, Ui.Get<DataGridView>(fg, "DGV00_Groups").Rows.Count);
-                Assert.Null(Q("SELECT AQAENB FROM CSAQPT WHERE AQBANB='0000000001' AND AQAANB='08'"));
+                Assert.Equal(iGroups, Ui.Get<DataGridView>(fg, "DGV00_Groups").Rows.Count);
+                Assert.Null(Q("SELECT AQAENB FROM CSAQPT WHERE AQBANB='0000000001' AND AQAANB='08' AND AQAPNB='" + sAPNUMB + "'"));
                 CloseAll();
             });
         }
@@ -518,17 +538,19 @@ namespace BelvaVia.Tests
                     Choose(Ui.Get<ComboBox>(fg, "combAANUMBs00"), "09");
                     Ui.Click(fg, "butNew00");
                     School.Set(fg, "txtAJNAME01", sName);
-                    Ui.Get<CheckedListBox>(fg, "chklstAENUMBs01").SetItemChecked(sName == "علوم" ? 0 : 1, true);
+                    CheckedListBox chk = Ui.Get<CheckedListBox>(fg, "chklstAENUMBs01");
+                    chk.SetItemChecked(Item(chk, sName == "علوم" ? "0000000006" : "0000000007"), true);
                     Ui.Click(fg, "butSave");
                 }
                 Assert.Equal("0000000007", Q("SELECT AKAENB FROM CSAKPT LEFT JOIN CSAJPT ON AKBANB=AJBANB AND AKAANB=AJAANB AND AKAJNB=AJNUMB WHERE AJBANB='0000000001' AND AJAANB='09' AND AJNAME='فيزياء'"));
 
                 DataGridView dgv = Ui.Get<DataGridView>(fg, "DGV00_Groups");
-                dgv.CurrentCell = dgv.Rows[1].Cells[0];
+                int iRow = Row(dgv, 0, "فيزياء");
+                dgv.CurrentCell = dgv.Rows[iRow].Cells[0];
                 Ui.Click(fg, "btnMoveUP00");
                 Ui.Click(fg, "butSave");
-                Assert.Equal("001", Q("SELECT AJPRIO FROM CSAJPT WHERE AJBANB='0000000001' AND AJAANB='09' AND AJNAME='فيزياء'"));
-                Assert.Equal("فيزياء", dgv.Rows[0].Cells[0].Value);
+                Assert.Equal(iRow.ToString("000"), Q("SELECT AJPRIO FROM CSAJPT WHERE AJBANB='0000000001' AND AJAANB='09' AND AJNAME='فيزياء'"));
+                Assert.Equal("فيزياء", dgv.Rows[iRow - 1].Cells[0].Value);
                 CloseAll();
             });
         }
@@ -539,7 +561,7 @@ namespace BelvaVia.Tests
         public void Sections_ticked_on_two_stages_are_saved_and_read_back()
         {
             School.Ready();
-            Ui.Run(() =>
+            Ui.Run(() => English(() =>
             {
                 frmClasGroups fc = Open(() => new frmClasGroups());
                 Ui.Get<RadioButton>(fc, "rb00_Pre").Checked = true;
@@ -548,8 +570,8 @@ namespace BelvaVia.Tests
                 Ui.Get<CheckedListBox>(fc, "chklst03").SetItemChecked(2, true);
                 Assert.True(Ui.Get<CheckedListBox>(fc, "chklst03").GetItemChecked(0));
                 Ui.Click(fc, "butSave");
-                Assert.Equal("1", Q("SELECT COUNT(*) FROM CSACPT WHERE ACBANB='0000000001' AND ACAANB='KG1'"));
-                Assert.Equal("3", Q("SELECT COUNT(*) FROM CSACPT WHERE ACBANB='0000000001' AND ACAANB='01'"));
+                Assert.Equal("1", Q("SELECT COUNT(*) FROM CSACPT WHERE ACBANB='0000000001' AND ACCACD='EN' AND ACAANB='KG1'"));
+                Assert.Equal("3", Q("SELECT COUNT(*) FROM CSACPT WHERE ACBANB='0000000001' AND ACCACD='EN' AND ACAANB='01'"));
                 fc.Close();
 
                 fc = Open(() => new frmClasGroups());
@@ -557,9 +579,9 @@ namespace BelvaVia.Tests
                 Assert.Equal(3, Ui.Get<CheckedListBox>(fc, "chklst03").CheckedItems.Count);
                 Ui.Get<CheckedListBox>(fc, "chklst03").SetItemChecked(1, false);
                 Ui.Click(fc, "butSave");
-                Assert.Equal("1", Q("SELECT COUNT(*) FROM CSACPT WHERE ACBANB='0000000001' AND ACAANB='01'"));
+                Assert.Equal("1", Q("SELECT COUNT(*) FROM CSACPT WHERE ACBANB='0000000001' AND ACCACD='EN' AND ACAANB='01'"));
                 CloseAll();
-            });
+            }));
         }
 
         // ---- teachers
@@ -571,7 +593,7 @@ namespace BelvaVia.Tests
             Ui.Run(() =>
             {
                 Grade09();
-                using (SqlConnection sqlConn = new SqlConnection(School.sServer + ";Initial Catalog=DBTEACHERS"))
+                using (SqlConnection sqlConn = new SqlConnection(School.sServer + ";Initial Catalog=" + School.sTeachers))
                 {
                     sqlConn.Open();
                     new SqlCommand("INSERT INTO CSADPT (ADNUMB,ADNAME,ADFATH,ADLAST,ADGEND,ADNACT) VALUES('0000000901','سامي','جورج','حداد','M','')", sqlConn).ExecuteNonQuery();
@@ -601,6 +623,7 @@ namespace BelvaVia.Tests
             Ui.Run(() =>
             {
                 Grade09();
+                CloseAll();     // screens other tests left open count as open windows
                 Ui.Messages.Clear();
                 mdiMain fm = Main();
                 Open(() => new frmCourses());
@@ -645,15 +668,18 @@ namespace BelvaVia.Tests
             School.Ready();
             Ui.Run(() =>
             {
+                // other tests' students of grade LH count too
+                Func<DataTable> fCounts = () => (DataTable)Ui.Get<DataGridView>(Open(() => new frmStatistic_CS()), "DGV00").DataSource;
+                Func<DataTable, int> fLH = d => d.Select("F00='" + Q("SELECT RTRIM(AANAMA) FROM CSAAPT WHERE AABANB='0000000001' AND AANUMB='LH'") + "'").Sum(dr => cls_Static.iValue(dr["F01"].ToString()));
+                int iLH = fLH(fCounts());
                 using (SqlConnection sqlConn = new SqlConnection(School.sConStr))
                 {
                     sqlConn.Open();
                     foreach (string s in new[] { "901", "902" })
                         new SqlCommand("INSERT INTO CSADPT (ADBANB,ADNUMB,ADAANB,ADABNB,ADNAME) VALUES('0000000001','0000000" + s + "','LH','00','طالب " + s + "')", sqlConn).ExecuteNonQuery();
                 }
-                DataGridView dgv = Ui.Get<DataGridView>(Open(() => new frmStatistic_CS()), "DGV00");
-                DataTable dt = (DataTable)dgv.DataSource;
-                Assert.Equal("2", dt.Select("F00='" + Q("SELECT RTRIM(AANAMA) FROM CSAAPT WHERE AABANB='0000000001' AND AANUMB='LH'") + "'")[0]["F01"].ToString());
+                DataTable dt = fCounts();
+                Assert.Equal(iLH + 2, fLH(dt));
                 Assert.Equal("المجموع", dt.Rows[dt.Rows.Count - 1]["F00"]);
                 Assert.Equal(dt.Rows.Cast<DataRow>().Take(dt.Rows.Count - 1).Sum(dr => Convert.ToInt32(dr["F01"])), Convert.ToInt32(dt.Rows[dt.Rows.Count - 1]["F01"]));
                 CloseAll();

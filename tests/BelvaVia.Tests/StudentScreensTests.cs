@@ -152,10 +152,11 @@ namespace BelvaVia.Tests
                 f.Show(); Ui.Pump();
                 Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "05"; Ui.Pump();
                 Ui.Get<ComboBox>(f, "combAANUMBs00_Prev").SelectedValue = "04"; Ui.Pump();
-                DataGridView dgvPrev = Ui.Get<DataGridView>(f, "DGV00_Prev");
+                DataGridView dgvPrev = Ui.Get<DataGridView>(f, "DGV00_Prev"), dgv = Ui.Get<DataGridView>(f, "DGV00");
+                int iRows = dgv.Rows.Count;     // the grade's pupils of this year (other tests') come first
                 dgvPrev.CurrentCell = dgvPrev.Rows[RowOf(dgvPrev, 1, sOld)].Cells[0];
                 Ui.Click(f, "butMove");
-                Assert.Equal(0, RowOf(Ui.Get<DataGridView>(f, "DGV00"), 2, sOld));
+                Assert.Equal(iRows, RowOf(dgv, 2, sOld));
                 Ui.Messages.Clear();
                 Ui.Click(f, "butSave");
                 Assert.Contains("تم نقل تلاميذ السنة السابقة", Ui.Messages);

@@ -27,7 +27,7 @@ namespace BelvaVia.Tests
             {
                 frmPass fp = School.NewPass();
                 Assert.Equal(School.sConStr, Ui.Get<TextBox>(fp, "txtConStr01").Text);
-                Assert.Equal("DBSHARED", Ui.Get<TextBox>(fp, "txtDB_Shared01").Text);
+                Assert.Equal(School.sShared, Ui.Get<TextBox>(fp, "txtDB_Shared01").Text);
                 Assert.Equal("مدرسة التجربة", cls_Static.sSchool_Name);
                 Assert.Equal(1010, cls_Static.iSN);
                 Assert.Equal("2025-2026", Ui.Get<ComboBox>(fp, "combBANUMBs00").Text);
