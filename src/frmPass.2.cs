@@ -580,7 +580,7 @@ namespace BelvaVia {
                 }
 
                 //AAPT
-                sSQL = "INSERT INTO CSAAPT (AABANB,AANUMB,AANAMA,AANMAS,AANAAL,AANAAS,AALAWN,AANAME,AAALPH,AACNAM,AAFPMB,AAPMBB,AAPMOV,AAPRIO,AAUPDU,AAUPDD,AACRTU,AACRTD) VALUES('" + sBANUMB + "','" + sAANUMB + "','" + sAANAMA + "','" + sAANMAS + "','" + sAANAAL + "','" + sAANAAS + "','" + sAALAWN + "','" + sAANAME + "','" + sAAALPH + "','" + sAACNAM + "','" + sAAFPMB + "','" + sAAPMBB + "','" + sAAPMOV + "','" + sAAPRIO + "'"
+                sSQL = "INSERT INTO CSAAPT (AABANB,AANUMB,AANAMA,AANMAS,AANAAL,AANAAS,AALAWN,AANAME,AAALPH,AACNAM,AAFPMB,AAPMBB,AAPMOV,AAPRIO,AAUPDU,AAUPDD,AACRTU,AACRTD) VALUES('" + sBANUMB + "','" + sAANUMB + "','" + sAANAMA + "','" + sAANMAS + "','" + sAANAAL + "','" + sAANAAS + "','" + sAANAME + "','" + sAALAWN + "','" + sAAALPH + "','" + sAACNAM + "','" + sAAFPMB + "','" + sAAPMBB + "','" + sAAPMOV + "','" + sAAPRIO + "'"
                 + ",'','','','')";
                 // One insert runs per checked grade, all on the same command.
                 psqlComd.CommandText = sSQL;

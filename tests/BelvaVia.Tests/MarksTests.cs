@@ -674,7 +674,7 @@ namespace BelvaVia.Tests
             });
         }
 
-        [Fact(Skip = "Open: the chart sheet has no column for the test section in the full run")]
+        [Fact]
         public void ChartShowsEachSectionAverage()
         {
             StatsClass();

@@ -470,7 +470,7 @@ namespace BelvaVia.Tests
 
         // ---- registered, sections, boys and girls, siblings, names ----
 
-        [Fact(Skip = "Open: in the full run the registered list lacks the test student; seen passing alone")]
+        [Fact]
         public void RegisteredStudents()
         {
             string s = Student("05", "02", "F"), q = Student("05", "02", "F", "ADQUIT", "Y");
