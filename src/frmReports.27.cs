@@ -137,7 +137,7 @@ namespace BelvaVia
             {
                 AAANUMB = DT00_ACNUMBs.Rows[iRec]["ACAANB"].ToString();
                 ABBNUMB = DT00_ACNUMBs.Rows[iRec]["ACABNB"].ToString();
-                // The class code picks the stage. NUR, KG1 and KG2 are pre-school, 01–05 primary
+                // The class code picks the stage. NUR and KG1 to KG3 are pre-school, 01–05 primary
                 // and 06–09 intermediate. Every other code, including any unlisted one, falls to
                 // secondary.
                 switch (AAANUMB)
@@ -145,6 +145,7 @@ namespace BelvaVia
                     case "NUR":
                     case "KG1":
                     case "KG2":
+                    case "KG3":
                         sCaptions = "Pre-School";
                         ABBNAME = "المرحلة Pre-School فرنسي";
                         break;
@@ -182,9 +183,8 @@ namespace BelvaVia
                 myCommand1.Parameters["@AANB"].Value = AAANUMB;
                 myCommand1.Parameters["@ABNB"].Value = ABBNUMB;
 
-                // Pupils not flagged 'Y' in ADNLEB are counted as local. This query does not
-                // filter on ADQUIT, unlike the nationality query below.
-                sSQL = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADCACD=@CACODE AND ADAANB=@AANB AND ADABNB=@ABNB AND ADNLEB<>'Y'";
+                // Pupils not flagged 'Y' in ADNLEB and not quit are counted as local.
+                sSQL = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADCACD=@CACODE AND ADAANB=@AANB AND ADABNB=@ABNB AND ADNLEB<>'Y' AND ADQUIT<>'Y'";
                 myCommand1.CommandText = sSQL;
                 // The reader must be closed before the next ExecuteReader on this same connection.
                 // That is why every reader here is closed right after use.

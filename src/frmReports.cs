@@ -441,7 +441,7 @@ namespace BelvaVia
                 cRCGen_H.sClasName = DT00_ACNUMBs.Rows[i]["F01"].ToString();
                 cRCGen_H.sGrpName = DT00_ACNUMBs.Rows[i]["F02"].ToString();
 
-                // Maps a class code to a stage: NUR, KG1 and KG2 are pre-school, 01-05 primary,
+                // Maps a class code to a stage: NUR and KG1 to KG3 are pre-school, 01-05 primary,
                 // 06-09 intermediate. Any other code, including a null class code read back as an
                 // empty string, falls into the secondary stage.
                 switch (sAANUMB)
@@ -449,6 +449,7 @@ namespace BelvaVia
                     case "NUR":
                     case "KG1":
                     case "KG2":
+                    case "KG3":
                         cRCGen_H.sRing = "Pre-School";
                         cRCGen_H.sPeriod = "المرحلة Pre-School فرنسي";
                         break;
@@ -588,6 +589,7 @@ namespace BelvaVia
                     case "NUR":
                     case "KG1":
                     case "KG2":
+                    case "KG3":
                         cRCGen_H.sRing = "Pre-School";
                         cRCGen_H.sPeriod = "المرحلة Pre-School فرنسي";
                         break;
@@ -643,6 +645,7 @@ namespace BelvaVia
                         case "NUR":
                         case "KG1":
                         case "KG2":
+                        case "KG3":
                             cRCGen_H.sRing = "Pre-School";
                             break;
                         case "01":

@@ -133,7 +133,7 @@ namespace BelvaVia
                 // one, falls into the secondary stage.
                 switch (ACAANB)
                 {
-                    case "NUR": case "KG1": case "KG2":
+                    case "NUR": case "KG1": case "KG2": case "KG3":
                         H.sRing = "Pre-School"; H.sPeriod = "المرحلة Pre-School فرنسي";
                         break;
                     case "01": case "02": case "03": case "04": case "05":
@@ -279,7 +279,7 @@ namespace BelvaVia
 
                 switch (ACAANB)
                 {
-                    case "NUR": case "KG1": case "KG2":
+                    case "NUR": case "KG1": case "KG2": case "KG3":
                         H.sRing = "Pre-School"; H.sPeriod = "المرحلة Pre-School فرنسي";
                         break;
                     case "01": case "02": case "03": case "04": case "05":
@@ -295,10 +295,8 @@ namespace BelvaVia
 
                 #region << PUPILS NATIONAL LEBA >> كم عدد الطلاب اللبنانيين
 
-                // This count uses ADNLEB<>'Y' with no ADQUIT filter, so, unlike the non-Lebanese
-                // query below, it includes pupils marked as quit.
                 SQ = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANB" +
-                    " AND ADAANB=@AANB AND ADABNB=@ABNB AND ADNLEB<>'Y'";
+                    " AND ADAANB=@AANB AND ADABNB=@ABNB AND ADNLEB<>'Y' AND ADQUIT<>'Y'";
                 Comm.CommandText = SQ;
                 DtaR = Comm.ExecuteReader();
                 if (DtaR.Read())
@@ -328,7 +326,7 @@ namespace BelvaVia
                     H.sClasName = DT00_ACNUMBs.Rows[i]["F01"].ToString() + " شعبة " + DT00_ACNUMBs.Rows[i]["F02"].ToString();
                     switch (ACAANB)
                     {
-                        case "NUR": case "KG1": case "KG2":
+                        case "NUR": case "KG1": case "KG2": case "KG3":
                             H.sRing = "Pre-School"; 
                             break;
                         case "01": case "02": case "03": case "04": case "05":

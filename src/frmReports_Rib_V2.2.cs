@@ -73,6 +73,7 @@ namespace BelvaVia
                     case "NUR":
                     case "KG1":
                     case "KG2":
+                    case "KG3":
                         H.sRing = "Pre-School";
                         H.sPeriod = "المرحلة Pre-School فرنسي";
                         break;   
@@ -108,7 +109,7 @@ namespace BelvaVia
                 // Extract Nation if Lebonese 
                 str = "SELECT COUNT(ADNUMB) FROM CSADPT " +
                     "WHERE ADBANB=@BANB AND ADAANB=@AANB " +
-                    "AND ADABNB=@ABNB AND ADNLEB<>'Y'";
+                    "AND ADABNB=@ABNB AND ADNLEB<>'Y' AND ADQUIT<>'Y'";
 
                 // COUNT without GROUP BY always returns one row, so every class and section gets a
                 // row with the fixed nationality label, even when the count is 0.
@@ -150,6 +151,7 @@ namespace BelvaVia
                         case "NUR":
                         case "KG1":
                         case "KG2":
+                        case "KG3":
                             H.sRing = "Pre-School";
                             break;   
                         case "01":

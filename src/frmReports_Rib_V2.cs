@@ -468,6 +468,7 @@ namespace BelvaVia
                         case "NUR":
                         case "KG1":
                         case "KG2":
+                        case "KG3":
                             clsStatGend_H.sRing="Pre-School";
                             clsStatGend_H.sPeriod="المرحلة Pre-School فرنسي";
                             break;
