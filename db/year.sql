@@ -29,3 +29,9 @@ INSERT INTO CSBBPT (BBNUMB,BBUSER,BBPASW,BBADMI,BBNACT,BBBYCC,BBUPDU,BBUPDD,BBCR
 
 -- The marks-entry locks of the first year (frmSetting updates this row; frmStudentsMarks reads it).
 INSERT INTO CSBCPT (BCNUMB) VALUES('0000000001');
+
+-- The nationalities that the fee collection (frmReports butStatistic01/02, frmReports_Rib butFeesCollection) counts by number
+-- (ADBGNB): Syrian, Palestinian and Iraqi; frmStudents' "New" on the nationality list numbers further entries after them.
+INSERT INTO CSBGPT (BGNUMB,BGNAME) VALUES('0000000005','سوري');
+INSERT INTO CSBGPT (BGNUMB,BGNAME) VALUES('0000000006','فلسطيني');
+INSERT INTO CSBGPT (BGNUMB,BGNAME) VALUES('0000000007','عراقي');

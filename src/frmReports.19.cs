@@ -103,12 +103,12 @@ namespace BelvaVia
             // matches, giving 0.
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='KG1' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='KG1' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n01 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='KG1' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='KG1' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n02 = (int)cmd.ExecuteScalar();
 
             // The column 4 to 6 counts filter only on ADBGNB and do not test ADNLEB or ADSHOU.
@@ -212,12 +212,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='KG2' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='KG2' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n11 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='KG2' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='KG2' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n12 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -267,12 +267,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='KG3' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='KG3' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n21 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='KG3' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='KG3' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n22 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -370,12 +370,12 @@ namespace BelvaVia
             // 'KG1' to 'KG3'. The query shapes are otherwise identical.
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='01' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='01' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n31 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='01' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='01' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n32 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -470,12 +470,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='02' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='02' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n41 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='02' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='02' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n42 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -525,12 +525,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='03' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='03' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n51 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='03' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='03' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n52 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -617,12 +617,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='04' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='04' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n61 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='04' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='04' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n62 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -714,12 +714,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='05' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='05' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n71 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='05' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='05' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n72 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -769,12 +769,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='06' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='06' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n81 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='06' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='06' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n82 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -861,12 +861,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='07' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='07' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n91 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='07' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='07' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n92 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -956,12 +956,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='08' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='08' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n101 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='08' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='08' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n102 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
@@ -1011,12 +1011,12 @@ namespace BelvaVia
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='09' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+                                " AND ADAANB='09' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             int n111 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +
                                 " AND ADCACD=@CACODE" +
-                                " AND ADAANB='09' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+                                " AND ADAANB='09' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             int n112 = (int)cmd.ExecuteScalar();
 
             cmd.CommandText = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB" +

@@ -105,11 +105,11 @@ namespace BelvaVia
             // gives 0 for an empty grade. The first two queries split pupils with ADNLEB<>'Y' on
             // ADSHOU. The next three match single ADBGNB codes. The last takes ADNLEB='Y' rows
             // outside those three codes.
-            string str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG1' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            string str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG1' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_KG1 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG1' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG1' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_KG1 = (int)oCmd_1.ExecuteScalar();
 
@@ -208,11 +208,11 @@ namespace BelvaVia
             range.set_Item(1, 1, "=SUM(RC[-6]:RC[-1])");
             RowIndex += 1;
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG2' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG2' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_KG2 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG2' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG2' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_KG2 = (int)oCmd_1.ExecuteScalar();
 
@@ -257,11 +257,11 @@ namespace BelvaVia
             range.set_Item(1, 1, "=SUM(RC[-6]:RC[-1])");
             RowIndex += 1;
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG3' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG3' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_KG3 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG3' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='KG3' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_KG3 = (int)oCmd_1.ExecuteScalar();
 
@@ -359,11 +359,11 @@ namespace BelvaVia
             #region LVL_1
             // Same six-query pattern as the kindergarten section, for ADAANB '01'. The grade codes
             // here are two-digit strings, not KG-style codes.
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='01' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='01' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_L1 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='01' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='01' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_L1 = (int)oCmd_1.ExecuteScalar();
 
@@ -448,11 +448,11 @@ namespace BelvaVia
             range.set_Item(1, 1, "=SUM(RC[-6]:RC[-1])");
             RowIndex += 1;
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='02' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='02' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_L2 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='02' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='02' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_L2 = (int)oCmd_1.ExecuteScalar();
 
@@ -497,11 +497,11 @@ namespace BelvaVia
             range.set_Item(1, 1, "=SUM(RC[-6]:RC[-1])");
             RowIndex += 1;
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='03' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='03' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_L3 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='03' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='03' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_L3 = (int)oCmd_1.ExecuteScalar();
 
@@ -587,11 +587,11 @@ namespace BelvaVia
 
             #region LVL_2
             // Same pattern for grades '04' to '06'.
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='04' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='04' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_L4 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='04' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='04' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_L4 = (int)oCmd_1.ExecuteScalar();
 
@@ -677,11 +677,11 @@ namespace BelvaVia
             range.set_Item(1, 1, "=SUM(RC[-6]:RC[-1])");
             RowIndex += 1;
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='05' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='05' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_L5 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='05' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='05' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_L5 = (int)oCmd_1.ExecuteScalar();
 
@@ -726,11 +726,11 @@ namespace BelvaVia
             range.set_Item(1, 1, "=SUM(RC[-6]:RC[-1])");
             RowIndex += 1;
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='06' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='06' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_L6 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='06' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='06' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_L6 = (int)oCmd_1.ExecuteScalar();
 
@@ -815,11 +815,11 @@ namespace BelvaVia
 
             #region LVL_3
             // Same pattern for grades '07' to '09'. These counts also feed the summary table.
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='07' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='07' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_L7 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='07' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='07' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_L7 = (int)oCmd_1.ExecuteScalar();
 
@@ -904,11 +904,11 @@ namespace BelvaVia
             range.set_Item(1, 1, "=SUM(RC[-6]:RC[-1])");
             RowIndex += 1;
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='08' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='08' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_L8 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='08' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='08' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_L8 = (int)oCmd_1.ExecuteScalar();
 
@@ -953,11 +953,11 @@ namespace BelvaVia
             range.set_Item(1, 1, "=SUM(RC[-6]:RC[-1])");
             RowIndex += 1;
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='09' AND ADNLEB<>'Y' AND ADSHOU<>'Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='09' AND ADNLEB<>'Y' AND LEN(ADSHOU)=0 ";
             oCmd_1.CommandText = str;
             int LGNS_L9 = (int)oCmd_1.ExecuteScalar();
 
-            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='09' AND ADNLEB<>'Y' AND ADSHOU='Y' ";
+            str = "SELECT COUNT(ADNUMB) FROM CSADPT WHERE ADBANB=@BANUMB AND ADAANB='09' AND ADNLEB<>'Y' AND LEN(ADSHOU)>0 ";
             oCmd_1.CommandText = str;
             int LA_L9 = (int)oCmd_1.ExecuteScalar();
 
