@@ -264,8 +264,7 @@ namespace BelvaVia
             }
             else
             {
-                // The window is opened with an empty string as its argument.
-                frmSMS frm = new frmSMS("");
+                frmSMS frm = new frmSMS("SMS");
                 frm.Show();
             }
         }
