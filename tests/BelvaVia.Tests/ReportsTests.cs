@@ -44,7 +44,7 @@ namespace BelvaVia.Tests
             { "ADNATI", "txtADNATI01" }, { "ADQUIT", "chkADQUIT01" }, { "ADSHOU", "txtExADSHOU" }, { "ADFARD", "txtADFARD01" },
             { "ADWAKH", "chkADWAKH01" }, { "ADWATP", "txtADWATP01" }, { "ADWARD", "chkADWARD01" }, { "ADWARS", "txtADWARS01" },
             { "ADRECN", "sBoxExADRECN01" }, { "ADRECV", "txtADRECV01" }, { "ADDEAD", "mskADDEAD01" }, { "ADDENM", "txtExADDENM01" },
-            { "ADTELE", "mskADTELE01" } };
+            { "ADTELE", "mskADTELE01" }, { "ADBGNB", "combBGNUMBs01" } };
 
         /// <summary>
         /// Enters a new student in frmStudents, in a section of a class, with "column", "value"
@@ -82,6 +82,7 @@ namespace BelvaVia.Tests
                     object o = Ui.Get<object>(f, dControls[psColVal[i]]);
                     if (o is CheckBox) ((CheckBox)o).Checked = psColVal[i + 1] == "Y";
                     else if (o is cs_UserControls.switchButtonEx) ((cs_UserControls.switchButtonEx)o).Checked = psColVal[i + 1] == "Y";
+                    else if (o is ComboBox) ((ComboBox)o).SelectedValue = psColVal[i + 1];
                     else ((Control)o).Text = psColVal[i + 1];
                 }
                 Ui.Click(f, "butSave");
@@ -301,6 +302,13 @@ namespace BelvaVia.Tests
         }
 
         [Fact]
+        public void GenderStatistics_PutKG3InThePreSchoolStage()
+        {
+            Student("KG3", "08", "F");
+            Has(Report("butStatGend00"), "sRing=Pre-School | sClasName=روضة ثالثة | sGrpName=ط |");
+        }
+
+        [Fact]
         public void NationalityStatistics_CountsEachNationality()
         {
             Func<int[]> counts = () =>
@@ -421,12 +429,12 @@ namespace BelvaVia.Tests
         }
 
         [Fact]
-        public void FeeCollection_CountsLebaneseByClass()
+        public void FeeCollection_CountsLebaneseCardHoldersAndSyriansByClass()
         {
             List<string> l0 = Report("butStatistic01");
-            Student("KG3", "06", "M");
+            Student("KG3", "06", "M"); Student("KG3", "06", "F", "ADSHOU", "6060"); Student("KG3", "06", "M", "ADNLEB", "Y", "ADBGNB", "0000000005");
             List<string> l1 = Report("butStatistic01");
-            Assert.Equal(Count(l0, "الروضة الثالثة", 2) + 1, Count(l1, "الروضة الثالثة", 2));
+            Assert.Equal(new[] { 1, 1, 1 }, new[] { 2, 3, 4 }.Select(c => Count(l1, "الروضة الثالثة", c) - Count(l0, "الروضة الثالثة", c)));
         }
 
         // ---- certificates, failed, incoming, dropouts ----

@@ -96,7 +96,8 @@ namespace BelvaVia.Tests
         static void Click(Form pHub, string psButton)
         {
             Ui.Messages.Clear();
-            Ui.Get<RibbonButton>(pHub, psButton).PerformClick();
+            RibbonButton b = Ui.Get<object>(pHub, psButton) as RibbonButton;
+            if (b != null) b.PerformClick(); else Ui.Click(pHub, psButton);
             Ui.Pump();
         }
 
@@ -180,6 +181,21 @@ namespace BelvaVia.Tests
                 Click(fh, "butCheckAbsence");
                 Assert.Single(Application.OpenForms.Cast<Form>(), f => f.Name == "frmSMS");
                 Assert.Single(Application.OpenForms.Cast<Form>(), f => f.Name == "frmReports_E");
+                Ui.CloseAll();
+            });
+        }
+
+        [Fact]
+        public void SMS_exports_the_mobiles_as_frmReports_does()
+        {
+            School.Ready();
+            Ui.Run(() =>
+            {
+                Student("مازن", "03", fs => School.Set(fs, "mskADDEAD01", "03123457"));
+                Click(Hub<frmReports_Rib>(), "butSMS");
+                Form fsms = Ui.Open("frmSMS");
+                Ui.Get<CheckBox>(fsms, "chkSchoolALL00").Checked = true;
+                Assert.Equal(new[] { "9613123457", "ثالث أساسي - فرنسي شعبة ا" }, Row(Excel(fsms, "butExExtract00"), Full("مازن")).SkipWhile(c => c != Full("مازن")).Skip(1).Take(2));
                 Ui.CloseAll();
             });
         }
@@ -464,11 +480,12 @@ namespace BelvaVia.Tests
             Ui.Run(() =>
             {
                 frmReports_Rib fh = Hub<frmReports_Rib>();
-                Func<int> kg1 = () => int.Parse(Row(Excel(fh, "butFeesCollection"), "الروضة الاولى")[1]);
-                int iBefore = kg1();
+                Func<int[]> kg1 = () => Row(Excel(fh, "butFeesCollection"), "الروضة الاولى").Skip(1).Take(2).Select(int.Parse).ToArray();
+                int[] iBefore = kg1();
                 Student("زياد", "KG1");
                 Student("زينب", "KG1", fs => Foreign(fs, "مصري"));
-                Assert.Equal(iBefore + 1, kg1());
+                Student("زاهر", "KG1", fs => { Ui.Get<CheckBox>(fs, "chkADSHOU").Checked = true; School.Set(fs, "txtExADSHOU", "SH-311"); });
+                Assert.Equal(new[] { iBefore[0] + 1, iBefore[1] + 1 }, kg1());
                 Ui.CloseAll();
             });
         }
@@ -510,6 +527,7 @@ namespace BelvaVia.Tests
                 int[][] before = hubs.Select(counts).ToArray();
                 Student("عمر", "06", fs => Foreign(fs, "عراقي"));
                 Student("علي", "06");
+                Student("عادل", "06", fs => Ui.Get<CheckBox>(fs, "chkADQUIT01").Checked = true);
                 for (int i = 0; i < hubs.Length; i++)
                     Assert.Equal(new[] { before[i][0] + 1, before[i][1] + 1 }, counts(hubs[i]));
                 Ui.CloseAll();
