@@ -846,7 +846,7 @@ namespace BelvaVia
             cn.Dispose();
         }
 
-        /// <summary>The cycle of basic education a grade belongs to ("الحلقة ..."): "" outside grades 01 to 09.</summary>
+        /// <summary>The cycle of basic education a grade belongs to ("الحلقة ..."), "الثانوية" for the secondary grades: "" for the others.</summary>
         public static string sGet_sHalka(string psAANUMB)
         {
             switch (psAANUMB == null ? "" : psAANUMB.Trim())
@@ -854,6 +854,7 @@ namespace BelvaVia
                 case "01": case "02": case "03": return "الأولى";
                 case "04": case "05": case "06": return "الثانية";
                 case "07": case "08": case "09": return "الثالثة";
+                case "SB": case "PH": case "PS": case "SV": case "SG": case "SE": case "LH": return "الثانوية";
             }
             return "";
         }

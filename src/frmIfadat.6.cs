@@ -470,7 +470,8 @@ namespace BelvaVia
             string[] asW = psText.Split(' ');
             for (int i = 0; i < asW.Length; i++)
                 for (int j = 0; j <= pasPairs.GetUpperBound(0); j++)
-                    if (asW[i] == pasPairs[j, 0] || asW[i] == pasPairs[j, 1])
+                    // A word after "المدرسة" tells of the school, not of the student.
+                    if ((asW[i] == pasPairs[j, 0] || asW[i] == pasPairs[j, 1]) && (i == 0 || asW[i - 1] != "المدرسة"))
                     {
                         asW[i] = pasPairs[j, pbF ? 1 : 0];
                         break;
@@ -816,7 +817,7 @@ namespace BelvaVia
             if (!bGet_Stud00(true)) return;
             Fill_Std(tbc08, "08");
             Set_Txt(tbc08, "Maner08", "حسنة");
-            lblManer08.Text = sStud00("ADGEND") == "F" ? "وكانت سلوكها" : "وكان سلوكه";
+            lblManer08.Text = sStud00("ADGEND") == "F" ? "وكان سلوكها" : "وكان سلوكه";
             // The base group is the student of this year; the two others are found with the search.
             asADNUMB08[0] = sStud00("ADNUMB");
             asBANUMB08[0] = cls_Static.sBANUMB;

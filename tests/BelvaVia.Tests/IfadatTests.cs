@@ -385,6 +385,20 @@ namespace BelvaVia.Tests
         }
 
         [Fact]
+        public void Army_ForASecondaryPupil_TheSecondaryStage()
+        {
+            string s = Student("M");
+            Dictionary<string, string> p = Print("butArmy_G", "bVis_Ifa_Army_G", s, out IList l, f =>
+            {
+                // the pupil picked is moved to the first secondary year, and the certificate filled again
+                Sql("UPDATE CSADPT SET ADAANB='SB' WHERE ADBANB=@B AND ADNAME=@N", "@B", cls_Static.sBANUMB, "@N", s);
+                Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
+                Ui.Click(f, "butArmy_G");
+            });
+            Assert.Equal("الثانوية", p["txtMarhala10"]);
+        }
+
+        [Fact]
         public void Gendarmerie_AnnexZ_ForABoy()
         {
             string s = Student("M");
@@ -435,6 +449,7 @@ namespace BelvaVia.Tests
             Dictionary<string, string> p = Print("butTasjil_Moutaba3a", "bVis_Ifa_Tasjil_Moutaba3a", s);
             Assert.Equal(Full(s), p["txtStudName14"]);
             Assert.Equal("الثالثة", p["txtABNAME14"]);
+            Assert.Equal("قد تسجل في المدرسة المذكورة في الصف", p["lblAANAMA14"]);
             Assert.Equal("15/03/2012", p["txtADBDAT14"]);
         }
 
