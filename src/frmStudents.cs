@@ -269,6 +269,14 @@ namespace BelvaVia
                 if (DT.Rows[i]["F01"].ToString().Trim() == psValue.Trim()) return i;
             return -1;
         }
+        // selects the entry of the value, none when it is not in the list (under Mono a bound list set to
+        // -1 from its 2nd entry on lands on the 1st; -1 set again stays)
+        private static void Set_Index(ComboBox pComb, string psValue)
+        {
+            int i = iFind(pComb, psValue);
+            pComb.SelectedIndex = i;
+            if (i < 0) pComb.SelectedIndex = -1;
+        }
         private string sGet_Grp00()
         {
             // a hidden section is never checked (Fill_DataG00)
@@ -414,9 +422,9 @@ namespace BelvaVia
             sADNUMB00 = "";
             Show_Data01(null);
             bNACT00 = true;
-            combAANUMBs01.SelectedIndex = iFind(combAANUMBs01, sValue(combAANUMBs00));
+            Set_Index(combAANUMBs01, sValue(combAANUMBs00));
             Fill_ABNUMBs01(sValue(combAANUMBs01));
-            combABNUMBs01.SelectedIndex = iFind(combABNUMBs01, sGet_Grp00());
+            Set_Index(combABNUMBs01, sGet_Grp00());
             bNACT00 = false;
             Show_Count01();
             tbc01.Text = "تلميذ جديد";
@@ -493,10 +501,10 @@ namespace BelvaVia
 
             sAANUMB01_Old = sV(R, "ADAANB");
             sABNUMB01_Old = sV(R, "ADABNB");
-            combAANUMBs01.SelectedIndex = iFind(combAANUMBs01, sAANUMB01_Old);
+            Set_Index(combAANUMBs01, sAANUMB01_Old);
             txtADCLAS01.Text = combAANUMBs01.Text;
             Fill_ABNUMBs01(sAANUMB01_Old);
-            combABNUMBs01.SelectedIndex = iFind(combABNUMBs01, sABNUMB01_Old);
+            Set_Index(combABNUMBs01, sABNUMB01_Old);
             txtExADCNUM01.Text = sV(R, "ADCNUM");
             txtExADBNUM01.Text = sV(R, "ADBNUM");
             txtADTARB01.Text = sV(R, "ADTARB");
@@ -530,7 +538,7 @@ namespace BelvaVia
             Set_Date(chkADRECD01, dtpADRECD01, sV(R, "ADRECD"));
             txtADRECV01.Text = sV(R, "ADRECV").Length > 0 ? cls_Static.sDecDispValue(cls_Static.decValue(sV(R, "ADRECV"))) : "";
             chkADNTRE01.Checked = sV(R, "ADNTRE") == "Y";
-            combExADBNNB01.SelectedIndex = iFind(combExADBNNB01, sV(R, "ADBNNB"));
+            Set_Index(combExADBNNB01, sV(R, "ADBNNB"));
             txtADWARN01.Text = sV(R, "ADWARN");
             txtADWARS01.Text = sV(R, "ADWARS");
             chkADWAKH01.Checked = sV(R, "ADWAKH") == "Y";
@@ -559,7 +567,7 @@ namespace BelvaVia
             combADLCLS01.Text = sV(R, "ADLCLS");
             txtExADLFAV01.Text = sV(R, "ADLFAV");
             txtExADLRES01.Text = sV(R, "ADLRES");
-            combBLNUMBs01.SelectedIndex = iFind(combBLNUMBs01, sV(R, "ADBLNB"));
+            Set_Index(combBLNUMBs01, sV(R, "ADBLNB"));
             if (combBLNUMBs01.SelectedIndex < 0) combBLNUMBs01.Text = sV(R, "ADBLNM");
             txtExADBLNU01.Text = sV(R, "ADBLNU");
             txtADBLAD01.Text = sV(R, "ADBLAD");
@@ -848,7 +856,7 @@ namespace BelvaVia
         private void Set_Pair(ComboBox pComb, string psNB, string psNM)
         {
             TextBox txt = dPairs[pComb];
-            pComb.SelectedIndex = iFind(pComb, psNB);
+            Set_Index(pComb, psNB);
             txt.Text = pComb.SelectedIndex < 0 ? psNM : "";
             txt.Visible = txt.Text.Length > 0;
         }

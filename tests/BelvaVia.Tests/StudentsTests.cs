@@ -389,6 +389,27 @@ namespace BelvaVia.Tests
             Assert.Equal("بلدة التجربة", Col("ADBHNM", s));
         }
 
+        [Fact]
+        public void ANewRecordKeepsNoOccupationOfTheRecordOpenedBefore()
+        {
+            Ready();
+            foreach (string s in new[] { "طبيب", "مهندس", "معلمة" })
+                Sql("INSERT INTO CSBKPT (BKNUMB,BKNAME) VALUES ((SELECT COUNT(*)+901 FROM CSBKPT),@M)", "@M", s);
+            Ui.Run(() =>
+            {
+                frmStudents f = Open();
+                Fill(f, "عامل");
+                Tab(f, "tbc01B02");
+                Ui.Get<ComboBox>(f, "combBKNUMBs01").SelectedIndex = 2;
+                Ui.Click(f, "butSave");
+                Fill(f, "عاطل");
+                Ui.Click(f, "butSave");
+                CloseAll();
+            });
+            Assert.NotEqual("", Col("ADBKNM", Number("عامل")));
+            Assert.Equal(new[] { "", "" }, new[] { "ADBKNB", "ADBKNM" }.Select(c => Col(c, Number("عاطل"))));
+        }
+
         // ================================================================ previous school
 
         [Fact]
