@@ -487,21 +487,21 @@ namespace BelvaVia
             return o == null ? "" : o.ToString().Trim();
         }
 
-        /// <summary>The class's term pass mark (AAFPMB), year pass mark (AAPMBB) and mark scale (AAPMOV).</summary>
-        public static void Get_AAPMXX(string psAANUMB, ref string psAAFPMB, ref string psAAPMBB, ref string psAAPMOV)
+        /// <summary>The class's term pass mark (AAPMBB), year pass mark (AAFPMB) and mark scale (AAPMOV).</summary>
+        public static void Get_AAPMXX(string psAANUMB, ref string psAAPMBB, ref string psAAFPMB, ref string psAAPMOV)
         {
-            psAAFPMB = psAAPMBB = psAAPMOV = "";
+            psAAPMBB = psAAFPMB = psAAPMOV = "";
             SqlConnection cn = new SqlConnection(sConStr);
             cn.Open();
             SqlCommand cm = cn.CreateCommand();
-            cm.CommandText = "SELECT AAFPMB,AAPMBB,AAPMOV FROM CSAAPT WHERE AABANB=@BANB AND AANUMB=@AANB";
+            cm.CommandText = "SELECT AAPMBB,AAFPMB,AAPMOV FROM CSAAPT WHERE AABANB=@BANB AND AANUMB=@AANB";
             cm.Parameters.AddWithValue("@BANB", sBANUMB ?? "");
             cm.Parameters.AddWithValue("@AANB", psAANUMB ?? "");
             SqlDataReader dr = cm.ExecuteReader();
             if (dr.Read())
             {
-                psAAFPMB = dr.GetValue(0).ToString().Trim();
-                psAAPMBB = dr.GetValue(1).ToString().Trim();
+                psAAPMBB = dr.GetValue(0).ToString().Trim();
+                psAAFPMB = dr.GetValue(1).ToString().Trim();
                 psAAPMOV = dr.GetValue(2).ToString().Trim();
             }
             dr.Close();

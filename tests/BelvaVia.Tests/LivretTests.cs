@@ -255,8 +255,16 @@ namespace BelvaVia.Tests
                 Assert.Equal(new[] { "17", "15", "32", "16", "ناجح", "الاول" },
                     new[] { "sAGS12A_01", "sAGS12A_04", "sTTLSem12", "sTTLAV20", "sResult", "sAGS12A_Top" }.Select(n => F(a, n)));
                 Assert.Equal(new[] { "13.5", "الثاني" }, new[] { F(c, "sTTLAV20"), F(c, "sAGS12A_Top") });
-                // 9.5 passes a term (9.5) but not the year (10)
-                Assert.Equal(new[] { "9.5", "راسبة", "الثالثة" }, new[] { F(b, "sTTLAV20"), F(b, "sResult"), F(b, "sAGS12A_Top") });
+                // 9.5 fails a term (10) but passes the year (9.5), on the card as on the official list
+                Assert.Equal(new[] { "9.5", "ناجحة", "الثالثة" }, new[] { F(b, "sTTLAV20"), F(b, "sResult"), F(b, "sAGS12A_Top") });
+                mdiMain fm = new mdiMain();
+                fm.Show();
+                frmPassTests.Item(fm, "MMMarksLawayeh").PerformClick(); Ui.Pump();
+                frmLawayeh fl = (frmLawayeh)fm.MdiChildren[0];
+                Ui.Get<ComboBox>(fl, "combAANUMBs00").SelectedValue = "08"; Ui.Pump();
+                Ui.Get<CheckBox>(fl, "chkInclFResult").Checked = true;
+                Ui.Click(fl, "butPrint00FP");
+                Assert.Equal("ناجحة", F(Card(Report("rptLawayeh_01_09_FP_V2.rdlc"), "بشرى"), "sADLRES"));
             });
         }
 
