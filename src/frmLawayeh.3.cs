@@ -550,6 +550,7 @@ namespace BelvaVia
                                     if (sTemp == "معيد") C_LH.sADLRES = sTemp;
                                     else
                                     {
+                                        sTemp = rd.GetValue(rd.GetOrdinal("ADNUMB")).ToString().Trim();
                                         C_LH.sADLRES = cls_Static.sGet_S12Result(psAANUMB, sTemp, sADGEND2);
                                         C_LH.sADLRES_FS = cls_Static.sGet_FitFontSize(sTemp, 20, GraphicsUnit.Millimeter, "Arial", 9, FontStyle.Bold, this.CreateGraphics());
                                     }

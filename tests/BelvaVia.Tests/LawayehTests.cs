@@ -286,20 +286,28 @@ namespace BelvaVia.Tests
             });
         }
 
-        [Fact]
-        public void FrontPageResult_ComesFromTheMarksWhenAsked()
+        [Theory]
+        [InlineData("07", 1010, "rptLawayeh_01_09_FP_V2.rdlc")]
+        [InlineData("PS", 2010, "rptLawayeh_PH_PS_FP.rdlc")]
+        public void FrontPageResult_ComesFromTheMarksWhenAsked(string psGrade, int piSN, string psRdlc)
         {
-            string p = Student("07", "M"), r = Student("07", "F"), n = Student("07", "M");
-            Marks("07", p, "15", r, "8");
-            Ui.Run(() =>
+            string p = Student(psGrade, "M"), r = Student(psGrade, "F"), n = Student(psGrade, "M");
+            Marks(psGrade, p, "15", r, "8");
+            int iSN = cls_Static.iSN;
+            cls_Static.iSN = piSN;
+            try
             {
-                frmLawayeh f = Open("07");
-                Assert.All(Print(f, "butPrint00FP", "rptLawayeh_01_09_FP_V2.rdlc").Where(h => h.sStudName.Length > 0), h => Assert.Equal("", h.sADLRES));
-                Ui.Get<CheckBox>(f, "chkInclFResult").Checked = true;
-                List<cls_Lawayeh_H> l = Print(f, "butPrint00FP", "rptLawayeh_01_09_FP_V2.rdlc");
-                Assert.Equal(new[] { "ناجح", "راسبة", "" }, new[] { Row(l, p).sADLRES, Row(l, r).sADLRES, Row(l, n).sADLRES });
-                CloseAll();
-            });
+                Ui.Run(() =>
+                {
+                    frmLawayeh f = Open(psGrade);
+                    Assert.All(Print(f, "butPrint00FP", psRdlc).Where(h => h.sStudName.Length > 0), h => Assert.Equal("", h.sADLRES));
+                    Ui.Get<CheckBox>(f, "chkInclFResult").Checked = true;
+                    List<cls_Lawayeh_H> l = Print(f, "butPrint00FP", psRdlc);
+                    Assert.Equal(new[] { "ناجح", "راسبة", "" }, new[] { Row(l, p).sADLRES, Row(l, r).sADLRES, Row(l, n).sADLRES });
+                    CloseAll();
+                });
+            }
+            finally { cls_Static.iSN = iSN; }
         }
 
         [Fact]
