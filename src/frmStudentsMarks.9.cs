@@ -185,7 +185,7 @@ namespace BelvaVia
                     // and the marks fill AIS2O1 to AIS2AV. The other branch does the reverse.
                     if (sAISEMB00 == "2")
                     {
-                        sSQLCmd = "INSERT INTO CSAIPT (AIADNB,AIAENB,AIAVIX,AIS1O1,AIS1O2,AIS1O3,AIS1O4,AIS1OA,AIS1M1,AIS1M2,AIS1M3,AIS1M4,AIS1MA,AIS1AV,AIS2O1,AIS2O2,AIS2O3,AIS2O4,AIS2OA,AIS2M1,AIS2M2,AIS2M3,AIS2M4,AIS2MA,AIS2AV,AIUPDU,AIUPDD,AICRTU,AICRTD) VALUES(@ADNB,@AENB,@VIX," +
+                        sSQLCmd = "INSERT INTO CSAIPT (AIBANB,AIADNB,AIAENB,AIAVIX,AIS1O1,AIS1O2,AIS1O3,AIS1O4,AIS1OA,AIS1M1,AIS1M2,AIS1M3,AIS1M4,AIS1MA,AIS1AV,AIS2O1,AIS2O2,AIS2O3,AIS2O4,AIS2OA,AIS2M1,AIS2M2,AIS2M3,AIS2M4,AIS2MA,AIS2AV,AIUPDU,AIUPDD,AICRTU,AICRTD) VALUES(@BANB,@ADNB,@AENB,@VIX," +
                             "'','','','','','','','','',''," +
                             "''," +
                             "@M1,@M2,@M3,@M4,@M5,@M6,@M7,@M8,@M9,@M10,@M11," +
@@ -193,7 +193,7 @@ namespace BelvaVia
                     }
                     else
                     {
-                        sSQLCmd = "INSERT INTO CSAIPT (AIADNB,AIAENB,AIAVIX,AIS1O1,AIS1O2,AIS1O3,AIS1O4,AIS1OA,AIS1M1,AIS1M2,AIS1M3,AIS1M4,AIS1MA,AIS1AV,AIS2O1,AIS2O2,AIS2O3,AIS2O4,AIS2OA,AIS2M1,AIS2M2,AIS2M3,AIS2M4,AIS2MA,AIS2AV,AIUPDU,AIUPDD,AICRTU,AICRTD) VALUES(@ADNB,@AENB,@VIX," +
+                        sSQLCmd = "INSERT INTO CSAIPT (AIBANB,AIADNB,AIAENB,AIAVIX,AIS1O1,AIS1O2,AIS1O3,AIS1O4,AIS1OA,AIS1M1,AIS1M2,AIS1M3,AIS1M4,AIS1MA,AIS1AV,AIS2O1,AIS2O2,AIS2O3,AIS2O4,AIS2OA,AIS2M1,AIS2M2,AIS2M3,AIS2M4,AIS2MA,AIS2AV,AIUPDU,AIUPDD,AICRTU,AICRTD) VALUES(@BANB,@ADNB,@AENB,@VIX," +
                             "@M1,@M2,@M3,@M4,@M5,@M6,@M7,@M8,@M9,@M10,@M11," +
                             "'','','','','','','','','',''," +
                             "''," +
@@ -217,6 +217,7 @@ namespace BelvaVia
                 cmd.CommandText = sSQLCmd;
                 cmd.Parameters.Clear();
                 AddParam(cmd, "@ADNB", sDGV03IBCDU);
+                AddParam(cmd, "@BANB", cls_Static.sBANUMB);
                 AddParam(cmd, "@AENB", sAENUMB00);
                 AddParam(cmd, "@VIX", sDGV03IAGD12);
                 AddParam(cmd, "@VIX2", sDGV03IBCVIX);

@@ -251,8 +251,10 @@ namespace BelvaVia.Tests
                 Ui.Click(f, "butSave01");
                 CloseAll();
             });
-            Assert.Equal(new[] { "16", "12" }, Rows("SELECT AIS1O1 FROM CSAIPT WHERE AIADNB='0000090301' ORDER BY AIAVIX").Rows.Cast<DataRow>().Select(d => d[0].ToString()).ToArray());
             Assert.Equal("14", Marks("0000090301", MATHS)["AGD12A"].ToString());
+            // the names-per-semester export reads the area marks of the signed-in year
+            string[,] sa = MarksExport("0803");
+            Assert.Equal(new[] { "16", "12" }, new[] { SheetRow(sa, "مجال 01")[5], SheetRow(sa, "مجال 02")[5] });
         }
 
         [Fact]
@@ -847,24 +849,32 @@ namespace BelvaVia.Tests
             School.Ready();
             Section("03", "06", new[] { MATHS }, "0000096201", "مارك", "M");
             EnterExams("03", "06", MATHS, "0000096201", "14.5");
+            string[,] sa = MarksExport("0306");
+            string[] saHead = SheetRow(sa, "الإمتحان");
+            Assert.Equal("14.5", SheetRow(sa, "مارك سمير حداد")[Array.IndexOf(saHead, "الإمتحان")]);
+        }
+
+        /// <summary>frmPrintStudentsList's maths marks of a class-section (grade and section, "0306") by name, with the area marks; the sheet.</summary>
+        static string[,] MarksExport(string psClass)
+        {
             bool bPri = cls_Static.bPri_StudentList_Extract_AV;
             cls_Static.bPri_StudentList_Extract_AV = true;
             try
             {
-                Ui.Run(() =>
+                return Ui.Run(() =>
                 {
                     frmPrintStudentsList f = StudentsList();
+                    Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = psClass.Substring(0, 2);
                     Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc02");
                     Ui.Pump();
                     Ui.Get<ComboBox>(f, "combAENUMBs02").SelectedValue = MATHS;
                     Ui.Get<CheckBox>(f, "chkExtract02_AVs").Checked = true;
                     CheckedListBox chk = Ui.Get<CheckedListBox>(f, "chklstACNUMBs02");
-                    for (int i = 0; i < chk.Items.Count; i++) chk.SetItemChecked(i, ((DataRowView)chk.Items[i])["F01"].ToString() == "0306");
+                    for (int i = 0; i < chk.Items.Count; i++) chk.SetItemChecked(i, ((DataRowView)chk.Items[i])["F01"].ToString() == psClass);
                     Ui.Click(f, "butExtract02_AVs");
                     string[,] sa = Sheet1();
-                    string[] saHead = SheetRow(sa, "الإمتحان");
-                    Assert.Equal("14.5", SheetRow(sa, "مارك سمير حداد")[Array.IndexOf(saHead, "الإمتحان")]);
                     CloseAll();
+                    return sa;
                 });
             }
             finally { cls_Static.bPri_StudentList_Extract_AV = bPri; }
