@@ -99,8 +99,8 @@ namespace BelvaVia
             for (int l = 0; l < DTStud04.Rows.Count; l++)
             {
                 Application.DoEvents();
-                sS00 = DT.Rows[l]["Pass"].ToString();
-                if (blPassed &&  sS00 != "Y")
+                sS00 = DTStud04.Rows[l]["F04"].ToString();
+                if (blPassed && !sS00.StartsWith("ناجح"))
                 {
                     if (j != i + 1)
                     {

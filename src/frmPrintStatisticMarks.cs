@@ -477,12 +477,13 @@ namespace BelvaVia
             int iValue;
 
             // Every section button is unchecked and hidden first. Only the sections returned by
-            // the query become visible again.
+            // the query become visible again; "كل الشعب" (rdGrp10, the whole grade) stays shown.
             for (int i0 = 0; i0 <= arbGrps.GetUpperBound(0); i0 += 1)
             {
                 arbGrps[i0].Checked = false;
                 arbGrps[i0].Visible = false;
             }
+            rdGrp10.Visible = true;
 
             // An empty class code leaves every section button hidden and loads nothing.
             if (psAANUMB.Length == 0)

@@ -583,6 +583,8 @@ namespace BelvaVia.Tests
         public void ClassAveragesOfEachSubjectAreExported()
         {
             StatsClass();
+            // a section of an earlier year, of a grade that has none this year
+            Sql("INSERT INTO CSACPT (ACBANB,ACCACD,ACAANB,ACABNB,ACUPDU,ACUPDD,ACCRTU,ACCRTD) VALUES ('2024',@C,'SV','05','','','','')", "@C", cls_Static.sCACODE);
             RunStats(() =>
             {
                 frmPrintStatisticMarks f = StatisticsPage("buttonExS1");
@@ -592,6 +594,42 @@ namespace BelvaVia.Tests
                 string[] saHead = SheetRow(sa, "الصف"), saRow = SheetRow(sa, "تاسع أساسي ي");
                 Assert.Equal("12.83", saRow[Array.IndexOf(saHead, "اللغة العربية")]);
                 Assert.Equal("13.67", saRow[Array.IndexOf(saHead, "الرياضيات")]);
+                Assert.DoesNotContain(sa.Cast<string>(), c => c != null && c.StartsWith("ثالث ثانوي علوم حياة"));
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void WholeGradeRankingListsThePassedThenTheFailed()
+        {
+            School.Ready();
+            Section("SE", "00", new[] { MATHS }, "0000093001", "هادي", "M");
+            Section("SE", "01", new[] { MATHS }, "0000093002", "ريم", "F");
+            foreach (string[] saMark in new[] { new[] { "00", "0000093001", "9" }, new[] { "01", "0000093002", "16" } })
+                Ui.Run(() =>
+                {
+                    frmStudentsMarks fm = Sheet("SE", saMark[0], MATHS);
+                    DataGridView dgv = Ui.Get<DataGridView>(fm, "DGV01");
+                    Type(dgv, Row(dgv, 15, saMark[1]), 2, saMark[2]);
+                    Ui.Click(fm, "butSave01");
+                    CloseAll();
+                });
+            RunStats(() =>
+            {
+                mdiMain fmm = new mdiMain();
+                fmm.Show();
+                frmPassTests.Item(fmm, "MMPrintsStatisticMarks").PerformClick();
+                Ui.Pump();
+                frmPrintStatisticMarks f = (frmPrintStatisticMarks)fmm.MdiChildren[0];
+                Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "SE";
+                Ui.Pump();
+                Ui.Click(f, "rdGrp10");
+                Ui.Click(f, "butExHighMarks");
+                Ui.Get<CheckBox>(f, "chkOrderByMarks").Checked = true;
+                Ui.Click(f, "butD1AV04");
+                string[,] sa = Sheet1();
+                Assert.Equal(new[] { "-- الناجحون --", "1", "ريم سمير حداد", "-- الراسبون --", "2", "هادي سمير حداد" },
+                    Enumerable.Range(4, sa.GetLength(0) - 4).SelectMany(r => new[] { sa[r, 0], sa[r, 1] }).Where(c => !string.IsNullOrEmpty(c)).ToArray());
                 CloseAll();
             });
         }
