@@ -251,8 +251,10 @@ namespace BelvaVia.Tests
                 Ui.Click(f, "butSave01");
                 CloseAll();
             });
-            Assert.Equal(new[] { "16", "12" }, Rows("SELECT AIS1O1 FROM CSAIPT WHERE AIADNB='0000090301' ORDER BY AIAVIX").Rows.Cast<DataRow>().Select(d => d[0].ToString()).ToArray());
             Assert.Equal("14", Marks("0000090301", MATHS)["AGD12A"].ToString());
+            // the names-per-semester export reads the area marks of the signed-in year
+            string[,] sa = MarksExport("0803");
+            Assert.Equal(new[] { "16", "12" }, new[] { SheetRow(sa, "مجال 01")[5], SheetRow(sa, "مجال 02")[5] });
         }
 
         [Fact]
@@ -581,6 +583,8 @@ namespace BelvaVia.Tests
         public void ClassAveragesOfEachSubjectAreExported()
         {
             StatsClass();
+            // a section of an earlier year, of a grade that has none this year
+            Sql("INSERT INTO CSACPT (ACBANB,ACCACD,ACAANB,ACABNB,ACUPDU,ACUPDD,ACCRTU,ACCRTD) VALUES ('2024',@C,'SV','05','','','','')", "@C", cls_Static.sCACODE);
             RunStats(() =>
             {
                 frmPrintStatisticMarks f = StatisticsPage("buttonExS1");
@@ -590,6 +594,42 @@ namespace BelvaVia.Tests
                 string[] saHead = SheetRow(sa, "الصف"), saRow = SheetRow(sa, "تاسع أساسي ي");
                 Assert.Equal("12.83", saRow[Array.IndexOf(saHead, "اللغة العربية")]);
                 Assert.Equal("13.67", saRow[Array.IndexOf(saHead, "الرياضيات")]);
+                Assert.DoesNotContain(sa.Cast<string>(), c => c != null && c.StartsWith("ثالث ثانوي علوم حياة"));
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void WholeGradeRankingListsThePassedThenTheFailed()
+        {
+            School.Ready();
+            Section("SE", "00", new[] { MATHS }, "0000093001", "هادي", "M");
+            Section("SE", "01", new[] { MATHS }, "0000093002", "ريم", "F");
+            foreach (string[] saMark in new[] { new[] { "00", "0000093001", "9" }, new[] { "01", "0000093002", "16" } })
+                Ui.Run(() =>
+                {
+                    frmStudentsMarks fm = Sheet("SE", saMark[0], MATHS);
+                    DataGridView dgv = Ui.Get<DataGridView>(fm, "DGV01");
+                    Type(dgv, Row(dgv, 15, saMark[1]), 2, saMark[2]);
+                    Ui.Click(fm, "butSave01");
+                    CloseAll();
+                });
+            RunStats(() =>
+            {
+                mdiMain fmm = new mdiMain();
+                fmm.Show();
+                frmPassTests.Item(fmm, "MMPrintsStatisticMarks").PerformClick();
+                Ui.Pump();
+                frmPrintStatisticMarks f = (frmPrintStatisticMarks)fmm.MdiChildren[0];
+                Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "SE";
+                Ui.Pump();
+                Ui.Click(f, "rdGrp10");
+                Ui.Click(f, "butExHighMarks");
+                Ui.Get<CheckBox>(f, "chkOrderByMarks").Checked = true;
+                Ui.Click(f, "butD1AV04");
+                string[,] sa = Sheet1();
+                Assert.Equal(new[] { "-- الناجحون --", "1", "ريم سمير حداد", "-- الراسبون --", "2", "هادي سمير حداد" },
+                    Enumerable.Range(4, sa.GetLength(0) - 4).SelectMany(r => new[] { sa[r, 0], sa[r, 1] }).Where(c => !string.IsNullOrEmpty(c)).ToArray());
                 CloseAll();
             });
         }
@@ -847,24 +887,32 @@ namespace BelvaVia.Tests
             School.Ready();
             Section("03", "06", new[] { MATHS }, "0000096201", "مارك", "M");
             EnterExams("03", "06", MATHS, "0000096201", "14.5");
+            string[,] sa = MarksExport("0306");
+            string[] saHead = SheetRow(sa, "الإمتحان");
+            Assert.Equal("14.5", SheetRow(sa, "مارك سمير حداد")[Array.IndexOf(saHead, "الإمتحان")]);
+        }
+
+        /// <summary>frmPrintStudentsList's maths marks of a class-section (grade and section, "0306") by name, with the area marks; the sheet.</summary>
+        static string[,] MarksExport(string psClass)
+        {
             bool bPri = cls_Static.bPri_StudentList_Extract_AV;
             cls_Static.bPri_StudentList_Extract_AV = true;
             try
             {
-                Ui.Run(() =>
+                return Ui.Run(() =>
                 {
                     frmPrintStudentsList f = StudentsList();
+                    Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = psClass.Substring(0, 2);
                     Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc02");
                     Ui.Pump();
                     Ui.Get<ComboBox>(f, "combAENUMBs02").SelectedValue = MATHS;
                     Ui.Get<CheckBox>(f, "chkExtract02_AVs").Checked = true;
                     CheckedListBox chk = Ui.Get<CheckedListBox>(f, "chklstACNUMBs02");
-                    for (int i = 0; i < chk.Items.Count; i++) chk.SetItemChecked(i, ((DataRowView)chk.Items[i])["F01"].ToString() == "0306");
+                    for (int i = 0; i < chk.Items.Count; i++) chk.SetItemChecked(i, ((DataRowView)chk.Items[i])["F01"].ToString() == psClass);
                     Ui.Click(f, "butExtract02_AVs");
                     string[,] sa = Sheet1();
-                    string[] saHead = SheetRow(sa, "الإمتحان");
-                    Assert.Equal("14.5", SheetRow(sa, "مارك سمير حداد")[Array.IndexOf(saHead, "الإمتحان")]);
                     CloseAll();
+                    return sa;
                 });
             }
             finally { cls_Static.bPri_StudentList_Extract_AV = bPri; }
