@@ -90,6 +90,7 @@ namespace BelvaVia
                 sqlDA.Fill(dtBAPT00);
                 sqlDA = new SqlDataAdapter("SELECT BBNUMB,RTRIM(BBUSER) AS BBUSER,BBPASW,BBADMI FROM CSBBPT WHERE BBNACT<>'Y' OR BBNACT IS NULL", cls_Static.sConStr);
                 sqlDA.Fill(dtBBPT00);
+                if (dtBAPT00.Rows.Count > 0) { cls_Static.sBANUMB = dtBAPT00.Rows[0]["BANUMB"].ToString(); checkData_TF(); }
             }
             catch
             {
@@ -140,7 +141,6 @@ namespace BelvaVia
                 cls_Static.sBBADMI = dr["BBADMI"].ToString().Trim();
                 break;
             }
-            checkData_TF();
             cls_Static.sCACODE = cls_Static.sCANAME = cls_Static.sCAAANM = cls_Static.sCASYMB = "";
             if (cls_Static.bCANUMBs && rbCANUMB00_2.Checked)
             {

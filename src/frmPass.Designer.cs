@@ -11,6 +11,7 @@ namespace BelvaVia
             if (bNACT00) return;
             if (cls_Static.bCANUMBs)
             {
+                grpCANUMBs00.Visible = true;
                 DataRowView currentRow = (DataRowView)combBANUMBs00.SelectedItem;
                 string sBANUMB = currentRow == null ? "" : currentRow[combBANUMBs00.ValueMember].ToString();
                 SqlConnection sqlConnect = new SqlConnection(cls_Static.sConStr);
