@@ -250,10 +250,11 @@ namespace BelvaVia
  // french program
             sSql = "INSERT INTO CSCAPT (CABANB,CACODE,CANAME,CAAANM,CASYMB,CAPRIO) VALUES("
 
-                +"'" + sBANUMB_New + "'," + "'FR','برنامج الصفوف الفرنسية','فرنسي','FR'," + "'001') "
+                +"'" + sBANUMB_New + "'," + "'','برنامج الصفوف الفرنسية','فرنسي','FR'," + "'001') "
                  ;
-            // The French and English programmes are added fresh rather than copied. Their codes FR
-            // and EN, and their order 001 and 002, are the same every year.
+            // The French and English programmes are added fresh rather than copied. Their codes, ''
+            // (as checkData_TF gives the French one) and EN, and their order 001 and 002, are the
+            // same every year.
             Com.CommandText = sSql; Com.ExecuteNonQuery();
             sSql = "INSERT INTO CSCAPT (CABANB,CACODE,CANAME,CAAANM,CASYMB,CAPRIO) VALUES("
 
