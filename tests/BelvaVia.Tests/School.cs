@@ -24,13 +24,18 @@ namespace BelvaVia.Tests
         public const string sUser = "admin", sPassword = "admin";
         public static readonly string sIni = Path.Combine(Path.GetTempPath(), "BelvaVia.tests.ini");
 
-        /// <summary>frmPass as Program.Main opens it, reading and writing the tests' settings file.</summary>
+        /// <summary>frmPass as Program.Main opens it, reading and writing the tests' settings file; what its Load throws (which ends the program there) is thrown.</summary>
         public static frmPass NewPass()
         {
             frmPass fp = new frmPass();
             typeof(frmPass).GetField("sFName00_ini", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(fp, sIni);
+            Exception exLoad = null;
+            System.Threading.ThreadExceptionEventHandler h = (s, e) => exLoad = e.Exception;
+            Application.ThreadException += h;
             fp.Show();
             Ui.Pump();
+            Application.ThreadException -= h;
+            if (exLoad != null) throw exLoad;
             return fp;
         }
 
@@ -53,8 +58,8 @@ namespace BelvaVia.Tests
             }
         }
 
-        /// <summary>The school set up and signed in; every test that needs data starts here.</summary>
-        public static void Ready()
+        /// <summary>The school (serial psLSN) set up and signed in; every test that needs data starts here.</summary>
+        public static void Ready(string psLSN = "1010")
         {
             Type tClass = null;
             foreach (System.Diagnostics.StackFrame sf in new System.Diagnostics.StackTrace().GetFrames())
@@ -63,14 +68,14 @@ namespace BelvaVia.Tests
                 while (t != null && t.DeclaringType != null) t = t.DeclaringType;
                 if (t != null && t != typeof(School) && t.Namespace == "BelvaVia.Tests") { tClass = t; break; }
             }
-            if (tClass != null && tClass.FullName == sClass) return;
+            if (tClass != null && tClass.FullName + psLSN == sClass) return;
             sClass = null;
             iSchool++;
             Ui.Run(() =>
             {
                 File.Delete(sIni);
                 frmPass fp = NewPass();
-                Set(fp, "txtLSN01", "1010");
+                Set(fp, "txtLSN01", psLSN);
                 Set(fp, "txtConStr01", sConStr);
                 Set(fp, "txtDB_Shared01", sShared);
                 Set(fp, "txtDB_Teachers01", sTeachers);
@@ -112,13 +117,14 @@ namespace BelvaVia.Tests
 
                 SignIn(sUser, sPassword);
             });
-            sClass = tClass == null ? "" : tClass.FullName;
+            sClass = tClass == null ? "" : tClass.FullName + psLSN;
         }
 
-        /// <summary>Signs in through a new frmPass; true when it closes with OK.</summary>
-        public static bool SignIn(string psUser, string psPassword)
+        /// <summary>Signs in through a new frmPass (to the programme psProgramme, a radio button's name, if given); true when it closes with OK.</summary>
+        public static bool SignIn(string psUser, string psPassword, string psProgramme = null)
         {
             frmPass fp = NewPass();
+            if (psProgramme != null) Ui.Get<RadioButton>(fp, psProgramme).Checked = true;
             Ui.Get<cs_UserControls.TextPasswordEx>(fp, "PassExBBUSER00").text = psUser;
             Ui.Get<cs_UserControls.TextPasswordEx>(fp, "PassExBBPASW00").text = psPassword;
             Ui.Click(fp, "butLogin");

@@ -87,5 +87,53 @@ namespace BelvaVia.Tests
                 Assert.True(School.SignIn(School.sUser, School.sPassword));
             });
         }
+
+        [Fact]
+        public void A_two_programme_school_starts_on_the_sign_in_with_the_programme_choice_and_signs_in_to_either()
+        {
+            School.Ready("2060");
+            Ui.Run(() =>
+            {
+                frmPass fp = School.NewPass();
+                Assert.Equal("tbc00", Ui.Get<TabControl>(fp, "tbc").SelectedTab.Name);
+                Assert.True(Ui.Get<GroupBox>(fp, "grpCANUMBs00").Visible);
+                fp.Close();
+                Assert.True(School.SignIn(School.sUser, School.sPassword, "rbCANUMB00_2"));
+                Assert.Equal("EN", cls_Static.sCACODE);
+                Assert.True(School.SignIn(School.sUser, School.sPassword, "rbCANUMB00_1"));
+                Assert.Equal("", cls_Static.sCACODE);
+            });
+        }
+
+        [Fact]
+        public void The_next_year_of_a_two_programme_school_keeps_the_French_sections()
+        {
+            School.Ready("2060");
+            Ui.Run(() =>
+            {
+                Ui.CloseAll();
+                Assert.True(School.SignIn(School.sUser, School.sPassword, "rbCANUMB00_1"));
+                frmClasGroups fc = new frmClasGroups();
+                fc.Show();
+                Ui.Pump();
+                Ui.Get<CheckedListBox>(fc, "chklst09").SetItemChecked(0, true);
+                Ui.Click(fc, "butSave");
+                fc.Close();
+                frmNewYear fn = new frmNewYear();
+                fn.Show();
+                Ui.Pump();
+                Ui.Click(fn, "btn_OK");
+                Assert.Equal(DialogResult.OK, fn.DialogResult);
+                fn.Close();
+
+                Assert.True(School.SignIn(School.sUser, School.sPassword, "rbCANUMB00_1"));
+                Assert.Equal(fn.sBAYEA1_New, cls_Static.sBAYEA1);
+                fc = new frmClasGroups();
+                fc.Show();
+                Ui.Pump();
+                Assert.True(Ui.Get<CheckedListBox>(fc, "chklst09").GetItemChecked(0));
+                fc.Close();
+            });
+        }
     }
 }
