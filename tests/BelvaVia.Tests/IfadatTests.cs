@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static BelvaVia.Tests.School;
 
 namespace BelvaVia.Tests
 {
@@ -21,17 +22,6 @@ namespace BelvaVia.Tests
         static int iSeq;
 
         // ---- data a test starts from
-
-        static object Sql(string psSQL, params object[] paNameValue)
-        {
-            using (SqlConnection cn = new SqlConnection(School.sConStr))
-            {
-                cn.Open();
-                SqlCommand cmd = new SqlCommand(psSQL, cn);
-                for (int i = 0; i < paNameValue.Length; i += 2) cmd.Parameters.AddWithValue((string)paNameValue[i], paNameValue[i + 1]);
-                return cmd.ExecuteScalar();
-            }
-        }
 
         /// <summary>Sections 00 to SECTION of GRADE (the screens list sections from 00 up to the first missing) and its two subjects out of 20.</summary>
         static void Section()

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static BelvaVia.Tests.School;
 
 namespace BelvaVia.Tests
 {
@@ -19,28 +20,6 @@ namespace BelvaVia.Tests
     {
         const string MATHS = "0000000004", LAST = "اللوائح";
         static int iSeq;
-
-        static void Sql(string psSql, params string[] pKV)
-        {
-            using (SqlConnection cn = new SqlConnection(School.sConStr))
-            {
-                cn.Open();
-                SqlCommand cm = new SqlCommand(psSql, cn);
-                for (int i = 0; i < pKV.Length; i += 2) cm.Parameters.AddWithValue(pKV[i], pKV[i + 1]);
-                cm.ExecuteNonQuery();
-            }
-        }
-
-        static object Scalar(string psSql, params string[] pKV)
-        {
-            using (SqlConnection cn = new SqlConnection(School.sConStr))
-            {
-                cn.Open();
-                SqlCommand cm = new SqlCommand(psSql, cn);
-                for (int i = 0; i < pKV.Length; i += 2) cm.Parameters.AddWithValue(pKV[i], pKV[i + 1]);
-                return cm.ExecuteScalar();
-            }
-        }
 
         /// <summary>Sections 00 to psSection of a grade (the screens list them from 00 up), with maths out of 20.</summary>
         static void Section(string psGrade, string psSection)
@@ -106,7 +85,7 @@ namespace BelvaVia.Tests
                 DataGridView dgv = Ui.Get<DataGridView>(f, "DGV01");
                 for (int i = 0; i < pMarks.Length; i += 2)
                 {
-                    string sNumb = Scalar("SELECT ADNUMB FROM CSADPT WHERE RTRIM(ADNAME)+' فريد '+RTRIM(ADLAST)=@N", "@N", pMarks[i]).ToString().Trim();
+                    string sNumb = Sql("SELECT ADNUMB FROM CSADPT WHERE RTRIM(ADNAME)+' فريد '+RTRIM(ADLAST)=@N", "@N", pMarks[i]).ToString().Trim();
                     dgv.CurrentCell = dgv[13, dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[15].Value) == sNumb).Index];
                     dgv.BeginEdit(true);
                     dgv.EditingControl.Text = pMarks[i + 1];

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static BelvaVia.Tests.School;
 
 namespace BelvaVia.Tests
 {
@@ -20,26 +21,15 @@ namespace BelvaVia.Tests
 
         // ---- data
 
-        static object Scalar(string psSql, params string[] pKV)
-        {
-            using (SqlConnection cn = new SqlConnection(School.sConStr))
-            {
-                cn.Open();
-                SqlCommand cm = new SqlCommand(psSql, cn);
-                for (int i = 0; i < pKV.Length; i += 2) cm.Parameters.AddWithValue(pKV[i], pKV[i + 1]);
-                return cm.ExecuteScalar();
-            }
-        }
-
         /// <summary>Sections 00 to psSection of a grade and its subjects out of 20, written as the other test files write them.</summary>
         static void Section(string psGrade, string psSection, params string[] psSubjects)
         {
             School.Ready();
             for (int i = 0; i <= int.Parse(psSection); i++)
-                Scalar("INSERT INTO CSACPT (ACBANB,ACCACD,ACAANB,ACABNB,ACUPDU,ACUPDD,ACCRTU,ACCRTD) SELECT @B,@C,@G,@S,'','','','' WHERE NOT EXISTS (SELECT 1 FROM CSACPT WHERE ACBANB=@B AND ACCACD=@C AND ACAANB=@G AND ACABNB=@S)",
+                Sql("INSERT INTO CSACPT (ACBANB,ACCACD,ACAANB,ACABNB,ACUPDU,ACUPDD,ACCRTU,ACCRTD) SELECT @B,@C,@G,@S,'','','','' WHERE NOT EXISTS (SELECT 1 FROM CSACPT WHERE ACBANB=@B AND ACCACD=@C AND ACAANB=@G AND ACABNB=@S)",
                     "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@G", psGrade, "@S", i.ToString("00"));
             foreach (string s in psSubjects)
-                Scalar("INSERT INTO CSAFPT (AFBANB,AFAANB,AFAENB,AFAZNB,AFMXMA,AFMXD1,AFMXD2,AFMXD3,AFMXD4,AFTYPD,AFAENM,AFEXCL,AFDSNU,AFMERG,AFREXC,AFPRIO,AFUPDU,AFUPDD,AFCRTU,AFCRTD,AFCACD) " +
+                Sql("INSERT INTO CSAFPT (AFBANB,AFAANB,AFAENB,AFAZNB,AFMXMA,AFMXD1,AFMXD2,AFMXD3,AFMXD4,AFTYPD,AFAENM,AFEXCL,AFDSNU,AFMERG,AFREXC,AFPRIO,AFUPDU,AFUPDD,AFCRTU,AFCRTD,AFCACD) " +
                     "SELECT @B,@G,@N,'','20','20','20','','','2','','','','','',@N,'','','','',@C WHERE NOT EXISTS (SELECT 1 FROM CSAFPT WHERE AFBANB=@B AND AFAANB=@G AND AFAENB=@N)",
                     "@B", cls_Static.sBANUMB, "@G", psGrade, "@N", s, "@C", cls_Static.sCACODE);
         }
@@ -63,7 +53,7 @@ namespace BelvaVia.Tests
                 Ui.Click(f, "butSave");
                 f.Close();
             });
-            return Convert.ToString(Scalar("SELECT ADNUMB FROM CSADPT WHERE ADBANB=@B AND ADAANB=@G AND ADABNB=@S AND ADNAME=@N",
+            return Convert.ToString(Sql("SELECT ADNUMB FROM CSADPT WHERE ADBANB=@B AND ADAANB=@G AND ADABNB=@S AND ADNAME=@N",
                 "@B", cls_Static.sBANUMB, "@G", psGrade, "@S", psSection, "@N", psName)).Trim();
         }
 
@@ -197,7 +187,7 @@ namespace BelvaVia.Tests
         {
             if (sA != null) return;
             Section("08", "09", ARABIC, MATHS, EXCLUDED);
-            Scalar("UPDATE CSAFPT SET AFEXCL='Y' WHERE AFBANB=@B AND AFAANB='08' AND AFAENB=@N", "@B", cls_Static.sBANUMB, "@N", EXCLUDED);
+            Sql("UPDATE CSAFPT SET AFEXCL='Y' WHERE AFBANB=@B AND AFAANB='08' AND AFAENB=@N", "@B", cls_Static.sBANUMB, "@N", EXCLUDED);
             sA = Student("08", "09", "أنطوان", "M");
             sB = Student("08", "09", "بشرى", "F");
             sC = Student("08", "09", "جاد", "M");
@@ -290,7 +280,7 @@ namespace BelvaVia.Tests
         [Fact]
         public void LetterGradedCardsShowTheLettersAndTheirResult()
         {
-            Scalar("UPDATE CSAAPT SET AAALPH='Y' WHERE AABANB=@B AND AANUMB='03'", "@B", cls_Static.sBANUMB);
+            Sql("UPDATE CSAAPT SET AAALPH='Y' WHERE AABANB=@B AND AANUMB='03'", "@B", cls_Static.sBANUMB);
             try
             {
                 Pair("03", "05", "ب", "ا", null, null, "د", "ه");
@@ -303,7 +293,7 @@ namespace BelvaVia.Tests
                     Assert.Equal(new[] { "د", "ه", "د", "ناجحة" }, new[] { "sAGSxAV_01", "sAGSxAV_03", "sTTLS1Avr", "sRsltS1Avr" }.Select(n => F(b, n)));
                 });
             }
-            finally { Scalar("UPDATE CSAAPT SET AAALPH='' WHERE AABANB=@B AND AANUMB='03'", "@B", cls_Static.sBANUMB); }
+            finally { Sql("UPDATE CSAAPT SET AAALPH='' WHERE AABANB=@B AND AANUMB='03'", "@B", cls_Static.sBANUMB); }
         }
 
         [Theory]

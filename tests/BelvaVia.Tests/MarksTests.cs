@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static BelvaVia.Tests.School;
 
 namespace BelvaVia.Tests
 {
@@ -21,17 +22,6 @@ namespace BelvaVia.Tests
         const string MATHS = "0000000004", ARABIC = "0000000001";
 
         // ---- data the setup screens would have entered
-
-        static void Sql(string psSql, params string[] pKV)
-        {
-            using (SqlConnection cn = new SqlConnection(School.sConStr))
-            {
-                cn.Open();
-                SqlCommand cm = new SqlCommand(psSql, cn);
-                for (int i = 0; i < pKV.Length; i += 2) cm.Parameters.AddWithValue(pKV[i], pKV[i + 1]);
-                cm.ExecuteNonQuery();
-            }
-        }
 
         static DataTable Rows(string psSql, params string[] pKV)
         {

@@ -44,6 +44,18 @@ namespace BelvaVia.Tests
             Ui.Get<Control>(pForm, psField).Text = psText;
         }
 
+        /// <summary>Runs a statement on the school's year database with "@name", value pairs; its first value, if any.</summary>
+        public static object Sql(string psSql, params object[] pNameValues)
+        {
+            using (SqlConnection sqlConn = new SqlConnection(sConStr))
+            {
+                sqlConn.Open();
+                SqlCommand sqlComd = new SqlCommand(psSql, sqlConn);
+                for (int i = 0; i < pNameValues.Length; i += 2) sqlComd.Parameters.AddWithValue((string)pNameValues[i], pNameValues[i + 1]);
+                return sqlComd.ExecuteScalar();
+            }
+        }
+
         /// <summary>Runs a db/*.sql script on a database, statement by statement.</summary>
         public static void Script(string psDB, string psFile)
         {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static BelvaVia.Tests.School;
 
 namespace BelvaVia.Tests
 {
@@ -19,17 +20,6 @@ namespace BelvaVia.Tests
         const string sPrevBANUMB = "0000000024";
 
         // ---- data a test starts from
-
-        static object Sql(string psSQL, params object[] pNameValues)
-        {
-            using (SqlConnection sqlConn = new SqlConnection(School.sConStr))
-            {
-                sqlConn.Open();
-                SqlCommand sqlComd = new SqlCommand(psSQL, sqlConn);
-                for (int i = 0; i < pNameValues.Length; i += 2) sqlComd.Parameters.AddWithValue((string)pNameValues[i], pNameValues[i + 1]);
-                return sqlComd.ExecuteScalar();
-            }
-        }
 
         /// <summary>A pupil entered in frmStudents, in grade psAANUMB and section psABNUMB of this year; returns its ADNUMB.</summary>
         static string Pupil(string psName, string psAANUMB, string psABNUMB)

@@ -6,6 +6,7 @@ using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static BelvaVia.Tests.School;
 
 namespace BelvaVia.Tests
 {
@@ -21,17 +22,6 @@ namespace BelvaVia.Tests
         static bool bSections;
 
         // ---- data
-
-        static object Sql(string psSQL, params object[] pNameValues)
-        {
-            using (SqlConnection sqlConn = new SqlConnection(School.sConStr))
-            {
-                sqlConn.Open();
-                SqlCommand sqlComd = new SqlCommand(psSQL, sqlConn);
-                for (int i = 0; i < pNameValues.Length; i += 2) sqlComd.Parameters.AddWithValue((string)pNameValues[i], pNameValues[i + 1]);
-                return sqlComd.ExecuteScalar();
-            }
-        }
 
         /// <summary>The ADNUMB of the student of this year named psName, or "".</summary>
         static string Number(string psName) =>
