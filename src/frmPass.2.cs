@@ -323,11 +323,12 @@ namespace BelvaVia {
                         sAANAME = "الأول";
                         sAALAWN = "Grade One";
 
-                        // Grades 01 to 03 share one set of these three values. Grades 04 and above
-                        // share another set. The kindergarten grades leave them empty.
+                        // The pass marks are out of 20, on the scale AAPMOV of every grade: grades 01
+                        // to 03 pass at 8, grades 04 and above at 10 (9.5 for the year). The
+                        // kindergarten grades leave the three values empty.
                         sAAFPMB = "8";
                         sAAPMBB = "8";
-                        sAAPMOV = "5";
+                        sAAPMOV = "20";
 
                         sAAPRIO = "004";
                         sAAALPH = "";
@@ -343,7 +344,7 @@ namespace BelvaVia {
                         sAALAWN = "Grade Tow";
                         sAAFPMB = "8";
                         sAAPMBB = "8";
-                        sAAPMOV = "5";
+                        sAAPMOV = "20";
 
                         sAAPRIO = "005";
                         sAAALPH = "";
@@ -359,7 +360,7 @@ namespace BelvaVia {
                         sAALAWN = "Grade Three";
                         sAAFPMB = "8";
                         sAAPMBB = "8";
-                        sAAPMOV = "5";
+                        sAAPMOV = "20";
 
                         sAAPRIO = "006";
                         sAAALPH = "";

@@ -278,6 +278,50 @@ namespace BelvaVia.Tests
         }
 
         [Fact]
+        public void Grade01to03AveragesAreJudgedOutOf20OnCardListAndStatistics()
+        {
+            const string SCIENCE = "0000000005";
+            Section("02", "07", ARABIC, MATHS, SCIENCE);
+            string a = Student("02", "07", "سامي", "M"), b = Student("02", "07", "رامي", "M");
+            // both terms: سامي 14, 13, 14 (13.67 out of 20), رامي 6 in each subject
+            foreach (bool bTerm2 in new[] { false, true })
+                foreach (string s in new[] { ARABIC, MATHS, SCIENCE })
+                    Exams("02", "07", s, bTerm2, a, s == MATHS ? "13" : "14", b, "6");
+            cls_Static.bEn_Sta_HighMarks = true;
+            try
+            {
+                WithFlag("bEn_Sta_AANUMB_06", () =>
+                {
+                    frmLivret f = Livret("02", "07");
+                    Ui.Get<RadioButton>(f, "rbS200").Checked = true;
+                    Ui.Click(f, "butPrint");
+                    IList l = Report("rptLivret_01_03.rdlc");
+                    Assert.Equal(new[] { "ناجح", "راسب" }, new[] { F(Card(l, "سامي"), "sResult"), F(Card(l, "رامي"), "sResult") });
+                    mdiMain fm = new mdiMain();
+                    fm.Show();
+                    frmPassTests.Item(fm, "MMMarksLawayeh").PerformClick(); Ui.Pump();
+                    frmLawayeh fl = (frmLawayeh)fm.MdiChildren[0];
+                    Ui.Get<ComboBox>(fl, "combAANUMBs00").SelectedValue = "02"; Ui.Pump();
+                    Ui.Get<CheckBox>(fl, "chkInclFResult").Checked = true;
+                    Ui.Click(fl, "butPrint00FP");
+                    l = Report("rptLawayeh_01_09_FP_V2.rdlc");
+                    Assert.Equal(new[] { "ناجح", "راسب" }, new[] { F(Card(l, "سامي"), "sADLRES"), F(Card(l, "رامي"), "sADLRES") });
+                    // the statistics' pass counts of the section, each subject's and the whole's (the page and its button are per-school flags, set above)
+                    frmPassTests.Item(fm, "MMPrintsStatisticMarks").PerformClick(); Ui.Pump();
+                    frmPrintStatisticMarks fs = (frmPrintStatisticMarks)fm.MdiChildren.First(c => c is frmPrintStatisticMarks);
+                    Ui.Click(fs, "butExStudyResult");
+                    Ui.Get<ComboBox>(fs, "combStatistic_AANUMB_06").SelectedValue = "AGS12A";
+                    Ui.Click(fs, "butExStatistic_AANUMB_06");
+                    List<string[]> lr = Sheet();
+                    string[] saHead = lr.First(r => r[0] == "الصف"), saRow = lr.First(r => r[0] == "ثاني أساسي ح");
+                    Assert.Equal(new[] { "2", "1", "1", "1", "1" },
+                        new[] { "عدد التلاميذ", "اللغة العربية", "الرياضيات", "العلوم", "عدد الناجحين" }.Select(h => saRow[Array.IndexOf(saHead, h)]));
+                });
+            }
+            finally { cls_Static.bEn_Sta_HighMarks = false; }
+        }
+
+        [Fact]
         public void LetterGradedCardsShowTheLettersAndTheirResult()
         {
             Sql("UPDATE CSAAPT SET AAALPH='Y' WHERE AABANB=@B AND AANUMB='03'", "@B", cls_Static.sBANUMB);
