@@ -688,7 +688,7 @@ namespace BelvaVia
             range = oSheet.Cells[i, 1];
             // This grade label is written as it stands and is not compared with anything else in
             // the code.
-            range.set_Item(1, 1, "الزابع اساسي");
+            range.set_Item(1, 1, "الرابع اساسي");
 
             range = oSheet.Cells[i, 2];
             range.set_Item(1, 1, n61);

@@ -32,7 +32,7 @@ namespace BelvaVia
 
             // SELECT CLASS ,SECTION ,F01,F02
             var str = 
-                "SELECT ACAANB,ACABNB,RTRIM(AANAMA) AS F01,RTRIM(ABNAME) AS F02 " +
+                "SELECT DISTINCT ACAANB,ACABNB,RTRIM(AANAMA) AS F01,RTRIM(ABNAME) AS F02,AAPRIO " +
                 "FROM CSACPT " +
                 "LEFT JOIN CSAAPT ON ACBANB = AABANB AND ACAANB = AANUMB " +
                 "LEFT JOIN CSABPT ON ACBANB = ABBANB AND ACABNB = ABNUMB " +

@@ -416,11 +416,11 @@ namespace BelvaVia
             cmd.Parameters.AddWithValue("@BANUMB",cls_Static.sBANUMB ?? "");
 
 // ------------- get query data
-            string sQuery01="SELECT "
+            string sQuery01="SELECT DISTINCT "
             +"ACAANB,"
             +"ACABNB,"
             +"RTRIM(AANAMA) AS F01,"
-            +"RTRIM(ABNAME) AS F02 "
+            +"RTRIM(ABNAME) AS F02,AAPRIO "
             +"FROM CSACPT LEFT JOIN CSAAPT ON ACBANB=AABANB AND ACAANB=AANUMB "
             +"LEFT JOIN CSABPT ON ACBANB=ABBANB AND ACABNB=ABNUMB "
             +"WHERE ACBANB=@BANUMB ORDER BY AAPRIO,ACABNB";

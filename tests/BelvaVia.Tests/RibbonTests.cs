@@ -533,5 +533,29 @@ namespace BelvaVia.Tests
                 Ui.CloseAll();
             });
         }
+
+        [Fact]
+        public void A_section_of_both_programmes_is_listed_once_with_all_its_pupils()
+        {
+            School.Ready("2060");
+            Ui.Run(() =>
+            {
+                Ui.CloseAll();
+                Student("نادر", "07");
+                Assert.True(School.SignIn(School.sUser, School.sPassword, "rbCANUMB00_2"));
+                Student("نادين", "07", Girl);
+                mdiMain fm = new mdiMain();
+                fm.Show();
+                foreach (string sHub in new[] { "frmReports_Rib", "frmReports_Rib_V2" })
+                {
+                    frmPassTests.Item(fm, sHub == "frmReports_Rib" ? "MMPrintsReportsRib" : "MMPrintsReportsRibV2").PerformClick();
+                    Ui.Pump();
+                    Form fh = Ui.Open(sHub);
+                    Assert.Equal("2", Assert.Single(Report<cls_StatGend_H>(fh, "butStatGend00"), h => h.sClasName == "سابع أساسي" && h.sGrpName == "ا").sStudCount);
+                    Assert.Equal("2", Assert.Single(Report<cls_StatGend_H>(fh, "butNations00"), h => h.sClasName == "سابع أساسي شعبة ا" && h.sNation == "لبناني").sStudCount);
+                }
+                Ui.CloseAll();
+            });
+        }
     }
 }
