@@ -175,7 +175,7 @@ namespace BelvaVia
                                     {
                                         sTemp = rd.GetValue(rd.GetOrdinal("ADNUMB")).ToString().Trim();
                                         C_LH.sADLRES = cls_Static.sGet_S12Result(psAANUMB, sTemp, sADGEND);
-                                        C_LH.sADLRES_FS = cls_Static.sGet_FitFontSize(sTemp, 20, GraphicsUnit.Millimeter, "Arial", 9, FontStyle.Bold, this.CreateGraphics());
+                                        C_LH.sADLRES_FS = cls_Static.sGet_FitFontSize(C_LH.sADLRES, 20, GraphicsUnit.Millimeter, "Arial", 9, FontStyle.Bold, this.CreateGraphics());
                                     }
                                 }
                                 break;
@@ -352,7 +352,7 @@ namespace BelvaVia
                                     {
                                         sTemp = rd.GetValue(rd.GetOrdinal("ADNUMB")).ToString().Trim();
                                         C_LH.sADLRES = cls_Static.sGet_S12Result(psAANUMB, sTemp, sADGEND);
-                                        C_LH.sADLRES_FS = cls_Static.sGet_FitFontSize(sTemp, 20, GraphicsUnit.Millimeter, "Arial", 9, FontStyle.Bold, this.CreateGraphics());
+                                        C_LH.sADLRES_FS = cls_Static.sGet_FitFontSize(C_LH.sADLRES, 20, GraphicsUnit.Millimeter, "Arial", 9, FontStyle.Bold, this.CreateGraphics());
                                     }
                                 }
                                 break;
