@@ -132,7 +132,7 @@ namespace BelvaVia
             // form are filled.
             Com.CommandText = sSql; Com.ExecuteNonQuery();
             //---------------------------------------------------------
-            sSql = "INSERT INTO CSAAPT (AABANB,AANUMB,AANAMA,AANMAS,AANAAL,AANAAS,AALAWN,AANAME,AAALPH,AAFPMB,AAPMBB,AAPRIO,AAUPDU,AAUPDD,AACRTU,AACRTD) "
+            sSql = "INSERT INTO CSAAPT (AABANB,AANUMB,AANAMA,AANMAS,AANAAL,AANAAS,AALAWN,AANAME,AAALPH,AAFPMB,AAPMBB,AAPMOV,AAPRIO,AAUPDU,AAUPDD,AACRTU,AACRTD) "
                  + "SELECT '" + sBANUMB_New + "',"
                  + "AANUMB,"
                  + "AANAMA,"
@@ -144,6 +144,7 @@ namespace BelvaVia
                  + "AAALPH,"
                  + "AAFPMB,"
                  + "AAPMBB,"
+                 + "AAPMOV,"
                  + "AAPRIO,"
                  + "'',"
                  + "'',"
@@ -172,15 +173,16 @@ namespace BelvaVia
                  + "'" + DateTime.Now.ToString("yyyyMMdd") + "'" +" FROM CSACPT WHERE ACBANB=@BANUMB";
             Com.CommandText = sSql; Com.ExecuteNonQuery();
             //---------------------------------------------------------
-            sSql = "INSERT INTO CSAEPT (AEBANB,AENUMB,AENAME,AESHRT,AELIVR) "
+            sSql = "INSERT INTO CSAEPT (AEBANB,AENUMB,AENAME,AESHRT,AELIVR,AECODE) "
                  + "SELECT '" + sBANUMB_New + "',"
                  + "AENUMB,"
                  + "AENAME,"
                  + "AESHRT,"
-                 + "AELIVR"+ " FROM CSAEPT WHERE AEBANB=@BANUMB";
+                 + "AELIVR,"
+                 + "AECODE"+ " FROM CSAEPT WHERE AEBANB=@BANUMB";
             Com.CommandText = sSql; Com.ExecuteNonQuery();
             //---------------------------------------------------------
-            sSql = "INSERT INTO CSAFPT (AFBANB,AFCACD,AFAANB,AFAENB,AFMXMA,AFMXD1,AFMXD2,AFMXD3,AFMXD4,AFTYPD,AFAENM,AFEXCL,AFDSNU,AFMERG,AFPRIO,AFUPDU,AFUPDD,AFCRTU,AFCRTD) "
+            sSql = "INSERT INTO CSAFPT (AFBANB,AFCACD,AFAANB,AFAENB,AFMXMA,AFMXD1,AFMXD2,AFMXD3,AFMXD4,AFTYPD,AFAENM,AFEXCL,AFDSNU,AFMERG,AFREXC,AFPRIO,AFUPDU,AFUPDD,AFCRTU,AFCRTD) "
                  + "SELECT '" + sBANUMB_New + "',"
                  + "AFCACD,AFAANB,"
                  + "AFAENB,"
@@ -194,6 +196,7 @@ namespace BelvaVia
                  + "AFEXCL,"
                  + "AFDSNU,"
                  + "AFMERG,"
+                 + "AFREXC,"
                  + "AFPRIO,"
                  + "'',"
                  + "'',"

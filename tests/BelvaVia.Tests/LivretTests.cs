@@ -35,7 +35,7 @@ namespace BelvaVia.Tests
         }
 
         /// <summary>A new student entered in frmStudents; returns his number.</summary>
-        static string Student(string psGrade, string psSection, string psName, string psGend)
+        internal static string Student(string psGrade, string psSection, string psName, string psGend)
         {
             Ui.Run(() =>
             {
@@ -58,7 +58,7 @@ namespace BelvaVia.Tests
         }
 
         /// <summary>Types the term exam of each student (pairs number, mark) of a subject in frmStudentsMarks and saves.</summary>
-        static void Exams(string psGrade, string psSection, string psSubject, bool pbTerm2, params string[] pMarks)
+        internal static void Exams(string psGrade, string psSection, string psSubject, bool pbTerm2, params string[] pMarks)
         {
             Ui.Run(() =>
             {

@@ -645,19 +645,90 @@ namespace BelvaVia.Tests
                     Assert.Equal("100", Q("SELECT AFMXMA FROM CSAFPT WHERE AFBANB='" + sBANUMB + "' AND AFCACD='' AND AFAANB='09' AND AFAENB='0000000008'"));
                     Assert.NotNull(Q("SELECT ACABNB FROM CSACPT WHERE ACBANB='" + sBANUMB + "' AND ACAANB='09'"));
                 }
-                finally
-                {
-                    // the other tests keep working in the first year
-                    using (SqlConnection sqlConn = new SqlConnection(School.sConStr))
-                    {
-                        sqlConn.Open();
-                        foreach (string s in "BA,AA,AB,AC,AE,AF,AP,AQ,AV,AW,CA".Split(','))
-                            new SqlCommand("DELETE FROM CS" + s + "PT WHERE " + (s == "BA" ? "BANUMB" : s + "BANB") + "='" + sBANUMB + "'", sqlConn).ExecuteNonQuery();
-                        new SqlCommand("UPDATE CSBAPT SET BADONE='' WHERE BANUMB='0000000001'", sqlConn).ExecuteNonQuery();
-                    }
-                }
+                finally { DropYear(sBANUMB); }
                 CloseAll();
             });
+        }
+
+        /// <summary>Removes a year opened by a test, so that the other tests keep working in the first year.</summary>
+        static void DropYear(string psBANUMB)
+        {
+            using (SqlConnection sqlConn = new SqlConnection(School.sConStr))
+            {
+                sqlConn.Open();
+                foreach (string s in "BA,AA,AB,AC,AD,AE,AF,AG,AP,AQ,AV,AW,CA".Split(','))
+                    new SqlCommand("DELETE FROM CS" + s + "PT WHERE " + (s == "BA" ? "BANUMB" : s + "BANB") + "='" + psBANUMB + "'", sqlConn).ExecuteNonQuery();
+                new SqlCommand("UPDATE CSBAPT SET BADONE='' WHERE BANUMB='0000000001'", sqlConn).ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void The_new_year_from_the_file_menu_keeps_subject_codes_exclusions_and_grade_scales()
+        {
+            School.Ready();
+            Ui.Run(() =>
+            {
+                Grade09();
+                frmCourses fc = Open(() => new frmCourses());
+                DataGridView dgv = Ui.Get<DataGridView>(fc, "DGV00");
+                Edit(dgv, Row(dgv, 7, "0000000008"), 5, "phi");
+                Ui.Click(fc, "butSave");
+                frmClassCourses fcc = Open(() => new frmClassCourses());
+                Choose(Ui.Get<ComboBox>(fcc, "combAANUMBs00"), "09");
+                dgv = Ui.Get<DataGridView>(fcc, "DGV00");
+                Tick(dgv, Row(dgv, 14, "0000000008"), 12);
+                Ui.Click(fcc, "butSave");
+                CloseAll();
+
+                // File > New school year opens the dialog modally: its OK is clicked once it shows; then the program ends
+                mdiMain fm = Main();
+                Timer tmr = new Timer { Interval = 50 };
+                tmr.Tick += (s, e) => { Form f = Ui.Open("frmNewYear"); if (f != null) { tmr.Stop(); Ui.Click(f, "btn_OK"); } };
+                tmr.Start();
+                frmPassTests.Item(fm, "MMFileNewYear").PerformClick();
+                Assert.Empty(Application.OpenForms.Cast<Form>());
+            });
+            string sBANUMB = Q("SELECT BANUMB FROM CSBAPT WHERE BAYEA1='2026'");
+            try
+            {
+                // the new start signs in to the new year
+                Ui.Run(() => Assert.True(School.SignIn(School.sUser, School.sPassword)));
+                Assert.Equal(sBANUMB, cls_Static.sBANUMB);
+                string sPupil = LivretTests.Student("09", "00", "نزار", "M");
+                LivretTests.Exams("09", "00", "0000000008", false, sPupil, "60");   // out of 100: 12 on the grade's scale of 20, its pass mark is 10
+                Ui.Run(() =>
+                {
+                    frmCourses fc = Open(() => new frmCourses());
+                    DataGridView dgv = Ui.Get<DataGridView>(fc, "DGV00");
+                    Assert.Equal("phi", dgv.Rows[Row(dgv, 7, "0000000008")].Cells[5].Value);
+                    frmClassCourses fcc = Open(() => new frmClassCourses());
+                    Choose(Ui.Get<ComboBox>(fcc, "combAANUMBs00"), "09");
+                    dgv = Ui.Get<DataGridView>(fcc, "DGV00");
+                    Assert.Equal("T", dgv.Rows[Row(dgv, 14, "0000000008")].Cells[12].Value);
+                    CloseAll();
+
+                    // Prints > marks statistics: the pupils who pass the first exam, per section and subject (per-school pages)
+                    cls_Static.bEn_Sta_HighMarks = cls_Static.bEn_Sta_AANUMB_06 = true;
+                    mdiMain fm = Main();
+                    frmPassTests.Item(fm, "MMPrintsStatisticMarks").PerformClick();
+                    Ui.Pump();
+                    frmPrintStatisticMarks fs = (frmPrintStatisticMarks)fm.MdiChildren[0];
+                    Ui.Click(fs, "butExStudyResult");
+                    Ui.Get<ComboBox>(fs, "combStatistic_AANUMB_06").SelectedValue = "AGS1E1";
+                    Ui.Click(fs, "butExStatistic_AANUMB_06");
+                    Form fx = Ui.Open("frmExcelStandIn");
+                    Ui.Call(fx, "vRefresh");
+                    string[][] sa = ((DataGridView)Ui.Get<TabControl>(fx, "tabSheets").TabPages[0].Controls[0]).Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray()).ToArray();
+                    int iCol = Array.IndexOf(sa.First(r => r.Contains("الصف")), Q("SELECT RTRIM(AENAME) FROM CSAEPT WHERE AEBANB='" + sBANUMB + "' AND AENUMB='0000000008'"));
+                    Assert.Equal("1", sa.First(r => r[0].StartsWith("تاسع أساسي"))[iCol]);
+                });
+            }
+            finally
+            {
+                DropYear(sBANUMB);
+                Ui.Run(Admin);
+            }
         }
 
         // ---- students per grade
