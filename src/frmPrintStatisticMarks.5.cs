@@ -82,7 +82,7 @@ namespace BelvaVia
             SqlDataAdapter pAdap = new SqlDataAdapter(pComd);
             DataTable pdtE = new DataTable();
             pAdap.Fill(pdtE);
-             pSQL = "SELECT ACAANB,ACABNB,AANAMA,ABNAME FROM CSACPT LEFT JOIN CSAAPT ON CSACPT.ACAANB=CSAAPT.AANUMB LEFT JOIN CSABPT ON CSACPT.ACABNB=CSABPT.ABNUMB WHERE ACBANB=@BANUMB AND AABANB=@BANUMB AND ACCACD=@CACODE ORDER BY AAPRIO,ACABNB";
+             pSQL = "SELECT ACAANB,ACABNB,AANAMA,ABNAME FROM CSACPT LEFT JOIN CSAAPT ON ACBANB=AABANB AND CSACPT.ACAANB=CSAAPT.AANUMB LEFT JOIN CSABPT ON ACBANB=ABBANB AND CSACPT.ACABNB=CSABPT.ABNUMB WHERE ACBANB=@BANUMB AND AABANB=@BANUMB AND ACCACD=@CACODE ORDER BY AAPRIO,ACABNB";
             pComd.CommandText = pSQL;
             // The second query reuses the same command and parameters. The adapter's SelectCommand
             // is set again before the fill.

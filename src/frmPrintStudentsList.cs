@@ -1710,9 +1710,9 @@ namespace BelvaVia
                     if (chkExtract02_AVs.Checked)
                     {
                         if (sSem == "2")
-                            sCMDT = "SELECT AGD34A AS F_A,AGS2E2 AS F_E,AGS2AV AS F_AV FROM CSAGPT WHERE AGADNB=@ADNUMB AND AGAENB=@AENUMB";
+                            sCMDT = "SELECT AGD34A AS F_A,AGS2E2 AS F_E,AGS2AV AS F_AV FROM CSAGPT WHERE AGBANB=@BANUMB AND AGADNB=@ADNUMB AND AGAENB=@AENUMB";
                         else
-                            sCMDT = "SELECT AGD12A AS F_A,AGS1E1 AS F_E,AGS1AV AS F_AV FROM CSAGPT WHERE AGADNB=@ADNUMB AND AGAENB=@AENUMB";
+                            sCMDT = "SELECT AGD12A AS F_A,AGS1E1 AS F_E,AGS1AV AS F_AV FROM CSAGPT WHERE AGBANB=@BANUMB AND AGADNB=@ADNUMB AND AGAENB=@AENUMB";
                         SCMD00.CommandText = sCMDT;
                         SDR00 = SCMD00.ExecuteReader();
                         if (SDR00.Read())

@@ -162,7 +162,7 @@ namespace BelvaVia
 
                     scmd = "SELECT AIAVIX,AIS1O1,AIS1O2,AIS1O3,AIS1O4,AIS1OA,AIS1M1,AIS1M2,AIS1M3,AIS1M4,AIS1MA,"
                            + "AIS2O1,AIS2O2,AIS2O3,AIS2O4,AIS2OA,AIS2M1,AIS2M2,AIS2M3,AIS2M4,AIS2MA "
-                           + "FROM CSAIPT WHERE AIADNB=@ADNB AND AIAENB=@AENB"
+                           + "FROM CSAIPT WHERE AIBANB=@BANB AND AIADNB=@ADNB AND AIAENB=@AENB"
                            + " AND AIAVIX=@AVIX";
                     ocmd.CommandText = scmd;
                     // The shared command is re-pointed at this student and assessment. @AENB keeps

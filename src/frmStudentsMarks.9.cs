@@ -177,7 +177,7 @@ namespace BelvaVia
                 else sDGV03IBCVIX = DGV03.Rows[i].Cells[24].Value.ToString();
 
 				// Every row that passes the column 28 check writes CSAIPT, whatever column 25
-				// holds. An empty column 24 means insert; otherwise the update matches on key,
+				// holds. An empty column 24 means insert; otherwise the update matches on year, key,
 				// AENB and the column 24 value.
 				if (sDGV03IBCVIX.Length == 0)
                 {
@@ -206,11 +206,11 @@ namespace BelvaVia
 					// semester's stored marks are kept.
 					if (sAISEMB00 == "2")
                     {
-                        sSQLCmd = "UPDATE CSAIPT SET AIS2O1=@M1,AIS2O2=@M2,AIS2O3=@M3,AIS2O4=@M4,AIS2OA=@M5,AIS2M1=@M6,AIS2M2=@M7,AIS2M3=@M8,AIS2M4=@M9,AIS2MA=@M10,AIS2AV=@M11,AIUPDU=@USER,AIUPDD=@DATE WHERE AIADNB=@ADNB AND AIAENB=@AENB AND AIAVIX=@VIX2";
+                        sSQLCmd = "UPDATE CSAIPT SET AIS2O1=@M1,AIS2O2=@M2,AIS2O3=@M3,AIS2O4=@M4,AIS2OA=@M5,AIS2M1=@M6,AIS2M2=@M7,AIS2M3=@M8,AIS2M4=@M9,AIS2MA=@M10,AIS2AV=@M11,AIUPDU=@USER,AIUPDD=@DATE WHERE AIBANB=@BANB AND AIADNB=@ADNB AND AIAENB=@AENB AND AIAVIX=@VIX2";
                     }
                     else
                     {
-                        sSQLCmd = "UPDATE CSAIPT SET AIS1O1=@M1,AIS1O2=@M2,AIS1O3=@M3,AIS1O4=@M4,AIS1OA=@M5,AIS1M1=@M6,AIS1M2=@M7,AIS1M3=@M8,AIS1M4=@M9,AIS1MA=@M10,AIS1AV=@M11,AIUPDU=@USER,AIUPDD=@DATE WHERE AIADNB=@ADNB AND AIAENB=@AENB AND AIAVIX=@VIX2";
+                        sSQLCmd = "UPDATE CSAIPT SET AIS1O1=@M1,AIS1O2=@M2,AIS1O3=@M3,AIS1O4=@M4,AIS1OA=@M5,AIS1M1=@M6,AIS1M2=@M7,AIS1M3=@M8,AIS1M4=@M9,AIS1MA=@M10,AIS1AV=@M11,AIUPDU=@USER,AIUPDD=@DATE WHERE AIBANB=@BANB AND AIADNB=@ADNB AND AIAENB=@AENB AND AIAVIX=@VIX2";
                     }
 				}
                 // Bound after both branches, so this runs for inserts and updates alike.

@@ -590,6 +590,82 @@ namespace BelvaVia.Tests
         }
 
         [Fact]
+        public void NextYearReadsItsOwnAreaMarksTotalsAndSections()
+        {
+            School.Ready();
+            // last year's pupil 1 with his area and term marks; brought over, he is pupil 1 of the next year too
+            Section("07", "09", new[] { MATHS }, "0000000001", "نبيل", "M");
+            Sql("INSERT INTO CSAIPT (AIBANB,AIADNB,AIAENB,AIAVIX,AIS1O1) VALUES (@B,'0000000001',@N,'01','7')", "@B", cls_Static.sBANUMB, "@N", MATHS);
+            Sql("INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGD12A,AGS1E1,AGS1AV) VALUES (@B,'0000000001',@N,'7','7','7')", "@B", cls_Static.sBANUMB, "@N", MATHS);
+            string sFirst = cls_Static.sBANUMB;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    // File > New school year opens this dialog and then ends the program (Application.Exit,
+                    // which under Mono here breaks the run's X connection); started again, it signs in to the new year
+                    CloseAll();
+                    frmNewYear fn = new frmNewYear();
+                    fn.Show();
+                    Ui.Pump();
+                    Ui.Click(fn, "btn_OK");
+                    Assert.Equal(DialogResult.OK, fn.DialogResult);
+                    fn.Close();
+                    Assert.True(SignIn(sUser, sPassword));
+                    Assert.Equal("2026", cls_Static.sBAYEA1);
+
+                    frmStudentsUpgrade fu = new frmStudentsUpgrade();
+                    fu.Show();
+                    Ui.Pump();
+                    Ui.Get<ComboBox>(fu, "combAANUMBs00").SelectedValue = "07";
+                    Ui.Get<RadioButton>(fu, "rdGrp09").Checked = true;
+                    Ui.Get<ComboBox>(fu, "combAANUMBs00_Prev").SelectedValue = "07";
+                    Ui.Get<RadioButton>(fu, "rdGrp09P").Checked = true;
+                    DataGridView dgvPrev = Ui.Get<DataGridView>(fu, "DGV00_Prev");
+                    dgvPrev.CurrentCell = dgvPrev[0, Row(dgvPrev, 1, "0000000001")];
+                    Ui.Click(fu, "butMove");
+                    Ui.Click(fu, "butSave");
+                    CloseAll();
+                });
+                // the subject's areas of the new year, with their maxima
+                foreach (string s in new[] { "01", "02" })
+                    Sql("INSERT INTO CSAVPT (AVBANB,AVCACD,AVAANB,AVAENB,AVINDX,AVNAME,AVMXMA,AVPERC,AVUPDU,AVUPDD,AVCRTU,AVCRTD) VALUES (@B,@C,'07',@N,@I,@A,'20','50','','','','')",
+                        "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@N", MATHS, "@I", s, "@A", "مجال " + s);
+                Ui.Run(() =>
+                {
+                    frmStudentsMarks f = Sheet("07", "09", MATHS);
+                    Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
+                    Ui.Click(f, "butSem1_AIs");
+                    DataGridView dgv = Ui.Get<DataGridView>(f, "DGV03");
+                    int r = Row(dgv, 21, "0000000001");
+                    Assert.Equal("", Convert.ToString(dgv[5, r].Value));
+                    Type(dgv, r, 5, "16");
+                    Type(dgv, r + 1, 5, "12");
+                    Ui.Click(f, "butSave01");
+                    CloseAll();
+                });
+                string[,] sx = MarksExport("0709");
+                string[] sa = SheetRow(sx, "مجال 01");
+                Assert.Equal(new[] { "16", "12" }, new[] { sa[5], SheetRow(sx, "مجال 02")[5] });
+                Assert.Equal(new[] { "14", "", "14" }, sa.Skip(16).Take(3).ToArray());
+                RunStats(() =>
+                {
+                    frmPrintStatisticMarks f = StatisticsPage("buttonExS1");
+                    Ui.Get<ComboBox>(f, "combClasAvr").SelectedValue = "AGS12A";
+                    Ui.Click(f, "butClasAvr");
+                    Assert.Single(Sheet1().Cast<string>(), c => c == "سابع أساسي ي");
+                    CloseAll();
+                });
+            }
+            finally
+            {
+                // the other tests keep working in the first year
+                Sql("UPDATE CSBAPT SET BADONE='' WHERE BANUMB=@B", "@B", sFirst);
+                Ui.Run(() => Assert.True(SignIn(sUser, sPassword, null, sFirst)));
+            }
+        }
+
+        [Fact]
         public void WholeGradeRankingListsThePassedThenTheFailed()
         {
             School.Ready();

@@ -132,10 +132,11 @@ namespace BelvaVia.Tests
             sClass = tClass == null ? "" : tClass.FullName + psLSN;
         }
 
-        /// <summary>Signs in through a new frmPass (to the programme psProgramme, a radio button's name, if given); true when it closes with OK.</summary>
-        public static bool SignIn(string psUser, string psPassword, string psProgramme = null)
+        /// <summary>Signs in through a new frmPass (to the programme psProgramme, a radio button's name, and the year psBANUMB, if given; else the newest year); true when it closes with OK.</summary>
+        public static bool SignIn(string psUser, string psPassword, string psProgramme = null, string psBANUMB = null)
         {
             frmPass fp = NewPass();
+            if (psBANUMB != null) Ui.Get<ComboBox>(fp, "combBANUMBs00").SelectedValue = psBANUMB;
             if (psProgramme != null) Ui.Get<RadioButton>(fp, psProgramme).Checked = true;
             Ui.Get<cs_UserControls.TextPasswordEx>(fp, "PassExBBUSER00").text = psUser;
             Ui.Get<cs_UserControls.TextPasswordEx>(fp, "PassExBBPASW00").text = psPassword;
