@@ -602,15 +602,16 @@ namespace BelvaVia.Tests
             {
                 Ui.Run(() =>
                 {
-                    // File > New school year opens this dialog and then ends the program (Application.Exit,
-                    // which under Mono here breaks the run's X connection); started again, it signs in to the new year
+                    // File > New school year: its dialog's OK is clicked once it shows, then the program ends;
+                    // started again, it signs in to the new year
                     CloseAll();
-                    frmNewYear fn = new frmNewYear();
-                    fn.Show();
-                    Ui.Pump();
-                    Ui.Click(fn, "btn_OK");
-                    Assert.Equal(DialogResult.OK, fn.DialogResult);
-                    fn.Close();
+                    mdiMain fm = new mdiMain();
+                    fm.Show();
+                    Timer tmr = new Timer { Interval = 50 };
+                    tmr.Tick += (s, e) => { Form f = Ui.Open("frmNewYear"); if (f != null) { tmr.Stop(); Ui.Click(f, "btn_OK"); } };
+                    tmr.Start();
+                    frmPassTests.Item(fm, "MMFileNewYear").PerformClick();
+                    Assert.Empty(Application.OpenForms.Cast<Form>());
                     Assert.True(SignIn(sUser, sPassword));
                     Assert.Equal("2026", cls_Static.sBAYEA1);
 
