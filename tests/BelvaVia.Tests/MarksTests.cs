@@ -219,15 +219,20 @@ namespace BelvaVia.Tests
             Assert.Equal("14", dr["AGS12A"].ToString().Trim());
         }
 
+        /// <summary>Two areas of maths in grade psAANUMB, with their maxima; no screen sets AVMXMA.</summary>
+        static void Areas(string psAANUMB)
+        {
+            foreach (string s in new[] { "01", "02" })
+                Sql("INSERT INTO CSAVPT (AVBANB,AVCACD,AVAANB,AVAENB,AVINDX,AVNAME,AVMXMA,AVPERC,AVUPDU,AVUPDD,AVCRTU,AVCRTD) VALUES (@B,@C,@G,@N,@I,@A,'20','50','','','','')",
+                    "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@G", psAANUMB, "@N", MATHS, "@I", s, "@A", "مجال " + s);
+        }
+
         [Fact]
         public void AreaMarksAreSavedWithTheTermMark()
         {
             School.Ready();
             Section("08", "03", new[] { MATHS }, "0000090301", "فادي", "M");
-            // The areas of a subject with their maxima; no screen sets AVMXMA.
-            foreach (string s in new[] { "01", "02" })
-                Sql("INSERT INTO CSAVPT (AVBANB,AVCACD,AVAANB,AVAENB,AVINDX,AVNAME,AVMXMA,AVPERC,AVUPDU,AVUPDD,AVCRTU,AVCRTD) VALUES (@B,@C,'08',@N,@I,@A,'20','50','','','','')",
-                    "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@N", MATHS, "@I", s, "@A", "مجال " + s);
+            Areas("08");
             Ui.Run(() =>
             {
                 frmStudentsMarks f = Sheet("08", "03", MATHS);
@@ -628,10 +633,7 @@ namespace BelvaVia.Tests
                     Ui.Click(fu, "butSave");
                     CloseAll();
                 });
-                // the subject's areas of the new year, with their maxima
-                foreach (string s in new[] { "01", "02" })
-                    Sql("INSERT INTO CSAVPT (AVBANB,AVCACD,AVAANB,AVAENB,AVINDX,AVNAME,AVMXMA,AVPERC,AVUPDU,AVUPDD,AVCRTU,AVCRTD) VALUES (@B,@C,'07',@N,@I,@A,'20','50','','','','')",
-                        "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@N", MATHS, "@I", s, "@A", "مجال " + s);
+                Areas("07");   // the new year's
                 Ui.Run(() =>
                 {
                     frmStudentsMarks f = Sheet("07", "09", MATHS);
