@@ -612,10 +612,7 @@ namespace BelvaVia.Tests
                     CloseAll();
                     mdiMain fm = new mdiMain();
                     fm.Show();
-                    Timer tmr = new Timer { Interval = 50 };
-                    tmr.Tick += (s, e) => { Form f = Ui.Open("frmNewYear"); if (f != null) { tmr.Stop(); Ui.Click(f, "btn_OK"); } };
-                    tmr.Start();
-                    frmPassTests.Item(fm, "MMFileNewYear").PerformClick();
+                    frmPassTests.NewYear(fm);
                     Assert.Empty(Application.OpenForms.Cast<Form>());
                     Assert.True(SignIn(sUser, sPassword));
                     Assert.Equal("2026", cls_Static.sBAYEA1);

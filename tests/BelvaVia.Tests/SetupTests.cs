@@ -682,10 +682,7 @@ namespace BelvaVia.Tests
 
                 // File > New school year opens the dialog modally: its OK is clicked once it shows; then the program ends
                 mdiMain fm = Main();
-                Timer tmr = new Timer { Interval = 50 };
-                tmr.Tick += (s, e) => { Form f = Ui.Open("frmNewYear"); if (f != null) { tmr.Stop(); Ui.Click(f, "btn_OK"); } };
-                tmr.Start();
-                frmPassTests.Item(fm, "MMFileNewYear").PerformClick();
+                frmPassTests.NewYear(fm);
                 Assert.Empty(Application.OpenForms.Cast<Form>());
             });
             string sBANUMB = Q("SELECT BANUMB FROM CSBAPT WHERE BAYEA1='2026'");

@@ -19,6 +19,15 @@ namespace BelvaVia.Tests
             throw new System.Exception("no menu item " + psName);
         }
 
+        /// <summary>File > New school year of pfm: the dialog's OK is clicked once it shows; the program then ends.</summary>
+        public static void NewYear(mdiMain pfm)
+        {
+            Timer tmr = new Timer { Interval = 50 };
+            tmr.Tick += (s, e) => { Form f = Ui.Open("frmNewYear"); if (f != null) { tmr.Stop(); Ui.Click(f, "btn_OK"); } };
+            tmr.Start();
+            Item(pfm, "MMFileNewYear").PerformClick();
+        }
+
         [Fact]
         public void Settings_saved_in_setup_are_read_back_at_the_next_start()
         {
