@@ -45,7 +45,8 @@ namespace BelvaVia
             string LinkedExm = DGVB00.Rows[iRowB00].Cells[4].Value.ToString();
             //>>
             //<< Exams and Stduents
-            string scmd = "SELECT AVINDX,AVNAME,AVMXMA,AVPERC FROM CSAVPT WHERE AVBANB=@BANB" +
+            string scmd = "SELECT AVINDX,AVNAME,CASE AVINDX WHEN '01' THEN AFMXD1 WHEN '02' THEN AFMXD2 WHEN '03' THEN AFMXD3 WHEN '04' THEN AFMXD4 END AS AVMXMA,AVPERC" +
+                         " FROM CSAVPT LEFT JOIN CSAFPT ON AFBANB=AVBANB AND AFCACD=AVCACD AND AFAANB=AVAANB AND AFAENB=AVAENB WHERE AVBANB=@BANB" +
                          " AND AVCACD=@CACD AND AVAANB=@AANB AND AVAENB=@AENB" +
                          " ORDER BY AVINDX";
             // The assessment list is ordered by AVINDX, so each student's rows appear in the same
@@ -71,7 +72,7 @@ namespace BelvaVia
             oreader = null;
             //<< students
             string sADNUMB, sAVINDX, sCNumb, sADNAME, sAVNAME, sAISEMB;
-            string sAIS1O1, sAIS1O2, sAIS1O3, sAIS1O4, sAIS1OA, sAIS1M1, sAIS1M2, sAIS1M3, sAIS1M4, sAIS1MA;
+            string sAIS1O1, sAIS1O2, sAIS1O3, sAIS1O4, sAIS1OA, sAIS1M1, sAIS1M2, sAIS1M3, sAIS1M4, sAIS1MA, sAIS1AV;
             string sAVMXMA, sAVPERC;
             string sAGADNB, sA12MRK, sA12E1M, sA12AVL, sA12A34;
             int ifirst;
@@ -160,8 +161,8 @@ namespace BelvaVia
                     sAVMXMA = exmdt.Rows[iEx]["AVMXMA"].ToString().Trim();
                     DGV03.Rows[itmp].Cells[4].Value = sAVMXMA;
 
-                    scmd = "SELECT AIAVIX,AIS1O1,AIS1O2,AIS1O3,AIS1O4,AIS1OA,AIS1M1,AIS1M2,AIS1M3,AIS1M4,AIS1MA,"
-                           + "AIS2O1,AIS2O2,AIS2O3,AIS2O4,AIS2OA,AIS2M1,AIS2M2,AIS2M3,AIS2M4,AIS2MA "
+                    scmd = "SELECT AIAVIX,AIS1O1,AIS1O2,AIS1O3,AIS1O4,AIS1OA,AIS1M1,AIS1M2,AIS1M3,AIS1M4,AIS1MA,AIS1AV,"
+                           + "AIS2O1,AIS2O2,AIS2O3,AIS2O4,AIS2OA,AIS2M1,AIS2M2,AIS2M3,AIS2M4,AIS2MA,AIS2AV "
                            + "FROM CSAIPT WHERE AIBANB=@BANB AND AIADNB=@ADNB AND AIAENB=@AENB"
                            + " AND AIAVIX=@AVIX";
                     ocmd.CommandText = scmd;
@@ -174,8 +175,8 @@ namespace BelvaVia
                     oreader = ocmd.ExecuteReader();
                     if (oreader.Read())
                     {
-                        // The same term switch as above picks which set of ten CSAIPT columns
-                        // feeds cells 5 to 14.
+                        // The same term switch as above picks which set of eleven CSAIPT columns
+                        // feeds cells 5 to 15.
                         if (sAISEMB00 == "2")
                         {
                             sAIS1O1 = oreader.GetValue(oreader.GetOrdinal("AIS2O1")).ToString().Trim();
@@ -188,6 +189,7 @@ namespace BelvaVia
                             sAIS1M3 = oreader.GetValue(oreader.GetOrdinal("AIS2M3")).ToString().Trim();
                             sAIS1M4 = oreader.GetValue(oreader.GetOrdinal("AIS2M4")).ToString().Trim();
                             sAIS1MA = oreader.GetValue(oreader.GetOrdinal("AIS2MA")).ToString().Trim();
+                            sAIS1AV = oreader.GetValue(oreader.GetOrdinal("AIS2AV")).ToString().Trim();
                         }
                         else
                         {
@@ -201,6 +203,7 @@ namespace BelvaVia
                             sAIS1M3 = oreader.GetValue(oreader.GetOrdinal("AIS1M3")).ToString().Trim();
                             sAIS1M4 = oreader.GetValue(oreader.GetOrdinal("AIS1M4")).ToString().Trim();
                             sAIS1MA = oreader.GetValue(oreader.GetOrdinal("AIS1MA")).ToString().Trim();
+                            sAIS1AV = oreader.GetValue(oreader.GetOrdinal("AIS1AV")).ToString().Trim();
                         }
                         // Cell 24 gets the assessment index only when a CSAIPT row exists, and
                         // stays empty otherwise. This marks which rows already have stored marks.
@@ -209,7 +212,7 @@ namespace BelvaVia
                     else
                     {
                         sAIS1O1 = sAIS1O2 = sAIS1O3 = sAIS1O4 = sAIS1OA = "";
-                        sAIS1M1 = sAIS1M2 = sAIS1M3 = sAIS1M4 = sAIS1MA = "";
+                        sAIS1M1 = sAIS1M2 = sAIS1M3 = sAIS1M4 = sAIS1MA = sAIS1AV = "";
                         sAISEMB = "";
                     }
                     // The reader must be closed before the next ExecuteReader on this connection,
@@ -226,6 +229,7 @@ namespace BelvaVia
                     DGV03.Rows[itmp].Cells[12].Value = cls_Static.sMarkDispValue(sAIS1M3);
                     DGV03.Rows[itmp].Cells[13].Value = cls_Static.sMarkDispValue(sAIS1M4);
                     DGV03.Rows[itmp].Cells[14].Value = cls_Static.sMarkDispValue(sAIS1MA);
+                    DGV03.Rows[itmp].Cells[15].Value = cls_Static.sMarkDispValue(sAIS1AV);
 
                     DGV03.Rows[itmp].Cells[23].Value = sAVINDX;
                     DGV03.Rows[itmp].Cells[24].Value = sAISEMB;

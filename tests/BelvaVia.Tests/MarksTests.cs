@@ -219,11 +219,11 @@ namespace BelvaVia.Tests
             Assert.Equal("14", dr["AGS12A"].ToString().Trim());
         }
 
-        /// <summary>Two areas of maths in grade psAANUMB, with their maxima; no screen sets AVMXMA.</summary>
+        /// <summary>Two areas of maths in grade psAANUMB; their maxima are the subject's AFMXD1 and AFMXD2 (20, from Section).</summary>
         static void Areas(string psAANUMB)
         {
             foreach (string s in new[] { "01", "02" })
-                Sql("INSERT INTO CSAVPT (AVBANB,AVCACD,AVAANB,AVAENB,AVINDX,AVNAME,AVMXMA,AVPERC,AVUPDU,AVUPDD,AVCRTU,AVCRTD) VALUES (@B,@C,@G,@N,@I,@A,'20','50','','','','')",
+                Sql("INSERT INTO CSAVPT (AVBANB,AVCACD,AVAANB,AVAENB,AVINDX,AVNAME,AVPERC,AVUPDU,AVUPDD,AVCRTU,AVCRTD) VALUES (@B,@C,@G,@N,@I,@A,'50','','','','')",
                     "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@G", psAANUMB, "@N", MATHS, "@I", s, "@A", "مجال " + s);
         }
 
@@ -250,6 +250,68 @@ namespace BelvaVia.Tests
             // the names-per-semester export reads the area marks of the signed-in year
             string[,] sa = MarksExport("0803");
             Assert.Equal(new[] { "16", "12" }, new[] { SheetRow(sa, "مجال 01")[5], SheetRow(sa, "مجال 02")[5] });
+        }
+
+        [Fact]
+        public void AreaMaximaOfTheSubjectGridCheckTheMarksAndAReopenedSheetKeepsBothAreas()
+        {
+            School.Ready();
+            Section("01", "00", new string[0], "0000091201", "رنا", "F");
+            Ui.Run(() =>
+            {
+                // Setup > subjects per grade: maths out of 20 with two areas of 20, then the areas' names
+                mdiMain fm = new mdiMain();
+                fm.Show();
+                frmPassTests.Item(fm, "MMSetupClassCourses").PerformClick();
+                Ui.Pump();
+                frmClassCourses fc = (frmClassCourses)fm.MdiChildren[0];
+                Ui.Get<ComboBox>(fc, "combAANUMBs00").SelectedValue = "01";
+                Ui.Pump();
+                DataGridView dgvc = Ui.Get<DataGridView>(fc, "DGV00");
+                int rc = Row(dgvc, 14, MATHS);
+                SetupTests.Tick(dgvc, rc, 0);
+                Type(dgvc, rc, 3, "20");
+                Type(dgvc, rc, 4, "2");
+                Type(dgvc, rc, 6, "20");
+                Type(dgvc, rc, 7, "20");
+                Ui.Click(fc, "butSave");
+                Ui.Click(fc, "butDs00");
+                DataGridView dgvs = Ui.Get<DataGridView>(fc, "DGV01");
+                Type(dgvs, 0, 2, "الجبر");
+                Type(dgvs, 1, 2, "الهندسة");
+                Ui.Click(fc, "butSave");
+                Ui.Answer(DialogResult.Yes);
+                CloseAll();
+
+                frmStudentsMarks f = Sheet("01", "00", MATHS);
+                Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
+                Ui.Click(f, "butSem1_AIs");
+                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV03");
+                int r = Row(dgv, 21, "0000091201");
+                Type(dgv, r, 5, "14");
+                Type(dgv, r + 1, 5, "25");
+                Type(dgv, r, 17, "13");
+                Ui.Messages.Clear();
+                Ui.Click(f, "butSave01");
+                Assert.Contains("العلامة المدخلة تفوق العلامة القصوى", Ui.Messages.Single());
+                Type(dgv, r + 1, 5, "16");
+                Assert.Equal(new[] { "15", "14" }, new[] { dgv[16, r].Value, dgv[18, r].Value });
+                Ui.Click(f, "butSave01");
+                CloseAll();
+                // reopened, one area's mark changed
+                f = Sheet("01", "00", MATHS);
+                Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
+                Ui.Click(f, "butSem1_AIs");
+                dgv = Ui.Get<DataGridView>(f, "DGV03");
+                Type(dgv, r, 5, "17");
+                Ui.Click(f, "butSave01");
+                CloseAll();
+            });
+            DataRow dr = Marks("0000091201", MATHS);
+            Assert.Equal(new[] { "16.5", "13", "14.75" }, new[] { "AGD12A", "AGS1E1", "AGS1AV" }.Select(s => dr[s].ToString()).ToArray());
+            string[,] sa = MarksExport("0100");
+            string[] sa1 = SheetRow(sa, "الجبر"), sa2 = SheetRow(sa, "الهندسة");
+            Assert.Equal(new[] { "20", "17", "20", "16", "16.5", "13", "14.75" }, new[] { sa1[4], sa1[5], sa2[4], sa2[5], sa1[16], sa1[17], sa1[18] });
         }
 
         [Fact]
@@ -639,6 +701,7 @@ namespace BelvaVia.Tests
                     DataGridView dgv = Ui.Get<DataGridView>(f, "DGV03");
                     int r = Row(dgv, 21, "0000000001");
                     Assert.Equal("", Convert.ToString(dgv[5, r].Value));
+                    Assert.Equal("20", dgv[4, r].Value);
                     Type(dgv, r, 5, "16");
                     Type(dgv, r + 1, 5, "12");
                     Ui.Click(f, "butSave01");

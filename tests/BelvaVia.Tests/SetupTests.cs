@@ -35,7 +35,7 @@ namespace BelvaVia.Tests
         }
 
         /// <summary>A click on a checkbox cell.</summary>
-        static void Tick(DataGridView pDGV, int piRow, int piCol)
+        internal static void Tick(DataGridView pDGV, int piRow, int piCol)
         {
             pDGV.CurrentCell = pDGV.Rows[piRow].Cells[piCol];
             typeof(DataGridViewCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
