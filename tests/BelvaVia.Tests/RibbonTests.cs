@@ -19,15 +19,15 @@ namespace BelvaVia.Tests
     {
         // ---- helpers: sections and students entered as a user does, the hubs and what a click shows
 
-        /// <summary>Gives grade psGrade its first section in frmClasGroups.</summary>
-        static void Section(string psGrade)
+        /// <summary>Gives grade psGrade its section piSection (0: the first) in frmClasGroups.</summary>
+        static void Section(string psGrade, int piSection = 0)
         {
             frmClasGroups fc = new frmClasGroups();
             fc.Show();
             Ui.Pump();
             int iIndx = cls_Static.iGet_ClasIndx(psGrade);
             Ui.Get<RadioButton>(fc, iIndx < 3 ? "rb00_Pre" : iIndx < 9 ? "rb00_Pri" : iIndx < 12 ? "rb00_Sec" : "rb00_HS").Checked = true;
-            Ui.Get<CheckedListBox>(fc, "chklst" + iIndx.ToString("00")).SetItemChecked(0, true);
+            Ui.Get<CheckedListBox>(fc, "chklst" + iIndx.ToString("00")).SetItemChecked(piSection, true);
             Ui.Click(fc, "butSave");
             fc.Close();
         }
@@ -555,6 +555,47 @@ namespace BelvaVia.Tests
                     Assert.Equal("2", Assert.Single(Report<cls_StatGend_H>(fh, "butNations00"), h => h.sClasName == "سابع أساسي شعبة ا" && h.sNation == "لبناني").sStudCount);
                 }
                 Ui.CloseAll();
+            });
+        }
+
+        [Fact]
+        public void The_absence_check_lists_a_section_of_both_programmes_once_with_each_pupil_once()
+        {
+            School.Ready("2060");
+            Ui.Run(() =>
+            {
+                Ui.CloseAll();
+                Assert.True(School.SignIn(School.sUser, School.sPassword, "rbCANUMB00_1"));
+                Student("فراس", "07");
+                Assert.True(School.SignIn(School.sUser, School.sPassword, "rbCANUMB00_2"));
+                Student("فرح", "07", Girl);
+                Section("07", 1);
+                Student("فؤاد", "07", fs => Ui.Get<ComboBox>(fs, "combABNUMBs01").SelectedIndex = 1);
+                foreach (string s in new[] { "فراس", "فرح" })
+                    School.Sql("INSERT INTO CSANPT (ANBANB,ANADNB,ANINDX,ANDATE,ANTYPE,ANNDAY) SELECT ADBANB,ADNUMB,'001',@D,'A','2' FROM CSADPT WHERE ADNAME=@A", "@D", cls_Static.sBAYEA1 + "1014", "@A", s);
+                foreach (string sProgramme in new[] { "rbCANUMB00_2", "rbCANUMB00_1" })
+                {
+                    Assert.True(School.SignIn(School.sUser, School.sPassword, sProgramme));
+                    mdiMain fm = new mdiMain();
+                    fm.Show();
+                    frmPassTests.Item(fm, "MMPrintsReportsRib").PerformClick();
+                    Ui.Pump();
+                    Click(Ui.Open("frmReports_Rib"), "butCheckAbsence");
+                    Form fe = Ui.Open("frmReports_E");
+                    Ui.Get<ComboBox>(fe, "combAANUMBs00").SelectedValue = "07";
+                    CheckedListBox chk = Ui.Get<CheckedListBox>(fe, "chklstABNUMBs");
+                    Assert.Equal(new[] { "ا", "ب" }, chk.Items.Cast<object>().Select(chk.GetItemText));
+                    Ui.Get<ComboBox>(fe, "combYYYYMMs").SelectedValue = cls_Static.sBAYEA1 + "10";
+                    Ui.Get<CheckBox>(fe, "chkFill").Checked = true;
+                    foreach (string sButton in new[] { "butPrint_A", "butPrint_B" })
+                    {
+                        List<string[]> rows = Excel(fe, sButton, "سابع أساسي ا");
+                        Assert.Equal(new[] { "سابع أساسي ا", "سابع أساسي ب" }, Ui.Get<TabControl>(Ui.Open("frmExcelStandIn"), "tabSheets").TabPages.Cast<TabPage>().Select(t => t.Text));
+                        foreach (string s in new[] { "فراس", "فرح" })
+                            Assert.Contains("2", Assert.Single(rows, r => r.Contains(Full(s))).Skip(2));
+                    }
+                    Ui.CloseAll();
+                }
             });
         }
     }
