@@ -103,13 +103,9 @@ namespace BelvaVia.Tests
         }
 
         /// <summary>frmLawayeh opened from mdiMain's Marks menu, on a grade.</summary>
-        static frmLawayeh Open(string psGrade)
+        internal static frmLawayeh Open(string psGrade)
         {
-            mdiMain fm = new mdiMain();
-            fm.Show();
-            frmPassTests.Item(fm, "MMMarksLawayeh").PerformClick();
-            Ui.Pump();
-            frmLawayeh f = (frmLawayeh)fm.MdiChildren[0];
+            frmLawayeh f = (frmLawayeh)frmPassTests.Menu("MMMarksLawayeh");
             Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = psGrade;
             Ui.Pump();
             return f;

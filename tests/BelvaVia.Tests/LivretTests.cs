@@ -247,11 +247,7 @@ namespace BelvaVia.Tests
                 Assert.Equal(new[] { "13.5", "الثاني" }, new[] { F(c, "sTTLAV20"), F(c, "sAGS12A_Top") });
                 // 9.5 fails a term (10) but passes the year (9.5), on the card as on the official list
                 Assert.Equal(new[] { "9.5", "ناجحة", "الثالثة" }, new[] { F(b, "sTTLAV20"), F(b, "sResult"), F(b, "sAGS12A_Top") });
-                mdiMain fm = new mdiMain();
-                fm.Show();
-                frmPassTests.Item(fm, "MMMarksLawayeh").PerformClick(); Ui.Pump();
-                frmLawayeh fl = (frmLawayeh)fm.MdiChildren[0];
-                Ui.Get<ComboBox>(fl, "combAANUMBs00").SelectedValue = "08"; Ui.Pump();
+                frmLawayeh fl = LawayehTests.Open("08");
                 Ui.Get<CheckBox>(fl, "chkInclFResult").Checked = true;
                 Ui.Click(fl, "butPrint00FP");
                 Assert.Equal("ناجحة", F(Card(Report("rptLawayeh_01_09_FP_V2.rdlc"), "بشرى"), "sADLRES"));
@@ -297,11 +293,8 @@ namespace BelvaVia.Tests
                     Ui.Click(f, "butPrint");
                     IList l = Report("rptLivret_01_03.rdlc");
                     Assert.Equal(new[] { "ناجح", "راسب" }, new[] { F(Card(l, "سامي"), "sResult"), F(Card(l, "رامي"), "sResult") });
-                    mdiMain fm = new mdiMain();
-                    fm.Show();
-                    frmPassTests.Item(fm, "MMMarksLawayeh").PerformClick(); Ui.Pump();
-                    frmLawayeh fl = (frmLawayeh)fm.MdiChildren[0];
-                    Ui.Get<ComboBox>(fl, "combAANUMBs00").SelectedValue = "02"; Ui.Pump();
+                    frmLawayeh fl = LawayehTests.Open("02");
+                    mdiMain fm = (mdiMain)fl.MdiParent;
                     Ui.Get<CheckBox>(fl, "chkInclFResult").Checked = true;
                     Ui.Click(fl, "butPrint00FP");
                     l = Report("rptLawayeh_01_09_FP_V2.rdlc");

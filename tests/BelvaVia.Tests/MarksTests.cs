@@ -260,11 +260,7 @@ namespace BelvaVia.Tests
             Ui.Run(() =>
             {
                 // Setup > subjects per grade: maths out of 20 with two areas of 20, then the areas' names
-                mdiMain fm = new mdiMain();
-                fm.Show();
-                frmPassTests.Item(fm, "MMSetupClassCourses").PerformClick();
-                Ui.Pump();
-                frmClassCourses fc = (frmClassCourses)fm.MdiChildren[0];
+                frmClassCourses fc = (frmClassCourses)frmPassTests.Menu("MMSetupClassCourses");
                 Ui.Get<ComboBox>(fc, "combAANUMBs00").SelectedValue = "01";
                 Ui.Pump();
                 DataGridView dgvc = Ui.Get<DataGridView>(fc, "DGV00");
@@ -745,11 +741,7 @@ namespace BelvaVia.Tests
                 });
             RunStats(() =>
             {
-                mdiMain fmm = new mdiMain();
-                fmm.Show();
-                frmPassTests.Item(fmm, "MMPrintsStatisticMarks").PerformClick();
-                Ui.Pump();
-                frmPrintStatisticMarks f = (frmPrintStatisticMarks)fmm.MdiChildren[0];
+                frmPrintStatisticMarks f = (frmPrintStatisticMarks)frmPassTests.Menu("MMPrintsStatisticMarks");
                 Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "SE";
                 Ui.Pump();
                 Ui.Click(f, "rdGrp10");

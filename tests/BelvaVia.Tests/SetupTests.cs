@@ -706,10 +706,7 @@ namespace BelvaVia.Tests
 
                     // Prints > marks statistics: the pupils who pass the first exam, per section and subject (per-school pages)
                     cls_Static.bEn_Sta_HighMarks = cls_Static.bEn_Sta_AANUMB_06 = true;
-                    mdiMain fm = Main();
-                    frmPassTests.Item(fm, "MMPrintsStatisticMarks").PerformClick();
-                    Ui.Pump();
-                    frmPrintStatisticMarks fs = (frmPrintStatisticMarks)fm.MdiChildren[0];
+                    frmPrintStatisticMarks fs = (frmPrintStatisticMarks)frmPassTests.Menu("MMPrintsStatisticMarks");
                     Ui.Click(fs, "butExStudyResult");
                     Ui.Get<ComboBox>(fs, "combStatistic_AANUMB_06").SelectedValue = "AGS1E1";
                     Ui.Click(fs, "butExStatistic_AANUMB_06");

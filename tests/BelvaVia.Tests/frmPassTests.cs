@@ -19,6 +19,16 @@ namespace BelvaVia.Tests
             throw new System.Exception("no menu item " + psName);
         }
 
+        /// <summary>The screen that mdiMain's menu item psName opens, in a new main window.</summary>
+        public static Form Menu(string psName)
+        {
+            mdiMain fm = new mdiMain();
+            fm.Show();
+            Item(fm, psName).PerformClick();
+            Ui.Pump();
+            return fm.MdiChildren[0];
+        }
+
         /// <summary>File > New school year of pfm: the dialog's OK is clicked once it shows; the program then ends.</summary>
         public static void NewYear(mdiMain pfm)
         {
