@@ -537,7 +537,10 @@ namespace BelvaVia
         void DGV03_EditRowChanged(int piRow)
         {
             // Column 28 marks the row as edited. bOK03 checks only rows that carry this flag.
+            // The block's first row (index in column 26) holds the pupil's totals, so it is
+            // flagged too and SaveData03 stores them.
             DGV03.Rows[piRow].Cells[28].Value = "1"; //flag modified row
+            DGV03.Rows[cls_Static.iValue(DGV03.Rows[piRow].Cells[26].Value.ToString())].Cells[28].Value = "1";
         }
 
         /// <summary>

@@ -257,6 +257,7 @@ namespace BelvaVia.Tests
         {
             School.Ready();
             Section("01", "00", new string[0], "0000091201", "رنا", "F");
+            string[] saShown = null;
             Ui.Run(() =>
             {
                 // Setup > subjects per grade: maths out of 20 with two areas of 20, then the areas' names
@@ -294,20 +295,22 @@ namespace BelvaVia.Tests
                 Assert.Equal(new[] { "15", "14" }, new[] { dgv[16, r].Value, dgv[18, r].Value });
                 Ui.Click(f, "butSave01");
                 CloseAll();
-                // reopened, one area's mark changed
+                // reopened, only the second area's mark changed: the totals on the pupil's first row are stored
                 f = Sheet("01", "00", MATHS);
                 Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
                 Ui.Click(f, "butSem1_AIs");
                 dgv = Ui.Get<DataGridView>(f, "DGV03");
-                Type(dgv, r, 5, "17");
+                Type(dgv, r + 1, 5, "18");
+                saShown = new[] { dgv[16, r].Value, dgv[18, r].Value, dgv[20, r].Value }.Select(Convert.ToString).ToArray();
                 Ui.Click(f, "butSave01");
                 CloseAll();
             });
             DataRow dr = Marks("0000091201", MATHS);
-            Assert.Equal(new[] { "16.5", "13", "14.75" }, new[] { "AGD12A", "AGS1E1", "AGS1AV" }.Select(s => dr[s].ToString()).ToArray());
+            Assert.Equal(new[] { "16", "14.5", "14.5" }, saShown);
+            Assert.Equal(saShown.Concat(new[] { "13" }), new[] { "AGD12A", "AGS1AV", "AGS12A", "AGS1E1" }.Select(s => dr[s].ToString()).ToArray());
             string[,] sa = MarksExport("0100");
             string[] sa1 = SheetRow(sa, "الجبر"), sa2 = SheetRow(sa, "الهندسة");
-            Assert.Equal(new[] { "20", "17", "20", "16", "16.5", "13", "14.75" }, new[] { sa1[4], sa1[5], sa2[4], sa2[5], sa1[16], sa1[17], sa1[18] });
+            Assert.Equal(new[] { "20", "14", "20", "18", "16", "13", "14.5" }, new[] { sa1[4], sa1[5], sa2[4], sa2[5], sa1[16], sa1[17], sa1[18] });
         }
 
         [Fact]
