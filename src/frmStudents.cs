@@ -608,7 +608,7 @@ namespace BelvaVia
             void A(string c, string v) { l.Add(new KeyValuePair<string, string>(c, (v ?? "").Trim())); }
             string sNB, sNM;
 
-            A("ADCACD", cls_Static.bCANUMBs ? (sbADCACD01.Checked ? sbADCACD01.ValueON : sbADCACD01.ValueOFF) : cls_Static.sCACODE);
+            A("ADCACD", cls_Static.bCANUMBs ? (sbADCACD01.Checked ? cls_Static.sCACODE_2 : (cls_Static.sCACODE_1 ?? "")) : cls_Static.sCACODE);
             A("ADNAME", txtADNAME01.Text); A("ADFATH", txtADFATH01.Text); A("ADLAST", txtADLAST01.Text);
             A("ADGEND", chkADGEND01.Checked ? (sBExADGEND01.Checked ? sBExADGEND01.ValueON : sBExADGEND01.ValueOFF) : "");
             A("ADTELE", mskADTELE01.Text); A("ADCELU", mskADCELU01.Text); A("ADEMAI", txtADEMAI01.Text);

@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -152,6 +153,48 @@ namespace BelvaVia.Tests
                 Ui.Pump();
                 Assert.True(Ui.Get<CheckedListBox>(fc, "chklst09").GetItemChecked(0));
                 fc.Close();
+            });
+        }
+
+        [Fact]
+        public void A_pupil_of_the_French_programme_saved_in_the_student_record_keeps_its_code_and_is_listed()
+        {
+            School.Ready("2060");
+            Ui.Run(() =>
+            {
+                Ui.CloseAll();
+                Form f = null;
+                // signed in to either programme, a pupil of 07 ا saved as French: moved there with the switch, then a new one
+                foreach (string sProgramme in new[] { "rbCANUMB00_2", "rbCANUMB00_1" })
+                {
+                    Assert.True(School.SignIn(School.sUser, School.sPassword, sProgramme));
+                    frmClasGroups fc = new frmClasGroups();
+                    fc.Show();
+                    Ui.Pump();
+                    Ui.Get<CheckedListBox>(fc, "chklst09").SetItemChecked(0, true);
+                    Ui.Click(fc, "butSave");
+                    fc.Close();
+                    f = Menu("MMStudentsStudents");
+                    Ui.Click(f, "butNew00");
+                    School.Set(f, "txtADNAME01", sProgramme == "rbCANUMB00_2" ? "ميشال" : "جورج");
+                    Ui.Get<ComboBox>(f, "combAANUMBs01").SelectedValue = "07";
+                    Ui.Pump();
+                    Ui.Get<ComboBox>(f, "combABNUMBs01").SelectedValue = "00";
+                    Ui.Get<cs_UserControls.switchButtonEx>(f, "sbADCACD01").Checked = false;
+                    Ui.Click(f, "butSave");
+                    if (sProgramme == "rbCANUMB00_2") Ui.CloseAll();
+                }
+                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV00");
+                Assert.Equal(new[] { "جورج", "ميشال" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).OrderBy(n => n));
+                // an existing French pupil opened and saved again
+                School.Set(f, "SearchExADNAME00", "جورج");
+                dgv.CurrentCell = dgv.Rows[0].Cells[0];
+                Ui.Click(f, "butUpd00");
+                Assert.Equal("2", Ui.Get<Control>(f, "txtExCnt01").Text);
+                School.Set(f, "txtExADADDR01", "شارع الحمرا");
+                Ui.Click(f, "butSave");
+                Assert.Equal(new object[] { "", "" }, new[] { "جورج", "ميشال" }.Select(n => School.Sql("SELECT RTRIM(ADCACD) FROM CSADPT WHERE ADNAME=@N", "@N", n)));
+                Ui.CloseAll();
             });
         }
     }
