@@ -106,9 +106,9 @@ namespace BelvaVia
             SqlCommand cmd = cn.CreateCommand();
             SqlDataReader dr = null;
             string strSql;
-            // The language section is computed in SQL. Any code other than 'FR' shows the second
-            // label, including a NULL code.
-            string strF00 = "CASE WHEN ADCACD='FR' THEN 'غرنسي' ELSE 'إنكليزي' END";
+            // The language section is computed in SQL. Any code other than the French '' shows the
+            // second label, including a NULL code.
+            string strF00 = "CASE WHEN ADCACD='' THEN 'فرنسي' ELSE 'إنكليزي' END";
             // The LEFT JOINs keep students who have no class or section match, and their class and
             // section cells are left blank. The class and section tables are matched on the same
             // school number as the student.

@@ -147,8 +147,8 @@
                     sFa = dtResults.Rows[K]["ADFATH"].ToString().Trim();
                     sLa = dtResults.Rows[K]["ADLAST"].ToString().Trim();
                     sMo = dtResults.Rows[K]["ADMONM"].ToString().Trim();
-                    sc = "CASE WHEN ADCACD='FR' THEN 'غرنسي' ELSE 'إنكليزي' END";
-                    // The section column is computed in SQL: any language code other than 'FR',
+                    sc = "CASE WHEN ADCACD='' THEN 'فرنسي' ELSE 'إنكليزي' END";
+                    // The section column is computed in SQL: any language code other than the French '',
                     // including null, is shown as the English section. The left joins keep a
                     // student even when the class or division lookup finds no match; those cells
                     // are then written as empty strings.

@@ -535,7 +535,7 @@ namespace BelvaVia.Tests
             string a = Student("03", "03", "M", "ADFATH", "مالك", "ADMONM", "هدى"), b = Student("05", "03", "F", "ADFATH", "مالك", "ADMONM", "هدى");
             string c = Student("05", "03", "F", "ADFATH", "مالك", "ADMONM", "رنا");
             List<string> l = Report("butNameBrother", "bVis_Rep_pnlNations02_00");
-            Has(l, a.Split(' ')[0], b.Split(' ')[0]);
+            Has(l, a.Split(' ')[0] + " | مالك | " + sLast + " | هدى | فرنسي", b.Split(' ')[0]);
             HasNot(l, c.Split(' ')[0] + " ");
         }
 
@@ -544,7 +544,7 @@ namespace BelvaVia.Tests
         {
             string s = Student("04", "03", "F"), q = Student("04", "03", "F", "ADQUIT", "Y");
             List<string> l = Report("butNamesDet", "bVis_Rep_pnlNations02_00");
-            Has(l, s.Split(' ')[0]);
+            Has(l, s.Replace(" ", " | ") + " | فرنسي");
             HasNot(l, q.Split(' ')[0] + " ");
         }
 
