@@ -423,9 +423,9 @@ namespace BelvaVia
 			SqlConnection scbin = new SqlConnection(cls_Static.sConStr);
 			scbin.Open();
 			SqlCommand cmbin = scbin.CreateCommand();
-			// The class label is built in SQL. For CACODE 'FR' the CAAANM part is left out. When a
+			// The class label is built in SQL. For the French programme (CASYMB 'FR') the CAAANM part is left out. When a
 			// join finds no match, the concatenation can give NULL, which becomes an empty cell.
-			string sQ = "CASE WHEN CACODE='FR' THEN RTRIM(AANMAS)+'  شعبة '+ABNAME ELSE RTRIM(AANMAS)+' - '+CAAANM+'  شعبة '+ABNAME END";
+			string sQ = "CASE WHEN CASYMB='FR' THEN RTRIM(AANMAS)+'  شعبة '+ABNAME ELSE RTRIM(AANMAS)+' - '+CAAANM+'  شعبة '+ABNAME END";
 			sQ="SELECT "+sQ+" AS F00,ADNUMB,ADNAME,ADFATH,ADLAST,ADBNUM,ADNATI,AANAMA,ABNAME" +
 				" FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB LEFT JOIN CSCAPT ON ADBANB=CABANB AND ADCACD=CACODE" +
 				" WHERE ADBANB=@BANUMB AND ADNLEB='Y' AND ADQUIT<>'Y' ORDER BY ADNATI,ADBNUM,ADNAME,ADFATH,ADLAST";

@@ -333,9 +333,9 @@ namespace BelvaVia
             saRng.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = Excel.XlLineStyle.xlContinuous;
 
             string saSQLc;
-            // The FR code gets a label without the CAAANM part. Every other code inserts CAAANM
+            // The French programme (CASYMB 'FR') gets a label without the CAAANM part. Every other code inserts CAAANM
             // between the class name and the section.
-            saSQLc = "CASE WHEN CACODE='FR' THEN RTRIM(AANMAS)+'  شعبة '+ABNAME ELSE RTRIM(AANMAS)+' - '+CAAANM+'  شعبة '+ABNAME END";
+            saSQLc = "CASE WHEN CASYMB='FR' THEN RTRIM(AANMAS)+'  شعبة '+ABNAME ELSE RTRIM(AANMAS)+' - '+CAAANM+'  شعبة '+ABNAME END";
             // This query filters only on the school parameter and not on CACODE, so it covers
             // every code. That is why only @BANUMB is bound.
             saSQL = "SELECT ADNAME,ADFATH,ADLAST,ADDEAD,AANAMA,ABNAME,CAAANM,"+saSQLc+" AS F00 FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB LEFT JOIN CSCAPT ON ADBANB=CABANB AND ADCACD=CACODE WHERE ADBANB=@BANUMB AND ADQUIT<>'Y' ORDER BY RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST)";

@@ -353,7 +353,7 @@ namespace BelvaVia.Tests
         {
             string f = Student("02", "01", "F", "ADNLEB", "Y", "ADNATI", "أردني"), b = Student("02", "01", "F");
             List<string> l = Report("butForeigns");
-            Has(l, f.Split(' ')[0]);
+            Has(l, f + " | ثاني أساسي  شعبة ب");
             HasNot(l, b.Split(' ')[0] + " ");
         }
 
@@ -627,7 +627,7 @@ namespace BelvaVia.Tests
         public void SMS_WholeSchool_OneSheetWithTheClass()
         {
             string s = Student("05", "04", "F", "ADDEAD", "70111222");
-            Has(Sms("butSMS", "bEn_Rep_butSMS", true), s + " | 96170111222 | خامس أساسي");
+            Has(Sms("butSMS", "bEn_Rep_butSMS", true), s + " | 96170111222 | خامس أساسي  شعبة ه");
         }
 
         [Fact]

@@ -195,7 +195,7 @@ namespace BelvaVia.Tests
                 Click(Hub<frmReports_Rib>(), "butSMS");
                 Form fsms = Ui.Open("frmSMS");
                 Ui.Get<CheckBox>(fsms, "chkSchoolALL00").Checked = true;
-                Assert.Equal(new[] { "9613123457", "ثالث أساسي - فرنسي شعبة ا" }, Row(Excel(fsms, "butExExtract00"), Full("مازن")).SkipWhile(c => c != Full("مازن")).Skip(1).Take(2));
+                Assert.Equal(new[] { "9613123457", "ثالث أساسي شعبة ا" }, Row(Excel(fsms, "butExExtract00"), Full("مازن")).SkipWhile(c => c != Full("مازن")).Skip(1).Take(2));
                 Ui.CloseAll();
             });
         }
