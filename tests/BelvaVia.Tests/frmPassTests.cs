@@ -125,6 +125,17 @@ namespace BelvaVia.Tests
             });
         }
 
+        /// <summary>frmClasGroups: the first section of the list chklst09 ticked and saved for the signed-in programme.</summary>
+        static void TickSection()
+        {
+            frmClasGroups fc = new frmClasGroups();
+            fc.Show();
+            Ui.Pump();
+            Ui.Get<CheckedListBox>(fc, "chklst09").SetItemChecked(0, true);
+            Ui.Click(fc, "butSave");
+            fc.Close();
+        }
+
         [Fact]
         public void The_next_year_of_a_two_programme_school_keeps_the_French_sections()
         {
@@ -133,12 +144,7 @@ namespace BelvaVia.Tests
             {
                 Ui.CloseAll();
                 Assert.True(School.SignIn(School.sUser, School.sPassword, "rbCANUMB00_1"));
-                frmClasGroups fc = new frmClasGroups();
-                fc.Show();
-                Ui.Pump();
-                Ui.Get<CheckedListBox>(fc, "chklst09").SetItemChecked(0, true);
-                Ui.Click(fc, "butSave");
-                fc.Close();
+                TickSection();
                 frmNewYear fn = new frmNewYear();
                 fn.Show();
                 Ui.Pump();
@@ -148,7 +154,7 @@ namespace BelvaVia.Tests
 
                 Assert.True(School.SignIn(School.sUser, School.sPassword, "rbCANUMB00_1"));
                 Assert.Equal(fn.sBAYEA1_New, cls_Static.sBAYEA1);
-                fc = new frmClasGroups();
+                frmClasGroups fc = new frmClasGroups();
                 fc.Show();
                 Ui.Pump();
                 Assert.True(Ui.Get<CheckedListBox>(fc, "chklst09").GetItemChecked(0));
@@ -168,12 +174,7 @@ namespace BelvaVia.Tests
                 foreach (string sProgramme in new[] { "rbCANUMB00_2", "rbCANUMB00_1" })
                 {
                     Assert.True(School.SignIn(School.sUser, School.sPassword, sProgramme));
-                    frmClasGroups fc = new frmClasGroups();
-                    fc.Show();
-                    Ui.Pump();
-                    Ui.Get<CheckedListBox>(fc, "chklst09").SetItemChecked(0, true);
-                    Ui.Click(fc, "butSave");
-                    fc.Close();
+                    TickSection();
                     f = Menu("MMStudentsStudents");
                     Ui.Click(f, "butNew00");
                     School.Set(f, "txtADNAME01", sProgramme == "rbCANUMB00_2" ? "ميشال" : "جورج");
