@@ -62,6 +62,16 @@ namespace BelvaVia.Tests
 
         // ---- the marks screen as a teacher uses it
 
+        /// <summary>The subject's sheet opened on the first semester's area marks (DGV03).</summary>
+        static frmStudentsMarks AreaSheet(string psGrade, string psSection, string psSubject, out DataGridView pDgv)
+        {
+            frmStudentsMarks f = Sheet(psGrade, psSection, psSubject);
+            Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
+            Ui.Click(f, "butSem1_AIs");
+            pDgv = Ui.Get<DataGridView>(f, "DGV03");
+            return f;
+        }
+
         /// <summary>frmStudentsMarks opened on a grade, section and subject, with the sheet of one term.</summary>
         static frmStudentsMarks Sheet(string psGrade, string psSection, string psSubject, bool pbTerm2 = false)
         {
@@ -235,10 +245,7 @@ namespace BelvaVia.Tests
             Areas("08");
             Ui.Run(() =>
             {
-                frmStudentsMarks f = Sheet("08", "03", MATHS);
-                Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
-                Ui.Click(f, "butSem1_AIs");
-                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV03");
+                frmStudentsMarks f = AreaSheet("08", "03", MATHS, out DataGridView dgv);
                 int r = Row(dgv, 21, "0000090301");
                 Type(dgv, r, 5, "16");
                 Type(dgv, r + 1, 5, "12");
@@ -280,10 +287,7 @@ namespace BelvaVia.Tests
                 Ui.Answer(DialogResult.Yes);
                 CloseAll();
 
-                frmStudentsMarks f = Sheet("01", "00", MATHS);
-                Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
-                Ui.Click(f, "butSem1_AIs");
-                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV03");
+                frmStudentsMarks f = AreaSheet("01", "00", MATHS, out DataGridView dgv);
                 int r = Row(dgv, 21, "0000091201");
                 Type(dgv, r, 5, "14");
                 Type(dgv, r + 1, 5, "25");
@@ -296,10 +300,7 @@ namespace BelvaVia.Tests
                 Ui.Click(f, "butSave01");
                 CloseAll();
                 // reopened, only the second area's mark changed: the totals on the pupil's first row are stored
-                f = Sheet("01", "00", MATHS);
-                Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
-                Ui.Click(f, "butSem1_AIs");
-                dgv = Ui.Get<DataGridView>(f, "DGV03");
+                f = AreaSheet("01", "00", MATHS, out dgv);
                 Type(dgv, r + 1, 5, "18");
                 saShown = new[] { dgv[16, r].Value, dgv[18, r].Value, dgv[20, r].Value }.Select(Convert.ToString).ToArray();
                 Ui.Click(f, "butSave01");
@@ -694,10 +695,7 @@ namespace BelvaVia.Tests
                 Areas("07");   // the new year's
                 Ui.Run(() =>
                 {
-                    frmStudentsMarks f = Sheet("07", "09", MATHS);
-                    Ui.Get<TabControl>(f, "tbc").SelectedTab = Ui.Get<TabPage>(f, "tbc00");
-                    Ui.Click(f, "butSem1_AIs");
-                    DataGridView dgv = Ui.Get<DataGridView>(f, "DGV03");
+                    frmStudentsMarks f = AreaSheet("07", "09", MATHS, out DataGridView dgv);
                     int r = Row(dgv, 21, "0000000001");
                     Assert.Equal("", Convert.ToString(dgv[5, r].Value));
                     Assert.Equal("20", dgv[4, r].Value);
