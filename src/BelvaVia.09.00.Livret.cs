@@ -835,10 +835,10 @@ namespace BelvaVia
                             cOH.sAGSxAV_08 = cls_Static.sDisplayedAlphaValue(sAGS1AV);
                         }
 
-                        // This reads dt row 2. The art row sits at position 7.
-                        iAFMXMA = (int)dt.Rows[2]["AFMXMA"];
-                        x = dt.Rows[2]["AFEXCL"].ToString();
-                        y = dt.Rows[2]["AFREXC"].ToString();
+                        // Row 7 of dt is art.
+                        iAFMXMA = (int)dt.Rows[7]["AFMXMA"];
+                        x = dt.Rows[7]["AFEXCL"].ToString();
+                        y = dt.Rows[7]["AFREXC"].ToString();
                         upd_TTLs_Alpha(cOH.sAGDsAV_08, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
                         upd_TTLs_Alpha(cOH.sAGSxAV_08, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
                         if (cOH.sAGDsAV_08.Length > 0 && x != "Y")
@@ -920,10 +920,10 @@ namespace BelvaVia
                             cOH.sAGSxAV_09 = cls_Static.sDisplayedAlphaValue(sAGS1AV);
                         }
 
-                        // This reads dt row 2. The music row sits at position 8.
-                        iAFMXMA = (int)dt.Rows[2]["AFMXMA"];
-                        x = dt.Rows[2]["AFEXCL"].ToString();
-                        y = dt.Rows[2]["AFREXC"].ToString();
+                        // Row 8 of dt is music.
+                        iAFMXMA = (int)dt.Rows[8]["AFMXMA"];
+                        x = dt.Rows[8]["AFEXCL"].ToString();
+                        y = dt.Rows[8]["AFREXC"].ToString();
                         upd_TTLs_Alpha(cOH.sAGDsAV_09, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
                         upd_TTLs_Alpha(cOH.sAGSxAV_09, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
                         if (cOH.sAGDsAV_09.Length > 0 && x != "Y")
@@ -1001,10 +1001,10 @@ namespace BelvaVia
                             cOH.sAGSxAV_10 = cls_Static.sDisplayedAlphaValue(sAGS1AV);
                         }
 
-                        // This reads dt row 2. The theatre row sits at position 9.
-                        iAFMXMA = (int)dt.Rows[2]["AFMXMA"];
-                        x = dt.Rows[2]["AFEXCL"].ToString();
-                        y = dt.Rows[2]["AFREXC"].ToString();
+                        // Row 9 of dt is theatre.
+                        iAFMXMA = (int)dt.Rows[9]["AFMXMA"];
+                        x = dt.Rows[9]["AFEXCL"].ToString();
+                        y = dt.Rows[9]["AFREXC"].ToString();
                         upd_TTLs_Alpha(cOH.sAGDsAV_10, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
                         upd_TTLs_Alpha(cOH.sAGSxAV_10, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
                         if (cOH.sAGDsAV_10.Length > 0 && x != "Y")
