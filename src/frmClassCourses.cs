@@ -218,7 +218,7 @@ namespace BelvaVia
             DGV01.Columns[0].Width = DGV01.Width * 25 / 100;
             DGV01.Columns[1].Width = DGV01.Width * 10 / 100;
             DGV01.lDGVType = 3;
-            bTL01 = false;
+            bTL01 = true;
         }
 
         private void tbc02_Layout()
@@ -233,7 +233,7 @@ namespace BelvaVia
             DGV02.AddCol_NullCls();
             DGV02.Columns[0].Width = DGV02.Width * 10 / 100;
             DGV02.Columns[2].Width = DGV02.Width * 20 / 100;
-            bTL02 = false;
+            bTL02 = true;
         }
         //########################################################################################################
         private void tbc01_Clear()
