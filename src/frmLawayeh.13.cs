@@ -266,6 +266,7 @@ namespace BelvaVia
                     rg.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
                     rg.Value = "X";
                 }
+                if (psAANUMB == "SE")
                 {
                     rg.Font.Bold = true;
                     rg.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
