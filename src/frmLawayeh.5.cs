@@ -453,7 +453,7 @@ namespace BelvaVia
                         {
                             // Close the full front page, then start a back page with the next page
                             // number.
-                            Extract_F_SB_SB(pwsh, psAANAMA, "FB", iMX, iFR, ref iRW);
+                            Extract_F_SB_SB(pwsh, psAANAMA, "FP", iMX, iFR, ref iRW);
                             iPN += 1;
                             Extract_H_SB_SB(pwsh, psAANAMA, ref iRW, "BP", iPN, iPG);
                             iRN = 0;
