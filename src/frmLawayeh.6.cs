@@ -309,7 +309,7 @@ namespace BelvaVia
                     }
                     else if (iBegRow == 25)
                     {
-                        Extract_F_SV_LH(pwsh, psAANAMA, "FB", iTotRows, itmpRow1, ref j);
+                        Extract_F_SV_LH(pwsh, psAANAMA, "FP", iTotRows, itmpRow1, ref j);
                         iPage = iPage + 1;
                         Extract_H_SV_LH(pwsh, psAANUMB, psAANAMA, ref j, "BP", iPage, iMaxPages);
                         iBegRow = 0;
