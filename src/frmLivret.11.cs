@@ -1298,9 +1298,9 @@ namespace BelvaVia
                     vdTTLSem12 = cls_Static.dDecFinalValue(Command, vsADNUMB, vdTTLAV12Ii);
                     cLivretO_H.sTTLSem12 = cls_Static.sMarkDispValue(vdTTLSem12);
 
-                    // In semester 2 the overall average divides the adjusted annual total by vi01,
-                    // which is the semester count.
-                    if (vi01 > 0) cLivretO_H.sTTLAV20 = cls_Static.sMarkDispValue((vdTTLSem12 * j) / vi01);
+                    // In semester 2 the overall average divides the adjusted annual total by vi03,
+                    // which is the annual count.
+                    if (vi03 > 0) cLivretO_H.sTTLAV20 = cls_Static.sMarkDispValue((vdTTLSem12 * j) / vi03);
                     if (vi04 > 0)
                     {
                         // The semester 2 result uses the annual totals with vi04 and the vsAAREXC
