@@ -512,34 +512,34 @@ namespace BelvaVia
                 if (bPrintType_Pass(psAGXXXX, "AGS1AV"))
                 {
                     oRng = (Range)oSheet.Cells[iCount, 4]; oRng.NumberFormat = "#0.00";
-                    if (bSS1E1) oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/R[-1]C[-1]");
-                    else oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/" + iMarks_Exams);
+                    if (bSS1E1) oRng.set_Item(1, 1, "=(RC2*R[-1]C)/R[-1]C2");
+                    else oRng.set_Item(1, 1, "=(RC2*R[-1]C)/" + iMarks_Exams);
 
                     oRng = (Range)oSheet.Cells[iCount, 5]; oRng.NumberFormat = "#0.00";
-                    if (bSS1AV) oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/R[-1]C[-1]");
-                    else oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/" + iMarks_SS1AV);
+                    if (bSS1AV) oRng.set_Item(1, 1, "=(RC2*R[-1]C)/R[-1]C2");
+                    else oRng.set_Item(1, 1, "=(RC2*R[-1]C)/" + iMarks_SS1AV);
                 }
 
                 if (bPrintType_Pass(psAGXXXX, "AGD34A"))
                 {
 					oRng = (Range)oSheet.Cells[iCount, 6]; oRng.NumberFormat = "#0.00";
-					if (bSD34A) oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/R[-1]C[-1]");
-					else oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/" + iMarks_SD34A);
+					if (bSD34A) oRng.set_Item(1, 1, "=(RC2*R[-1]C)/R[-1]C2");
+					else oRng.set_Item(1, 1, "=(RC2*R[-1]C)/" + iMarks_SD34A);
                 }
 
                 if (bPrintType_Pass(psAGXXXX, "AGS12A"))
                 {
                     oRng = (Range)oSheet.Cells[iCount, 7]; oRng.NumberFormat = "#0.00";
-                    if (bSS2E2) oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/R[-1]C[-1]");
-                    else oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/" + iMarks_SS2E2);
+                    if (bSS2E2) oRng.set_Item(1, 1, "=(RC2*R[-1]C)/R[-1]C2");
+                    else oRng.set_Item(1, 1, "=(RC2*R[-1]C)/" + iMarks_SS2E2);
 
                     oRng = (Range)oSheet.Cells[iCount, 8]; oRng.NumberFormat = "#0.00";
-                    if (bSS2AV) oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/R[-1]C[-1]");
-                    else oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/" + iMarks_SS2AV);
+                    if (bSS2AV) oRng.set_Item(1, 1, "=(RC2*R[-1]C)/R[-1]C2");
+                    else oRng.set_Item(1, 1, "=(RC2*R[-1]C)/" + iMarks_SS2AV);
 
                     oRng = (Range)oSheet.Cells[iCount, 9]; oRng.NumberFormat = "#0.00";
-                    if (bSS12A) oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/R[-1]C[-1]");
-                    else oRng.set_Item(1, 1, "=(RC[-1]*R[-1]C)/" + iMarks_SS12A);
+                    if (bSS12A) oRng.set_Item(1, 1, "=(RC2*R[-1]C)/R[-1]C2");
+                    else oRng.set_Item(1, 1, "=(RC2*R[-1]C)/" + iMarks_SS12A);
                 }
 
 				iCount++;
@@ -621,7 +621,7 @@ namespace BelvaVia
 				// column offset picks the result of the chosen print type: column 3, 5, 6 or 9.
 				if (psAGXXXX == "AGD12A") oRng.set_Item(1, 1, "=R[-3]C[-3]");
 				else if (psAGXXXX == "AGS1AV") oRng.set_Item(1, 1, "=R[-3]C[-1]");
-				else if (bPrintType_Pass(psAGXXXX, "AGD34A")) oRng.set_Item(1, 1, "=R[-3]C");
+				else if (psAGXXXX == "AGD34A") oRng.set_Item(1, 1, "=R[-3]C");
 				else if (psAGXXXX == "AGS12A") oRng.set_Item(1, 1, "=R[-3]C[3]");
 				// Two extra blank rows leave room for handwritten signatures and notes inside the
 				// bordered block.
