@@ -112,8 +112,8 @@ namespace BelvaVia
             objSheet.PageSetup.Zoom = 38;
 
             // Excel rejects sheet names longer than 31 characters or containing characters such as
-            // / \ ? * [ ], so a long class and section name makes this assignment throw.
-            objSheet.Name = psAANAMA + psABNAME;
+            // / \ ? * [ ], so such characters are replaced and the name is cut to 31 characters.
+            objSheet.Name = sSheetName(psAANAMA + psABNAME);
 
             int Rmax;
             Rmax = 1;
@@ -792,9 +792,8 @@ namespace BelvaVia
                 objRange = (Microsoft.Office.Interop.Excel.Range)objSheet.Cells[Rmax, 15];
                 objRange.set_Item(1, 1, Dg04);
                 objRange = (Microsoft.Office.Interop.Excel.Range)objSheet.Cells[Rmax, 16];
-                // Column 16 of this row shows the second-term average Dg04. The final average Dg02
-                // is not printed on the card.
-                objRange.set_Item(1, 1, Dg04);
+                // Column 16 of this row shows the final average Dg02.
+                objRange.set_Item(1, 1, Dg02);
 
                 Rmax++;
                 objRange = (Microsoft.Office.Interop.Excel.Range)objSheet.Cells[Rmax, 16];
@@ -857,6 +856,12 @@ namespace BelvaVia
             objRange = (Microsoft.Office.Interop.Excel.Range)objSheet.Cells[1, 1];
             objRange.Select();
             objExcel.ActiveWindow.View = XlWindowView.xlPageBreakPreview;
+        }
+
+        private static string sSheetName(string s)
+        {
+            foreach (char c in new char[] { '/', '\\', '?', '*', '[', ']', ':' }) s = s.Replace(c, '_');
+            return s.Length > 31 ? s.Substring(0, 31) : s;
         }
     }
 }
