@@ -346,9 +346,9 @@ namespace BelvaVia
                         // for code 4, 3 for codes 5/21, 4 for code 10, 5 for code 13, 6 for code
                         // 18, 7 for code 19 and 8 for code 14.
                         if (c001.sAGDsAV_02.Length > 0 && asMarkExcl[1] != "Y") { lfTotalAV += cls_Static.decValue(lsAGD12A); ++(liExams); }
-                        // For this line the count rises by aiMarkMax[01] instead of by one, so
-                        // this line can weigh more than one in the semester-1 average divisor.
-                        if (c001.sAGSxAV_02.Length > 0 && asMarkExcl[1] != "Y") { lfTotalDsAV += cls_Static.decValue(lsAGS1AV); liMarks += aiMarkMax[01]; }
+                        // For this line the count rises by one, the same as for every other
+                        // subject in the semester-1 average divisor.
+                        if (c001.sAGSxAV_02.Length > 0 && asMarkExcl[1] != "Y") { lfTotalDsAV += cls_Static.decValue(lsAGS1AV); ++(liMarks); }
                         if (psSem == "2")
                         {
                             lsAGD3P1 = dtrPRNT.GetValue(dtrPRNT.GetOrdinal("AGD3P1")).ToString().Trim();
