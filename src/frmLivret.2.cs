@@ -208,10 +208,11 @@ namespace BelvaVia
             }
             // The header's maximum mark is the sum of its members' maxima, from FiIndx_S to
             // FiIndx_E inclusive. For example, maxima 20 + 20 + 10 give 50. A group skipped above
-            // has empty indexes, and those read as 0.
+            // has no header index and is passed over.
             for (i = 0; i < (int)DataT02.Rows.Count; i++)
             {
                 sAPNUMB = DataT02.Rows[i]["APNUMB"].ToString();
+                if (DataT02.Rows[i]["FiIndx"].ToString().Length == 0) continue;
                 l = cls_Static.iValue(DataT02.Rows[i]["FiIndx_S"].ToString());
                 m = cls_Static.iValue(DataT02.Rows[i]["FiIndx_E"].ToString());
                 k = cls_Static.iValue(DataT02.Rows[i]["FiIndx"].ToString());
@@ -296,7 +297,14 @@ namespace BelvaVia
             for (i = DataT00_NC.Rows.Count - 1; i >= 0; i--)
             {
                 if (DataT00_NC.Rows[i]["FAFMERG"].ToString().Trim() == "S")
+                {
                     DataT00_NC.Rows.RemoveAt(i);
+                    // Group indexes past the removed row move up by one.
+                    foreach (DataRow DataRG in DataT02.Rows)
+                        foreach (string sCol in new string[] { "FiIndx_S", "FiIndx_E", "FiIndx" })
+                            if (DataRG[sCol].ToString().Length > 0 && cls_Static.iValue(DataRG[sCol].ToString()) > i)
+                                DataRG[sCol] = (cls_Static.iValue(DataRG[sCol].ToString()) - 1).ToString();
+                }
             }
 
             #endregion
@@ -691,6 +699,7 @@ namespace BelvaVia
                 for (i = 0; i < DataT02.Rows.Count; i++)
                 {
                     Application.DoEvents();
+                    if (DataT02.Rows[i]["FiIndx"].ToString().Length == 0) continue;
                     l = cls_Static.iValue(DataT02.Rows[i]["FiIndx_S"].ToString());
                     m = cls_Static.iValue(DataT02.Rows[i]["FiIndx_E"].ToString());
                     k = cls_Static.iValue(DataT02.Rows[i]["FiIndx"].ToString());
