@@ -59,7 +59,6 @@ namespace BelvaVia
 			ADD_DR( DT06, sAll, sA1, sA2 );
 			sAll = cls_Static.sGet_AFMXMA( psAANUMB, cls_Static.sTHEATRE, ref sA1, ref sA2 );
 			ADD_DR( DT06, sAll, sA1, sA2 );
-			ADD_DR( DT06, sAll, sA1, sA2 );
 			sAll = cls_Static.sGet_AFMXMA( psAANUMB, cls_Static.sSPORT, ref sA1, ref sA2 );
 			ADD_DR( DT06, sAll, sA1, sA2 );
 			// The last parameter takes the weight text of the final subject looked up, not of the
