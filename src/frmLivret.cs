@@ -345,12 +345,11 @@ namespace BelvaVia
             string lsABNAMA = "";
             for (int i = 0; i <= arbGrps.GetUpperBound(0); i++)
             {
-                // The scan stops at the first hidden button. A checked class is found only if the
-                // visible buttons run without a gap from index 0. With classes 00 and 02 only, a
-                // check on 02 is never reached and nothing prints.
+                // The scan skips hidden buttons, so a checked class is found even when the
+                // visible buttons do not run without a gap from index 0.
                 if (!arbGrps[i].Visible)
                 {
-                    break;
+                    continue;
                 }
                 if (arbGrps[i].Checked)
                 {
@@ -412,7 +411,7 @@ namespace BelvaVia
             {
                 if (!arbGrps[i].Visible)
                 {
-                    break;
+                    continue;
                 }
                 if (arbGrps[i].Checked)
                 {
@@ -516,7 +515,7 @@ namespace BelvaVia
             {
                 if (!arbGrps[i].Visible)
                 {
-                    break;
+                    continue;
                 }
                 if (arbGrps[i].Checked)
                 {
