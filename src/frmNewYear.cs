@@ -89,15 +89,17 @@ namespace BelvaVia
             int iYear = cls_Static.iValue(cls_Static.sBAYEA2);
             SqlConnection Con = new SqlConnection(cls_Static.sConStr); Con.Open();
             SqlCommand Com = Con.CreateCommand();
+            SqlTransaction Tr = Con.BeginTransaction(); Com.Transaction = Tr;
+            try
+            {
             Com.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
             Com.Parameters.AddWithValue("@BBUSER", cls_Static.sBBUSER ?? "");
             Com.Parameters.AddWithValue("@BAFEES", cls_Static.sBAFEES ?? "");
             Com.Parameters.AddWithValue("@BAFEEE", cls_Static.sBAFEEE ?? "");
             //--------------------- done =Y ---------------------------
             string sSql = "UPDATE CSBAPT SET BADONE='Y' WHERE BANUMB=@BANUMB";
-            // The current year is marked done before the new number is read. Nothing is wrapped in
-            // a transaction, so a failure in any later statement leaves the old year closed with
-            // the copy only partly made.
+            // The current year is marked done before the new number is read. All statements run in
+            // one transaction, so a failure in any later statement rolls every change back.
             Com.CommandText = sSql;Com.ExecuteNonQuery();
 
             sSql = "SELECT TOP 1 BANUMB FROM CSBAPT ORDER BY BANUMB DESC";
@@ -266,6 +268,14 @@ namespace BelvaVia
             //---------------------------------------------------------
 
 
+            Tr.Commit();
+            }
+            catch
+            {
+                Tr.Rollback();
+                Com.Dispose(); Con.Dispose();
+                throw;
+            }
             Com.Dispose(); Con.Dispose();
         }
         //---------------------------------------------------
