@@ -26,7 +26,7 @@ namespace BelvaVia
             // Excel is shown at once, so the user watches the rows being filled.
             appExc.Visible = true;
             // إضافة المصنف
-            _Workbook book = appExc.Workbooks.Add("workbook");//غير العنوان بالاسم الذي تريده
+            _Workbook book = appExc.Workbooks.Add(System.Reflection.Missing.Value);//غير العنوان بالاسم الذي تريده
             // تحديد العمل في أول ورقة
             Worksheet sheet = (Worksheet)book.Sheets[1];
             // اتجاه الورقة
@@ -255,7 +255,7 @@ namespace BelvaVia
             _Application appExc = new ApplicationClass();
             appExc.Visible = true;
             // إضافة المصنف
-            _Workbook book = appExc.Workbooks.Add("workbook");//غير العنوان بالاسم الذي تريده
+            _Workbook book = appExc.Workbooks.Add(System.Reflection.Missing.Value);//غير العنوان بالاسم الذي تريده
 
             Worksheet sheet;
 
@@ -309,7 +309,7 @@ namespace BelvaVia
                                                     System.Reflection.Missing.Value, System.Reflection.Missing.Value);
                     // The name is the grade plus the section. Excel only accepts sheet names that
                     // are unique in the workbook and at most 31 characters long.
-                    sheet.Name = sAANAME + " " + sABNAME;
+                    sheet.Name = sUnique_Sheet_Name(book, iSheetNb, sAANAME + " " + sABNAME);
 
 
                     // اتجاه الورقة
@@ -474,6 +474,23 @@ namespace BelvaVia
             rng = (Range)sheet.Cells[1, 1];
             rng.Select();
 
+        }
+        private static string sUnique_Sheet_Name(_Workbook book, int iSheetNb, string sName)
+        {
+            if (sName.Length > 31)
+                sName = sName.Substring(0, 31);
+            string sTry = sName;
+            for (int n = 2; ; n++)
+            {
+                bool bUsed = false;
+                for (int k = 1; k <= book.Sheets.Count; k++)
+                    if (k != iSheetNb && string.Equals(((Worksheet)book.Sheets[k]).Name, sTry, System.StringComparison.OrdinalIgnoreCase))
+                        bUsed = true;
+                if (!bUsed)
+                    return sTry;
+                string sSuffix = " " + n.ToString();
+                sTry = (sName.Length + sSuffix.Length > 31 ? sName.Substring(0, 31 - sSuffix.Length) : sName) + sSuffix;
+            }
         }
 	}
 }
