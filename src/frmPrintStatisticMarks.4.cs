@@ -71,7 +71,7 @@ namespace BelvaVia
 
             Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
             xlApp.Visible = true;
-            Workbook wb = xlApp.Workbooks.Add("workbook");
+            Workbook wb = xlApp.Workbooks.Add(Missing.Value);
             Worksheet wsh = null;
             Range re;
             string sADNUMB, sStudName, sOver20, sPass, sADNPAS, sAAABNB, sAAAANB, sTemp;
@@ -392,8 +392,11 @@ namespace BelvaVia
             SC.Dispose();
 
             // العودة إلى الخلية الأولى في الصفحة الأولى.
-            re = (Microsoft.Office.Interop.Excel.Range)wsh.Cells[1, 1];
-            re.Select();
+            if (wsh != null)
+            {
+                re = (Microsoft.Office.Interop.Excel.Range)wsh.Cells[1, 1];
+                re.Select();
+            }
             wsh = (Worksheet)wb.Sheets[1];
             wsh.Select(Type.Missing);
             re = (Microsoft.Office.Interop.Excel.Range)wsh.Cells[1, 1];
