@@ -155,10 +155,8 @@ namespace BelvaVia
                 psAA = pdtA.Rows[i]["ACAANB"].ToString().Trim();
                 psAB = pdtA.Rows[i]["ACABNB"].ToString().Trim();
                 psSrt = pdtA.Rows[i]["AANAMA"].ToString().Trim();
-                // KG1, KG2 and KG3 rows are skipped. This is a substring test against the joined
-                // text, so any ACAANB that appears inside "KG1,KG2,KG3", including an empty one,
-                // is skipped too.
-                if ((("KG1,KG2,KG3").IndexOf(psAA) >= 0))
+                // KG1, KG2 and KG3 rows are skipped. Only an exact match on ACAANB is skipped.
+                if (psAA == "KG1" || psAA == "KG2" || psAA == "KG3")
                 {
                     continue;
                 }
@@ -274,8 +272,8 @@ namespace BelvaVia
             string psRes = "";
             // Scales the mean raw mark onto a 0–20 scale using the subject's maximum, e.g. marks
             // 30 and 40 out of 50 give mean 35, so 35 * 20 / 50 = 14. This runs only when at least
-            // one student has a non-empty mark.
-            if (piCount > 0) psRes = cls_Static.sMarkDispValue(pdSum / piCount * 20 / piMarkMAx);
+            // one student has a non-empty mark and the subject has a positive maximum.
+            if (piCount > 0 && piMarkMAx > 0) psRes = cls_Static.sMarkDispValue(pdSum / piCount * 20 / piMarkMAx);
             return psRes;
         }
         private void btn_NamesResults_01_LH_Click(object sender, EventArgs e)
