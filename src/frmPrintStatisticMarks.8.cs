@@ -339,7 +339,7 @@ namespace BelvaVia
 
                     iFCount_TTL++;
                     if (iFMXMA == 0) decMark = 0;
-                    else decMark = cls_Static.decValue(sMark) * cls_Static.iValue(sAPMOV) / iFMXMA;
+                    else decMark = cls_Static.decValue(sMark) * iAPMOV / iFMXMA;
                     // A student counts as passing when the rescaled mark reaches AAPMBB. The
                     // comparison is inclusive, so a mark exactly at the bar passes.
                     if (decMark >= cls_Static.iValue(sAAPMBB)) iFCount_Pass++;
