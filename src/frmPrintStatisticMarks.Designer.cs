@@ -25,7 +25,7 @@ namespace BelvaVia
             sAAPMBB = cls_Static.sGet_AAPMBB(psAANUMB);
             ExcelApplication = new Microsoft.Office.Interop.Excel.ApplicationClass();
             ExcelApplication.Visible = true;
-            ExcelWorkBook = ExcelApplication.Workbooks.Add("workbook");
+            ExcelWorkBook = ExcelApplication.Workbooks.Add(Type.Missing);
             ExcelWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)ExcelWorkBook.Sheets[1];
             ExcelWorkSheet.DisplayRightToLeft = true;
             ExcelRange = ExcelWorkSheet.get_Range(ExcelWorkSheet.Cells[1,1],ExcelWorkSheet.Cells[1,2]);
