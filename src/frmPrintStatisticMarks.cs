@@ -483,6 +483,8 @@ namespace BelvaVia
                 arbGrps[i0].Checked = false;
                 arbGrps[i0].Visible = false;
             }
+            sABNUMB00 = "";
+            sABNAME00 = "";
             rdGrp10.Visible = true;
 
             // An empty class code leaves every section button hidden and loads nothing.
