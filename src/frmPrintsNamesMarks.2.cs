@@ -649,7 +649,7 @@ namespace BelvaVia
                     if (iFAFMXMA == 0)
                         sAWAENG = 0;
                     else
-                        sAWAENG = cls_Static.decValue(sAWAENE) * cls_Static.iValue(sS) / iFAFMXMA;
+                        sAWAENG = cls_Static.decValue(sAWAENE) * iMarks_Counted / iFAFMXMA;
                     if (sAWAENG >= cls_Static.iValue(sE))
                         oDT_AFPT.Rows[i]["FStudPass"] = (cls_Static.iValue(oDT_AFPT.Rows[i]["FStudPass"].ToString()) + 1).ToString("###");
                     if (sAWAENG >= 15)
