@@ -699,7 +699,7 @@ namespace BelvaVia
                     decFinMark = decimal.Zero;
                     // Converts the mark to the s03 scale. For example, 12 out of a maximum of 40
                     // with s03 = 20 gives 6. A course with maximum 0 stays at 0.
-                    if (iC != 0) decFinMark = cls_Static.decValue(sMark) * cls_Static.iValue(s03) / iC;
+                    if (iC != 0) decFinMark = cls_Static.decValue(sMark) * iX / iC;
 
                     if (decFinMark >= cls_Static.iValue(s01)) dtCrsList.Rows[j]["FStudPass"] = (cls_Static.iValue(dtCrsList.Rows[j]["FStudPass"].ToString()) + 1).ToString("###");
 
