@@ -177,6 +177,7 @@ namespace BelvaVia
                         // rather than by index keeps this correct.
                         dt_CRS_RES.Rows.InsertAt(drRow,iIndx_F);
                         dt_CRS_RES.Rows.Remove(drDest);
+                        if(iIndx<iIndx_F){Shift_Indx(dt_AP_AQ,iIndx,iIndx_F);iIndx_F--;iIndx_S=cls_Static.iValue(dt_AP_AQ.Rows[i]["FiIndx_S"].ToString());}
                         dt_AP_AQ.Rows[i]["FiIndx_E"]=iIndx_F.ToString();
                     }else
                     {
@@ -221,7 +222,8 @@ namespace BelvaVia
                 Application.DoEvents();
                 sFAPNUMB=dt_AP_AQ.Rows[x]["APNUMB"].ToString();
                 // This loop and the per-student subtotal loop read FiIndx* through iValue. A group
-                // without a SUB row therefore reads as positions 0..0 and writes into column 0.
+                // without a SUB row has an empty FiIndx and is skipped.
+                if(dt_AP_AQ.Rows[x]["FiIndx"].ToString().Length==0){continue;}
                 iIndx_S=cls_Static.iValue(dt_AP_AQ.Rows[x]["FiIndx_S"].ToString());
                 iIndx_E=cls_Static.iValue(dt_AP_AQ.Rows[x]["FiIndx_E"].ToString());
                 iIndx_F=cls_Static.iValue(dt_AP_AQ.Rows[x]["FiIndx"].ToString());
@@ -287,7 +289,7 @@ namespace BelvaVia
             for(int i=dt_CRS_RES.Rows.Count-1;i>=0;i--)
             {
                 Application.DoEvents();
-                if(dt_CRS_RES.Rows[i]["FAFMERG"].ToString().Trim()=="S"){dt_CRS_RES.Rows.RemoveAt(i);}
+                if(dt_CRS_RES.Rows[i]["FAFMERG"].ToString().Trim()=="S"){dt_CRS_RES.Rows.RemoveAt(i);Shift_Indx(dt_AP_AQ,i,int.MaxValue);}
             }
 
             int iTOTAL_MARK_MAX=0;
@@ -523,13 +525,13 @@ namespace BelvaVia
                     }else{sMark_EX="";sMark_DXX="";sMark="";}
                     drsDataReader.Close();
                     // A merged column shows the mean of the absorbing subject and every absorbed
-                    // subject that has a mark. iTemp starts at 1 to count the absorbing subject.
+                    // subject that has a mark. iTemp starts at 1 when the absorbing subject has a mark.
                     // For example, marks 12, 14 and 16 give 42/3 = 14. An absorbed subject with no
                     // mark is left out of both the sum and the divisor.
                     if(sAWAENE.Length>0)
                     {
                         arrStrTemp=sAWAENE.Split(new Char[]{','});
-                        iTemp=1;
+                        iTemp=(sMark.Length==0)?0:1;
                         sMark_TOT=sMark;
                         sMark_DXX_TOT=sMark_DXX;
                         sMark_EX_TOT=sMark_EX;
@@ -553,9 +555,12 @@ namespace BelvaVia
                             sMark_DXX_TOT=cls_Static.sDecStoredValue(cls_Static.decValue(sMark_DXX_TOT)+cls_Static.decValue(sMark_DXX));
                             sMark_EX_TOT=cls_Static.sDecStoredValue(cls_Static.decValue(sMark_EX_TOT)+cls_Static.decValue(sMark_EX));
                         }//for(int y=0;y<=arrStrTemp.GetUpperBound(0);y++)
-                        sMark=cls_Static.sDecStoredValue(cls_Static.decValue(sMark_TOT) / iTemp);
-                        sMark_DXX=cls_Static.sDecStoredValue(cls_Static.decValue(sMark_DXX_TOT) / iTemp);
-                        sMark_EX=cls_Static.sDecStoredValue(cls_Static.decValue(sMark_EX_TOT) / iTemp);
+                        if(iTemp>0)
+                        {
+                            sMark=cls_Static.sDecStoredValue(cls_Static.decValue(sMark_TOT) / iTemp);
+                            sMark_DXX=cls_Static.sDecStoredValue(cls_Static.decValue(sMark_DXX_TOT) / iTemp);
+                            sMark_EX=cls_Static.sDecStoredValue(cls_Static.decValue(sMark_EX_TOT) / iTemp);
+                        }else{sMark_EX="";sMark_DXX="";sMark="";}
                     }
                     // No overall-view mark means nothing is recorded for this column, including
                     // its psAGDXX and psAGSXEX marks.
@@ -643,6 +648,7 @@ namespace BelvaVia
                     iIndx_S=cls_Static.iValue(dt_AP_AQ.Rows[x]["FiIndx_S"].ToString());
                     iIndx_E=cls_Static.iValue(dt_AP_AQ.Rows[x]["FiIndx_E"].ToString());
                     iIndx_F=cls_Static.iValue(dt_AP_AQ.Rows[x]["FiIndx"].ToString());
+                    if(dt_AP_AQ.Rows[x]["FiIndx"].ToString().Length==0){continue;}
                     decTemp=0.0M;
                     for(int y=iIndx_S;y<=iIndx_E;y++){decTemp+=cls_Static.decValue(drowRow["C"+y.ToString("00")].ToString());}
                     if(decTemp!=0.0M){drowRow["C"+iIndx_F.ToString("00")]=decTemp.ToString("###,##0.##");}
@@ -697,6 +703,13 @@ namespace BelvaVia
                     }else if(cls_Static.decValue(sFAENUMB)>=8.5M && cls_Static.decValue(sFAENUMB)<9.5M){
                         iStudB85_95++;
                     }
+                    drRow=dt_CRS_RES.Rows[iPrint_APNUMB_Order+1];
+                    drRow["FStudPass"]=cls_Static.iValue(drRow["FStudPass"].ToString())+iStudPass;
+                    drRow["FStudUb15"]=cls_Static.iValue(drRow["FStudUb15"].ToString())+iStudUb15;
+                    drRow["FStudUn05"]=cls_Static.iValue(drRow["FStudUn05"].ToString())+iStudUn05;
+                    drRow["FStudB95_10"]=cls_Static.iValue(drRow["FStudB95_10"].ToString())+iStudB95_10;
+                    drRow["FStudB85_95"]=cls_Static.iValue(drRow["FStudB85_95"].ToString())+iStudB85_95;
+                    drRow["FMarkCount"]=cls_Static.iValue(drRow["FMarkCount"].ToString())+1;
                 }//if(iMAX_AV>0)
                 dt_NamesMarks.Rows.Add(drowRow);
                 dt_NamesMarks_Avr_DXX.Rows.Add(drowRow_DXX);
@@ -1033,5 +1046,21 @@ namespace BelvaVia
             frmReport frmRep=new frmReport("DataSet1","",Application.StartupPath+"\\Reports\\"+"rptNamesMarks_Avr.rdlc",cls_NamesMarks_1,null,rptParams,true);
             frmRep.Text="طبع التلاميذ مع العلامات";pBarEx.Visible=false;frmRep.Show();
         }//private void Print_AvrDet()
+
+        // Moves stored group positions that lie strictly between iFrom and iTo down by one.
+        private static void Shift_Indx(DataTable dt_AP_AQ,int iFrom,int iTo)
+        {
+            string[] arrCols=new string[]{"FiIndx","FiIndx_S","FiIndx_E"};
+            for(int r=0;r<dt_AP_AQ.Rows.Count;r++)
+            {
+                foreach(string sCol in arrCols)
+                {
+                    string sVal=dt_AP_AQ.Rows[r][sCol].ToString();
+                    if(sVal.Length==0){continue;}
+                    int iVal=cls_Static.iValue(sVal);
+                    if(iVal>iFrom && iVal<iTo){dt_AP_AQ.Rows[r][sCol]=(iVal-1).ToString();}
+                }
+            }
+        }
     }//public partial class frmPrintsNamesMarks: Form
 }
