@@ -181,6 +181,9 @@ namespace BelvaVia
                         drCopy.ItemArray = drOld.ItemArray;
                         ExamTb.Rows.InsertAt(drCopy, iLast);
                         ExamTb.Rows.Remove(drOld);
+
+                        // A member found before the run pulls the run down by one when it is removed.
+                        if (iFound < iLast) { is1--; iLast--; dr["FiIndx_S"] = is1.ToString(); }
                     }
 
                     // The run end is written after every move. FiIndx_E always ends up as the last
@@ -294,7 +297,17 @@ namespace BelvaVia
             {
                 Application.DoEvents();
 
-                if (ExamTb.Rows[i]["FAFMERG"].ToString().Trim() == "S") ExamTb.Rows.RemoveAt(i);
+                if (ExamTb.Rows[i]["FAFMERG"].ToString().Trim() != "S") { continue; }
+
+                ExamTb.Rows.RemoveAt(i);
+
+                // Saved group indexes after the removed row move down by one.
+                foreach (DataRow drM in MergeTb.Rows)
+                {
+                    Shift_Index(drM, "FiIndx_S", i + 1);
+                    Shift_Index(drM, "FiIndx_E", i);
+                    Shift_Index(drM, "FiIndx", i + 1);
+                }
             }
 
             // Rows with an empty FAENUMB (group columns) are skipped so that members are not
@@ -1133,6 +1146,12 @@ namespace BelvaVia
             frm.Show();
 
             #endregion
+        }
+
+        private static void Shift_Index(DataRow dr, string sField, int iFrom)
+        {
+            string sVal = dr[sField].ToString();
+            if (sVal.Length > 0 && cls_Static.iValue(sVal) >= iFrom) dr[sField] = (cls_Static.iValue(sVal) - 1).ToString();
         }
     }
 }
