@@ -223,13 +223,13 @@ namespace BelvaVia
             if (sAANUMB00.Length == 0) return;
 
             sABNUMB00 = sABNAME00 = "";
-            // Sections are shown in order from index 0, and the loop stops at the first hidden
-            // one, so a checked button after a gap is never found.
+            // Sections are shown in order from index 0, and the loop skips hidden ones, so a
+            // checked button after a gap is still found.
             for (int i = 0; i <= arbGrps.GetUpperBound(0); i++)
             {
                 if (!arbGrps[i].Visible)
                 {
-                    break;
+                    continue;
                 }
                 if (arbGrps[i].Checked)
                 {
@@ -265,7 +265,7 @@ namespace BelvaVia
             {
                 if (!arbGrps[i].Visible)
                 {
-                    break;
+                    continue;
                 }
                 if (arbGrps[i].Checked)
                 {
