@@ -13,9 +13,9 @@ namespace BelvaVia
             // for the user.
             Excel.Application a_Obj = new Excel.Application();
             a_Obj.Visible = true;
-            // The sheet is reached by index 1. The workbook is added from the argument passed
-            // here, and everything below writes to its first sheet.
-            Excel.Workbook xlWorkBook = a_Obj.Workbooks.Add("workbook");
+            // The sheet is reached by index 1. The workbook is added as a new blank workbook,
+            // and everything below writes to its first sheet.
+            Excel.Workbook xlWorkBook = a_Obj.Workbooks.Add(Type.Missing);
             Excel.Worksheet xlWorkSheet = (Excel.Worksheet)xlWorkBook.Sheets[1];
             // The sheet runs right to left, so column 1 sits at the far right. Column 1 holds the
             // section numerals and column 2 the row labels.
