@@ -49,7 +49,7 @@ namespace BelvaVia
             Excel.Application ExcelApp = new Excel.ApplicationClass();
             // Excel is made visible before filling in, so the user sees the sheet being built.
             ExcelApp.Visible = true;
-            Excel.Workbook Workbook = ExcelApp.Workbooks.Add("workbook");
+            Excel.Workbook Workbook = ExcelApp.Workbooks.Add(Type.Missing);
             Excel.Worksheet Worksheet = (Excel.Worksheet)Workbook.Sheets[1];
 
             // The sheet runs right to left for Arabic text, so column 1 is shown at the far right.
