@@ -12,7 +12,7 @@ namespace BelvaVia
             Excel.Application wsh = new Excel.Application();
             // The workbook is shown while it is being filled, so the user watches the rows appear.
             wsh.Visible = true;
-            Excel.Workbook wkb = wsh.Workbooks.Add("workbook");
+            Excel.Workbook wkb = wsh.Workbooks.Add(System.Type.Missing);
             Excel.Worksheet wbs = (Excel.Worksheet)wkb.Sheets[1];
             // Right-to-left display puts column 1 at the right edge, as the Arabic register
             // expects.
@@ -107,8 +107,8 @@ namespace BelvaVia
                 // total
                 xlRag = (Excel.Range)wbs.Cells[iTot, 1];
                 xlRag.Select();
-                // Column 1 and column 3 both get the running position across the whole list, not
-                // the position within the page. They keep counting past 20 after a page break.
+                // Column 1 gets the running position across the whole list, not
+                // the position within the page. It keeps counting past 20 after a page break.
                 xlRag.Cells[1, 1] = (i + 1);
                 // name
                 sADFirstName = sDT.Rows[i]["ADNAME"].ToString().Trim();
@@ -120,7 +120,7 @@ namespace BelvaVia
                 xlRag.Cells[1, 1] = sADFirstName;
                 // number
                 xlRag = (Excel.Range)wbs.Cells[iTot, 3];
-                xlRag.Cells[1, 1] = (i + 1);
+                xlRag.Cells[1, 1] = sDT.Rows[i]["ADRECN"].ToString().Trim();
                 // quter
                 qANSDATA = sDT.Rows[i]["ADAANB"].ToString().Trim();
                 // Codes 01–09 of ADAANB map three at a time to the first, second and third cycle.
