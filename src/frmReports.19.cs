@@ -18,7 +18,7 @@ namespace BelvaVia
             // here saves or closes the workbook.
             Microsoft.Office.Interop.Excel.Application oXL = new Microsoft.Office.Interop.Excel.Application();
             oXL.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook oWB = oXL.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oWB = oXL.Workbooks.Add(System.Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet oSheet = (Microsoft.Office.Interop.Excel.Worksheet)oWB.Sheets[1];
 
             // Right-to-left is set before any writing, so column 1 appears at the right edge,
