@@ -354,14 +354,15 @@ namespace BelvaVia
             wSQLConnection.Open();
             wSQLCommand = wSQLConnection.CreateCommand();
             wST_DataTable = new System.Data.DataTable();
-            // Unlike the names-and-results report, this query does not filter out rows where
-            // ADQUIT is 'Y'. The roster therefore lists every student recorded in the class.
+            // Like the names-and-results report, this query leaves out rows where ADQUIT is
+            // 'Y'. The roster therefore lists only the students still in the class.
             zSQLCommand = "SELECT ADNUMB,ADBNUM,RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+" +
                           "RTRIM(ADLAST) AS F01,ADGEND,ADBPLA,ADBDAT,ADIDNB,ADMONM,ADCELU " +
                           "FROM CSADPT WHERE " +
                           "ADBANB=@BANUMB AND " +
                           "ADCACD=@CACODE AND " +
-                          "ADAANB=@AANUMB " +
+                          "ADAANB=@AANUMB AND " +
+                          "ADQUIT<>'Y' " +
                           "ORDER BY RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST)";
             wSQLCommand.CommandText = zSQLCommand;
             wSQLCommand.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
