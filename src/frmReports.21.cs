@@ -217,9 +217,9 @@ namespace BelvaVia {
 
             r1 = pwsh.Cells[piR, 6];
             r1.set_Item(1, 1, psRakam);
-            // Columns 14, 15 and 17 get the same "1,2" list built for column 5, because lcList1 is
+            // Columns 13, 15 and 17 get the same "1,2" list built for column 5, because lcList1 is
             // rebuilt only after them. Reorder these blocks and they pick up a different list.
-            r1 = pwsh.Cells[piR, 14];
+            r1 = pwsh.Cells[piR, 13];
             r1.Validation.Add(XlDVType.xlValidateList, XlDVAlertStyle.xlValidAlertStop,
                 XlFormatConditionOperator.xlBetween, lcList1, Type.Missing);
             r1.Validation.IgnoreBlank = true;
