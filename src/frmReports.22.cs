@@ -306,9 +306,9 @@ namespace BelvaVia
                 wsh.PageSetup.LeftMargin = Wb.Application.InchesToPoints(0.11);
                 wsh.PageSetup.RightMargin = Wb.Application.InchesToPoints(0.20);
                 wsh.PageSetup.HeaderMargin = Wb.Application.InchesToPoints(0.11);
-                // Rows 1 and 2 repeat as print titles. Each page also gets its own drawn header
+                // No rows repeat as print titles. Each page gets its own drawn header
                 // from Extract_ADWAKH_H.
-                wsh.PageSetup.PrintTitleRows = "$1:$2";
+                wsh.PageSetup.PrintTitleRows = "";
                 wsh.PageSetup.PaperSize = XlPaperSize.xlPaperA4;
                 Microsoft.Office.Interop.Excel.Range Range01 = (Range)wsh.Cells[1, 1]; Range01.ColumnWidth = 27;
                 Range01 = (Range)wsh.Cells[1, 2]; Range01.ColumnWidth = 35;
