@@ -21,7 +21,7 @@ namespace BelvaVia
 
             XLSApp.Visible = true;
 
-            Microsoft.Office.Interop.Excel.Workbook XLSwBook = XLSApp.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook XLSwBook = XLSApp.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet XLSwSheet = (Microsoft.Office.Interop.Excel.Worksheet)XLSwBook.Sheets[1];
 
             // The sheet runs right to left, so column 1 shows at the right edge.
