@@ -160,10 +160,11 @@ namespace BelvaVia
                 // Birth dates are stored as 8-character text. For example, "20120315" becomes a
                 // real date shown as 2012-03-15. Any other length leaves the cell empty, and the
                 // number format is applied before the value so that Excel shows it as a date.
-                if (strF00.Length == 8)
+                DateTime dtF00;
+                if (strF00.Length == 8 && DateTime.TryParseExact(strF00, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtF00))
                 {
                     xrg.NumberFormat = "yyyy-MM-dd";
-                    xrg[1, 1] = DateTime.ParseExact(strF00, "yyyyMMdd", null);
+                    xrg[1, 1] = dtF00;
                 }
                 xrg = ws.Cells[Ind, 8];
                 xrg.Select();
