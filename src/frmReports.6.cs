@@ -39,7 +39,7 @@ namespace BelvaVia
 			sQ = "SELECT ADNAME,ADFATH,ADLAST,ADGEND,ADBDAT,ADADDR,ADCADR,ADIDNB,ADNLEB,ADNATI,ADAANB,ADLRES,ADBINM,AANAMA,ADBHNM,ADSCHT";
 			sQ+= " FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB";
 			sQ += " WHERE ADBANB=@BANUMB AND ADCACD=@CACODE AND ADNEWB='Y' AND ADQUIT<>'Y'";
-			sQ+= " ORDER BY AAPRIO,ADABNB,ADNAME,ADFATH,ADLAST";
+			sQ+= " ORDER BY AAPRIO,ADAANB,ADABNB,ADNAME,ADFATH,ADLAST";
 
 			cmbin.CommandText = sQ;
 			cmbin.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
@@ -101,6 +101,13 @@ namespace BelvaVia
 
 					sAANAMA = dinn.GetValue(dinn.GetOrdinal("AANAMA")).ToString().Trim();
 					ws.DisplayRightToLeft = true;
+					ws.PageSetup.Orientation = Microsoft.Office.Interop.Excel.XlPageOrientation.xlLandscape;
+					ws.PageSetup.TopMargin = app.InchesToPoints(.15);
+					ws.PageSetup.BottomMargin = app.InchesToPoints(.15);
+					ws.PageSetup.LeftMargin = app.InchesToPoints(.11);
+					ws.PageSetup.RightMargin = app.InchesToPoints(.11);
+					ws.PageSetup.HeaderMargin = app.InchesToPoints(.11);
+					ws.PageSetup.PaperSize = Microsoft.Office.Interop.Excel.XlPaperSize.xlPaperA4;
 					ws.Name =  sAANAMA;
 					ws.Select(System.Reflection.Missing.Value);
 
