@@ -17,7 +17,7 @@ namespace BelvaVia
             // Excel is shown while it is filled, so the user watches the sheet being built and is
             // left with it open. It is not closed or saved here.
             AppExe.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook DWorkbook = AppExe.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook DWorkbook = AppExe.Workbooks.Add(System.Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet DWorksheetMain = (Microsoft.Office.Interop.Excel.Worksheet)DWorkbook.Sheets[1];
             DWorksheetMain.DisplayRightToLeft = true;
             DWorksheetMain.PageSetup.LeftMargin = DWorkbook.Application.CentimetersToPoints(0.5);
