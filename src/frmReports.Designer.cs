@@ -32,7 +32,7 @@ namespace BelvaVia
             _App.Visible = true; //显示它
 
             //打开/创建 工作文件
-            _Prj = _App.Workbooks.Add("workbook");
+            _Prj = _App.Workbooks.Add(System.Type.Missing);
 
 
             //打开/创建 当前工作表
