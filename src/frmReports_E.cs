@@ -795,7 +795,7 @@ namespace BelvaVia
                             // lines up with the header written by (I0 + 8) % 12. For example,
                             // September (I = 8) goes to column 3, December (I = 11) to column 6,
                             // and January (I = 0) to column 7.
-                            int iCL = (I + 7) % 12;
+                            int iCL = (I + 4) % 12 + 3;
                             Myrange = (Range)WSMain.Cells[iBGROW, iCL];
                             Myrange.set_Item(1, 1, iABSNTs[I]);
                             kNZROs = true;
