@@ -15,7 +15,7 @@ namespace BelvaVia
         {
             Microsoft.Office.Interop.Excel.Application rApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
             rApp.Visible = true;
-            Workbook rWrk = rApp.Workbooks.Add("workbook");
+            Workbook rWrk = rApp.Workbooks.Add(System.Type.Missing);
             Worksheet rWSh = (Worksheet)rWrk.Sheets[1];
             rWSh.DisplayRightToLeft = true;
             rWSh.PageSetup.LeftMargin = rWrk.Application.CentimetersToPoints(0.5);
