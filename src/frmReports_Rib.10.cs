@@ -186,7 +186,7 @@ namespace BelvaVia
             // This uses the same joins and parameters as the first query, with the opposite gender
             // filter. Every student of the class therefore lands in exactly one of the two groups.
             sSQLcmd =
-                  "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADAANB,AANAAS,ADRECN,ADSHOU,ADGEND,ABNAME FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB WHERE ADBANB=@BANUMB AND ADAANB=@AANUMB AND ADGEND<>'F' ORDER BY LTRIM(ADNAME)+' '+LTRIM(ADFATH)+' '+LTRIM(ADLAST)";
+                  "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADAANB,AANAAS,ADRECN,ADSHOU,ADGEND,ABNAME FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB WHERE ADBANB=@BANUMB AND ADAANB=@AANUMB AND (ADGEND<>'F' OR ADGEND IS NULL) ORDER BY LTRIM(ADNAME)+' '+LTRIM(ADFATH)+' '+LTRIM(ADLAST)";
             sqlCmd.CommandText = sSQLcmd;
             sqlDA = new SqlDataAdapter(sqlCmd);
             // Clearing the rows keeps the column schema for the second Fill. Without it, the boys
