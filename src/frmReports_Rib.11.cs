@@ -28,8 +28,8 @@ namespace BelvaVia
             objWorksheet.PageSetup.BottomMargin = objWorkbook.Application.InchesToPoints(0.15);
             objWorksheet.PageSetup.LeftMargin = objWorkbook.Application.CentimetersToPoints(0.2);
             objWorksheet.PageSetup.RightMargin = objWorkbook.Application.CentimetersToPoints(0.2);
-            // The first five rows repeat at the top of every printed page.
-            objWorksheet.PageSetup.PrintTitleRows = "$1:$5";
+            // The first four rows repeat at the top of every printed page.
+            objWorksheet.PageSetup.PrintTitleRows = "$1:$4";
             Range range = objWorksheet.get_Range(objWorksheet.Cells[1, 1],
                                 objWorksheet.Cells[1, 3]);
             range.MergeCells = true;
@@ -447,8 +447,8 @@ namespace BelvaVia
             range.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             range.RowHeight = 27;
             string str1;
-            if (cls_Static.sSchool_Dean_Gender == "F") str1 = ":إسم المدير وتوقيعه";
-            else str1 = ":إسم المديرة وتوقيعه";
+            if (cls_Static.sSchool_Dean_Gender == "F") str1 = ":إسم المديرة وتوقيعه";
+            else str1 = ":إسم المدير وتوقيعه";
             range[1, 1] = "   " + str1;
 
             range = pwsh.get_Range(pwsh.Cells[piR, 3],
