@@ -282,9 +282,9 @@ namespace BelvaVia
 			rg = (Excel.Range)pwsh.Cells[piR, 6];
 			rg.set_Item(1, 1, psRakam);
 
-			rg = (Excel.Range)pwsh.Cells[piR, 14];
+			rg = (Excel.Range)pwsh.Cells[piR, 13];
 
-			// Snetag still holds "1,2" from the sector list, so columns 14, 15 and 17 offer the
+			// Snetag still holds "1,2" from the sector list, so columns 13, 15 and 17 offer the
 			// same two choices. Rebuild Snetag before this if those columns need their own list.
 			rg.Validation.Add(Type: Excel.XlDVType.xlValidateList, AlertStyle: Excel.XlDVAlertStyle.xlValidAlertStop, Operator:Excel.XlFormatConditionOperator.xlBetween, Formula1: Snetag);
 			rg.Validation.IgnoreBlank = true;
@@ -317,7 +317,7 @@ namespace BelvaVia
 				pasList.Add(pasLoghaat[i]);
 			}
 			// Snetag is replaced here with "1,2,3". Only column 12 gets this list, because columns
-			// 14, 15 and 17 were set up above.
+			// 13, 15 and 17 were set up above.
 			Snetag = string.Join(",", pasList.ToArray());
 			
 			rg = (Excel.Range)pwsh.Cells[piR, 12];
