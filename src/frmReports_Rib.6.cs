@@ -28,7 +28,7 @@ namespace BelvaVia
 
 			xlApp = new Excel.Application(); // Create Excel application
 			xlApp.Visible = true;
-			xlWorkBook = xlApp.Workbooks.Add("workbook");
+			xlWorkBook = xlApp.Workbooks.Add(System.Type.Missing);
 			xlWorkSheet = (Excel.Worksheet)xlWorkBook.Sheets[1];
 			xlWorkSheet.DisplayRightToLeft = true;
 			xlWorkSheet.PageSetup.LeftMargin = xlWorkBook.Application.CentimetersToPoints(.5);
