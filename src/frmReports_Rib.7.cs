@@ -11,7 +11,7 @@ namespace BelvaVia
         {
             Excel.Application loExcel = new Excel.ApplicationClass();
             loExcel.Visible = true;
-            Excel.Workbook loWBook = loExcel.Workbooks.Add("workbook");
+            Excel.Workbook loWBook = loExcel.Workbooks.Add(System.Type.Missing);
             Excel.Worksheet loWSheet;
             loWSheet = ((Excel.Worksheet)loWBook.Sheets[1]);
             loWSheet.DisplayRightToLeft = true;
