@@ -23,7 +23,7 @@ namespace BelvaVia
             // Excel is made visible before anything is written, so the user watches the sheet
             // fill. Excel stays open after this method returns.
             excelApp.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook workbook = excelApp.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook workbook = excelApp.Workbooks.Add(System.Type.Missing);
             Worksheet outputSheet = (Worksheet)workbook.Sheets.get_Item(1);
             // The sheet is right-to-left, so column 1 shows at the far right. Every column index
             // below counts from the right-hand edge as seen on screen.
