@@ -238,7 +238,7 @@ namespace BelvaVia {
             // the sheet fill and keeps it open.
             excel.Visible = true;
 
-            Excel.Workbook excelWorkbook = excel.Workbooks.Add("workbook");
+            Excel.Workbook excelWorkbook = excel.Workbooks.Add(Type.Missing);
             Excel.Worksheet excelSheet = (Excel.Worksheet)excelWorkbook.Sheets[1];
             // Right-to-left layout puts column 1 on the right, to suit the Arabic text.
             excelSheet.DisplayRightToLeft = true;
