@@ -26,7 +26,7 @@ namespace BelvaVia
 
 			// creating first empty workbook
 			Microsoft.Office.Interop.Excel.Workbook			wb =
-						myApp.Workbooks.Add("workbook");
+						myApp.Workbooks.Add(Type.Missing);
 			
 			// creating first empty worksheet
 			Microsoft.Office.Interop.Excel.Worksheet		ws1 =
