@@ -13,7 +13,7 @@ namespace BelvaVia
             // user; nothing here saves or closes it.
             excelApp.Visible = true;
 
-            Workbook excelBook = excelApp.Workbooks.Add("workbook");
+            Workbook excelBook = excelApp.Workbooks.Add(System.Type.Missing);
             Worksheet excelSheet = (Worksheet)excelBook.Sheets[1];
             // With right-to-left display, column 1 is the rightmost, so the label box in columns 7
             // and 8 sits on the left edge.
