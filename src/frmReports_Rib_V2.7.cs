@@ -14,7 +14,7 @@ namespace BelvaVia
 			Microsoft.Office.Interop.Excel.Application oExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
 			oExcelApp.Visible = true;
 
-			Microsoft.Office.Interop.Excel.Workbook oBook = oExcelApp.Workbooks.Add("workbook");
+			Microsoft.Office.Interop.Excel.Workbook oBook = oExcelApp.Workbooks.Add(System.Type.Missing);
 			Microsoft.Office.Interop.Excel.Worksheet oSheet = (Microsoft.Office.Interop.Excel.Worksheet)oBook.Sheets[1];
 
 			oSheet.DisplayRightToLeft = true;
