@@ -253,7 +253,7 @@ namespace BelvaVia
             Microsoft.Office.Interop.Excel.Range celLrangE;
             excel = new Microsoft.Office.Interop.Excel.Application();
             excel.Visible = true;
-            worKbooK = excel.Workbooks.Add("workbook");
+            worKbooK = excel.Workbooks.Add(Type.Missing);
             worKsheeT = (Microsoft.Office.Interop.Excel.Worksheet)worKbooK.Sheets[1];
 
             // The sheet is laid out right to left for the Arabic text, so column 1 shows as the
