@@ -764,10 +764,16 @@ namespace BelvaVia
                     }
                 }
 
-                // Returning here leaves DTB00 already emptied and the connection opened above
-                // undisposed, so the browser grid shows no subjects until a group is checked and
-                // this runs again.
-                if (sABNUMB.Length == 0) return;
+                // Returning here leaves DTB00 already emptied, so the browser grid shows no
+                // subjects until a group is checked and this runs again.
+                if (sABNUMB.Length == 0)
+                {
+                    cmdB00.Dispose();
+
+                    cnnB00.Dispose();
+
+                    return;
+                }
 
                 cmdB00.Parameters.AddWithValue("@ABNUMB", sABNUMB);
 
