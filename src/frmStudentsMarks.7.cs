@@ -610,8 +610,9 @@ namespace BelvaVia
                 SVal = Serie_data[0];                
                 j++;
                 // Lines beyond the last grid row are dropped. A trailing newline gives one extra
-                // empty line, which is still written into that row if the row exists.
+                // empty line, which is not written.
                 if (j >= DGV01.Rows.Count) break;
+                if (j == lines.Length - 1 && aL.Trim().Length == 0) break;
                 // Non-numeric characters are stripped before the value is stored, and the
                 // recalculation then runs for each pasted row.
                 DGV01.Rows[j].Cells[iMCol01].Value = cls_Static.Filter_NonNumeric(SVal);
@@ -634,6 +635,7 @@ namespace BelvaVia
                 SVal = Serie_data[0];
                 j++;
                 if (j >= DGV02.Rows.Count) break;
+                if (j == lines.Length - 1 && aL.Trim().Length == 0) break;
                 DGV02.Rows[j].Cells[iMCol02].Value = cls_Static.Filter_NonNumeric(SVal);
                 DGV02_AfterEdit(j, iMCol02);
                 DGV02_EditRowChanged(j);
