@@ -212,7 +212,10 @@ namespace BelvaVia
         private void Fill_DataGrp00_Prev(string psAANUMB)
         {
             for (int k = 0; k <= arbGrpsP.GetUpperBound(0); k++)
-            { arbGrpsP[k].Checked = false; arbGrpsP[k].Visible = false; }
+            {
+                if (arbGrpsP[k] == rdGrpAll) continue;
+                arbGrpsP[k].Checked = false; arbGrpsP[k].Visible = false;
+            }
 
             if (psAANUMB.Length == 0) return;
 
@@ -561,8 +564,8 @@ namespace BelvaVia
             string sABNUMB_2 = "";
             for (int k = 0; k <= arbGrps.GetUpperBound(0); k++)
             {
-                if (!arbGrps[k].Visible) break;
-                if (arbGrps[k].Checked) { sABNUMB_2 = k.ToString("00"); break; }
+                if (!arbGrps[k].Visible) continue;
+                if (arbGrps[k].Checked) { sABNUMB_2 = arbGrps[k] == rdGrpAll ? "" : k.ToString("00"); break; }
             }
 
             // The save runs before renumbering, and both lists are then reloaded from the
