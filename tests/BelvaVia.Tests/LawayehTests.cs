@@ -224,6 +224,28 @@ namespace BelvaVia.Tests
             finally { cls_Static.bEn_Lawayeh_Excel = false; }
         }
 
+        [Fact]
+        public void Excel_StreamSheet_TicksOnlyItsOwnStream()
+        {
+            Student("SG", "M");
+            cls_Static.bEn_Lawayeh_Excel = true;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmLawayeh f = Open("SG");
+                    Ui.Click(f, "butExcel");
+                    Check(f, "SG");
+                    Ui.Click(f, "butSave");
+                    List<string[]> l = Sheets().Values.Single();
+                    Assert.Equal("X", l.First(r => r.Contains("علوم عامة"))[2]);
+                    Assert.Equal("", l.First(r => r.Contains("اجتماع واقتصاد"))[5]);
+                    CloseAll();
+                });
+            }
+            finally { cls_Static.bEn_Lawayeh_Excel = false; }
+        }
+
         // ================================================================ the rules the lists rest on
 
         [Theory]
