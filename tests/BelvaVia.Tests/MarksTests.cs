@@ -370,6 +370,23 @@ namespace BelvaVia.Tests
             Assert.Equal("", Marks("0000090402", MATHS)["AGD1P1"].ToString());
             Assert.Equal("9", Marks("0000090402", MATHS)["AGS1E1"].ToString());
             Assert.Equal("14", Marks("0000090401", MATHS)["AGS1E1"].ToString());
+            // one mark copied from a spreadsheet (its text ends with a line break) pasted on the
+            // exam: the second pupil's exam mark stays
+            Ui.Run(() =>
+            {
+                frmStudentsMarks f = Sheet("08", "04", MATHS);
+                CSSControls.DGVN dgv = Ui.Get<CSSControls.DGVN>(f, "DGV01");
+                DataObject d = new DataObject();
+                d.SetData(DataFormats.CommaSeparatedValue, "12\r\n");
+                d.SetData(DataFormats.UnicodeText, "12\r\n");
+                Clipboard.SetDataObject(d);
+                RightClick(f, dgv, 13, -1);
+                Ui.Click(f, "cMenu01Paste");
+                Ui.Click(f, "butSave01");
+                CloseAll();
+            });
+            Assert.Equal("12", Marks("0000090401", MATHS)["AGS1E1"].ToString());
+            Assert.Equal("9", Marks("0000090402", MATHS)["AGS1E1"].ToString());
         }
 
         static void RightClick(Form f, DataGridView pDGV, int piCol, int piRow)
