@@ -504,6 +504,19 @@ namespace BelvaVia.Tests
                 Assert.Equal(iGroups, Ui.Get<DataGridView>(fg, "DGV00_Groups").Rows.Count);
                 Assert.Null(Q("SELECT AQAENB FROM CSAQPT WHERE AQBANB='0000000001' AND AQAANB='08' AND AQAPNB='" + sAPNUMB + "'"));
                 CloseAll();
+
+                // a group of another year that holds the subject leaves it free for a new group of this year
+                Q("INSERT INTO CSAQPT (AQBANB,AQCACD,AQAANB,AQAPNB,AQAENB) VALUES ('0000000000','" + cls_Static.sCACODE + "','08','01','0000000009')");
+                try
+                {
+                    fg = Open(() => new frmClassCourseGrouping());
+                    Choose(Ui.Get<ComboBox>(fg, "combAANUMBs00"), "08");
+                    Ui.Click(fg, "butNew00");
+                    chk = Ui.Get<CheckedListBox>(fg, "chklstAENUMBs01");
+                    Assert.Contains("0000000009", chk.Items.Cast<DataRowView>().Select(r => r["F01"].ToString().Trim()));
+                    CloseAll();
+                }
+                finally { Q("DELETE FROM CSAQPT WHERE AQBANB='0000000000'"); }
             });
         }
 
