@@ -181,6 +181,7 @@ sealed class Session : IDbContext, IDisposable
 
     // ---- running statements ----
     void Exec(string sql) => Run(sql, null, null, out _);
+    public void Transaction(string verb) => Exec(verb);
 
     /// <summary>Runs one batch (or script chunk): its statements in order, each giving one Result.</summary>
     public IEnumerable<Result> Execute(string batch, Dictionary<string, object> pars)

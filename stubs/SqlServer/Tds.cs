@@ -12,6 +12,7 @@ sealed class TdsConnection
     readonly NetworkStream net;
     int packetSize = 4096;
     Session sess;
+    long tranId;
 
     public TdsConnection(TcpClient c) { client = c; net = c.GetStream(); }
 
@@ -31,6 +32,7 @@ sealed class TdsConnection
                     case 0x10: if (!Login(data)) return; break;
                     case 0x01: Batch(data); break;
                     case 0x03: Rpc(data); break;
+                    case 0x0E: Tran(data); break;
                     default:
                         var w = new W(); Error(w, new SqlError(50000, "TDS message type 0x" + type.ToString("X2") + " is not supported by the SQL Server stand-in."));
                         Done(w, 0xFD, 0x0002, 0); Send(w); break;
@@ -172,6 +174,23 @@ sealed class TdsConnection
         var pars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         foreach (var (n, v) in vals.Skip(2)) pars[n.StartsWith("@") ? n : "@" + n] = v;
         Respond(sql, pars, true);
+    }
+
+    // Transaction manager request (SqlConnection.BeginTransaction, Commit, Rollback): 5 begin, 7 commit, 8 rollback.
+    void Tran(byte[] d)
+    {
+        int o = SkipHeaders(d), req = d.Length >= o + 2 ? BitConverter.ToUInt16(d, o) : 0;
+        var w = new W();
+        try
+        {
+            if (req != 5 && req != 7 && req != 8) throw new SqlError(50000, "Transaction request " + req + " is not supported by the SQL Server stand-in.");
+            sess.Transaction(req == 5 ? "BEGIN" : req == 7 ? "COMMIT" : "ROLLBACK");
+        }
+        catch (SqlError e) { Error(w, e); Done(w, 0xFD, 0x0002, 0); Send(w); return; }
+        var e8 = new W(); e8.B((byte)(req == 5 ? 8 : req == 7 ? 9 : 10));
+        if (req == 5) { e8.B(8); e8.I64(++tranId); e8.B(0); } else { e8.B(0); e8.B(8); e8.I64(tranId); }
+        w.B(0xE3); w.U16(e8.Length); w.Bytes(e8.ToArray());
+        Done(w, 0xFD, 0, 0); Send(w);
     }
 
     void Respond(string sql, Dictionary<string, object> pars, bool rpc)
