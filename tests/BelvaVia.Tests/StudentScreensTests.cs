@@ -183,6 +183,32 @@ namespace BelvaVia.Tests
             });
         }
 
+        [Fact]
+        public void Upgrade_into_no_section_of_a_class_with_all_ten_sections()
+        {
+            School.Ready();
+            PrevYear();
+            Sections("KG2", 10);
+            string sOld = PrevPupil("بلا شعبة");
+            Ui.Run(() =>
+            {
+                frmStudentsUpgrade f = new frmStudentsUpgrade();
+                f.Show(); Ui.Pump();
+                Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "KG2"; Ui.Pump();
+                Ui.Get<ComboBox>(f, "combAANUMBs00_Prev").SelectedValue = "04"; Ui.Pump();
+                RadioButton rdAll = Ui.Get<RadioButton>(f, "rdGrpAll");
+                Assert.True(rdAll.Visible && rdAll.Checked);     // this year's "no section" stays chosen
+                DataGridView dgvPrev = Ui.Get<DataGridView>(f, "DGV00_Prev");
+                dgvPrev.CurrentCell = dgvPrev.Rows[RowOf(dgvPrev, 1, sOld)].Cells[0];
+                Ui.Click(f, "butMove");
+                Ui.Click(f, "butSave");
+                Ui.CloseAll();
+            });
+            string sNew = Convert.ToString(Sql("SELECT ADNUMB FROM CSADPT WHERE ADBANB='0000000001' AND ADLYBA=@B AND ADLYAD=@N", "@B", sPrevBANUMB, "@N", sOld));
+            Assert.Equal("KG2", Field("ADAANB", sNew));
+            Assert.Equal("", Field("ADABNB", sNew));
+        }
+
         // ---- distribute a grade's pupils over its sections
 
         [Fact]
