@@ -150,7 +150,7 @@ namespace BelvaVia
             oXL.Visible = true;
 
             // Get a new workbook.
-            oWB = (Excel._Workbook)(oXL.Workbooks.Add("workbook"));
+            oWB = (Excel._Workbook)(oXL.Workbooks.Add(Type.Missing));
             oSheet = (Excel._Worksheet)oWB.Sheets[1];
             oSheet.DisplayRightToLeft = true;
             // A4...
@@ -389,7 +389,7 @@ namespace BelvaVia
             relApp = new Excel.Application();
             relApp.Visible = true;
             // Get a new workbook.
-            relWorkbook = (Excel._Workbook)(relApp.Workbooks.Add("workbook"));
+            relWorkbook = (Excel._Workbook)(relApp.Workbooks.Add(Type.Missing));
             // The roster goes on a newly added sheet, not on the workbook's first sheet. That
             // sheet then becomes active, so the gridline setting below applies to it.
             relWorksheet = (Excel.Worksheet)relWorkbook.Sheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
