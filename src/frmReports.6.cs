@@ -17,7 +17,7 @@ namespace BelvaVia
 			Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
 			app.Visible = true;
 
-			Microsoft.Office.Interop.Excel.Workbook wb = app.Workbooks.Add("workbook");
+			Microsoft.Office.Interop.Excel.Workbook wb = app.Workbooks.Add(Type.Missing);
 			Microsoft.Office.Interop.Excel.Worksheet ws;
 
 			ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Sheets[1];
@@ -370,7 +370,7 @@ namespace BelvaVia
 			Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
 			app.Visible = true;
 
-			Microsoft.Office.Interop.Excel.Workbook wb = app.Workbooks.Add("workbook");
+			Microsoft.Office.Interop.Excel.Workbook wb = app.Workbooks.Add(Type.Missing);
 			Microsoft.Office.Interop.Excel.Worksheet ws;
 
 			ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Sheets[1];
