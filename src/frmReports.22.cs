@@ -297,7 +297,7 @@ namespace BelvaVia
             {
                 Microsoft.Office.Interop.Excel.Application oXL = (Microsoft.Office.Interop.Excel.Application)new Microsoft.Office.Interop.Excel.Application();
                 oXL.Visible = true;
-                Microsoft.Office.Interop.Excel.Workbook Wb = oXL.Workbooks.Add("workbook");
+                Microsoft.Office.Interop.Excel.Workbook Wb = oXL.Workbooks.Add(Type.Missing);
                 Microsoft.Office.Interop.Excel.Worksheet wsh = (Microsoft.Office.Interop.Excel.Worksheet)Wb.Sheets[1];
                 // The sheet is right to left, so column 1 is the rightmost column on screen.
                 wsh.DisplayRightToLeft = true;
