@@ -14,7 +14,7 @@ namespace BelvaVia
         {
             Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
             ExcelApp.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook ExcelWorkBook = ExcelApp.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook ExcelWorkBook = ExcelApp.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet ExcelWorkSheet;
             ExcelWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)ExcelWorkBook.Sheets[1];
             // The sheet runs right to left to suit the Arabic labels, so column 1 appears on the
