@@ -17,7 +17,7 @@ namespace BelvaVia
             // The workbook is shown while it is being filled, and the user is left with the open
             // sheet.
             appexcel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook wb = appexcel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook wb = appexcel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Sheets[1];
             ws.PageSetup.LeftMargin = wb.Application.CentimetersToPoints(0.5);
             ws.PageSetup.RightMargin = wb.Application.CentimetersToPoints(0.5);
