@@ -267,7 +267,7 @@ namespace BelvaVia
             // Excel is shown before the sheets are filled, so the user watches it being built and
             // owns the workbook afterwards.
             ExcelApp.Visible = true;
-            Workbook WBBOOK = ExcelApp.Workbooks.Add("workbook");
+            Workbook WBBOOK = ExcelApp.Workbooks.Add(Type.Missing);
             Worksheet WSMain = null;
             SqlDataAdapter SQLDA = null;
             DataTable DT00 = new DataTable();
@@ -598,7 +598,7 @@ namespace BelvaVia
             string sSQLCmd;
             Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.Application();
             ExcelApp.Visible = true;
-            Workbook WBBOOK = ExcelApp.Workbooks.Add("workbook");
+            Workbook WBBOOK = ExcelApp.Workbooks.Add(Type.Missing);
             Worksheet WSMain = null;
             SqlDataAdapter SQLDA = null;
             DataTable DT00 = new DataTable();
