@@ -508,13 +508,13 @@ namespace BelvaVia
                 // 4=ADBDAT...
                 sX = wST_DataTable.Rows[i]["ADBDAT"].ToString().Trim();
                 relRange = relWorksheet.Cells[iRow, 11] as Excel.Range;
-                // ADBDAT is parsed only when it is exactly 8 characters long in the yyyyMMdd
-                // layout, and the cell stays empty otherwise. A value of that length that is not a
-                // valid date still makes ParseExact throw and stops the export partway through.
-                if (sX.Length == 8)
+                // ADBDAT is written only when it is a valid yyyyMMdd date of 8 characters, and the
+                // cell stays empty otherwise.
+                DateTime dtX;
+                if (sX.Length == 8 && DateTime.TryParseExact(sX, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtX))
                 {
                     relRange.NumberFormat = "yyyy-MM-dd";
-                    relRange.set_Item(1, 1, DateTime.ParseExact(sX, "yyyyMMdd", null));
+                    relRange.set_Item(1, 1, dtX);
                 }
                 // 5=ADIDNB...
                 sX = wST_DataTable.Rows[i]["ADIDNB"].ToString();
