@@ -188,17 +188,17 @@ namespace BelvaVia
                 str1 = SQLReader1.GetValue(SQLReader1.GetOrdinal("ADBPLA")).ToString().Trim();
                 Rangee = (Excel.Range)Worksheet.Cells[rownum, 9]; Rangee.set_Item(1, 1, str1);
                 str1 = SQLReader1.GetValue(SQLReader1.GetOrdinal("ADBDAT")).ToString().Trim();
-                // ADBDAT is only written when it has exactly 8 characters, read as yyyyMMdd. Other
-                // lengths leave the birth date cell blank. An 8-character value that is not a
-                // valid date makes ParseExact throw and ends the export part-way.
-                if (str1.Length == 8)
+                // ADBDAT is only written when it has exactly 8 characters and is a valid yyyyMMdd
+                // date. Other values leave the birth date cell blank.
+                DateTime dt1;
+                if (str1.Length == 8 && DateTime.TryParseExact(str1, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dt1))
                 {
                     Rangee = (Excel.Range)Worksheet.Cells[rownum, 10];
                     Rangee.NumberFormat = "dd-MM-yyyy";
                     // The value goes in as a DateTime, not text, so Excel keeps a real date and
                     // shows it through the dd-MM-yyyy format set just above. For example,
                     // "20050314" is shown as 14-03-2005.
-                    Rangee.set_Item(1, 1, DateTime.ParseExact(str1, "yyyyMMdd", null));
+                    Rangee.set_Item(1, 1, dt1);
                 }
                 str1 = SQLReader1.GetValue(SQLReader1.GetOrdinal("ADGEND")).ToString().Trim();
                 // Gender uses the header's codes: "F" maps to 2, and any other value, including
