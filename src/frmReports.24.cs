@@ -217,15 +217,15 @@ namespace BelvaVia
                 range[1, 1] = STR1;
                 range = (Range)ExcelWorkSheet.Cells[i, 5];
                 STR1 = stb.Rows[ii]["ADBDAT"].ToString().Trim();
-				// The birth date is written only when the stored text has exactly 8 characters.
-				// Other lengths leave the cell empty.
-				if(STR1.Length==8)
+				// The birth date is written only when the stored text has exactly 8 characters and
+				// is a valid yyyyMMdd date. Other values leave the cell empty.
+				System.DateTime dtBDAT;
+				if(STR1.Length==8 && System.DateTime.TryParseExact(STR1,"yyyyMMdd",null,System.Globalization.DateTimeStyles.None,out dtBDAT))
 				{
                 	range.NumberFormat = "yyyy-MM-dd";
 	                // The date is stored as a real Excel date, not text. For example, "20050314"
-	                // shows as 2005-03-14. An 8-character value that is not a valid yyyyMMdd date
-	                // throws FormatException and ends the report part-way.
-	                range[1,1]= System.DateTime.ParseExact(STR1,"yyyyMMdd",null);					
+	                // shows as 2005-03-14.
+	                range[1,1]= dtBDAT;					
 				}
                 STR1 = stb.Rows[ii]["ADNATI"].ToString().Trim();
                 range = (Range)ExcelWorkSheet.Cells[i, 6];
