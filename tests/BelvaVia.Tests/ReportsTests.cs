@@ -212,8 +212,10 @@ namespace BelvaVia.Tests
         [Fact]
         public void CandidacyList_ModelB()
         {
-            string s = Student("09", "01", "F");
-            Has(Report("butExLawayehTarshih_B", null, Choose("combAANUMBs_LawayehTarshih", "09")), s, "متوسطة");
+            string s = Student("09", "01", "F"), q = Student("09", "01", "F", "ADQUIT", "Y");
+            List<string> l = Report("butExLawayehTarshih_B", null, Choose("combAANUMBs_LawayehTarshih", "09"));
+            Has(l, s, "متوسطة");
+            HasNot(l, q);
         }
 
         [Fact]
@@ -485,6 +487,8 @@ namespace BelvaVia.Tests
             List<string> l = Report("butExStudReg02");
             Assert.Contains(l, r => r.Contains(s) && r.Contains("| الثانية | الخامس"));
             HasNot(l, q);
+            string n = Student("05", "02", "F", "ADRECN", "4321");
+            Has(Report("butExStudReg02"), n + " | 4321 | الثانية");
         }
 
         [Fact]
@@ -542,6 +546,9 @@ namespace BelvaVia.Tests
         [Fact]
         public void NamesList()
         {
+            // a stored birth date of eight zeros, before the other students by name
+            string z = Student("04", "03", "F");
+            Exec("UPDATE CSADPT SET ADBDAT='00000000' WHERE ADNAME=@N", "@N", z.Split(' ')[0]);
             string s = Student("04", "03", "F"), q = Student("04", "03", "F", "ADQUIT", "Y");
             List<string> l = Report("butNamesDet", "bVis_Rep_pnlNations02_00");
             Has(l, s.Replace(" ", " | ") + " | فرنسي");
@@ -596,7 +603,8 @@ namespace BelvaVia.Tests
             string s = Student("KG2", "04", "F");
             Absent(s, cls_Static.sBAYEA1 + "1006", "2");
             Absent(s, cls_Static.sBAYEA2 + "0112", "3");
-            Has(Absence("butPrint_B", "KG2"), s + " |  | 2 |  |  | 3");
+            Absent(s, cls_Static.sBAYEA2 + "0610", "4");
+            Has(Absence("butPrint_B", "KG2"), s + " |  | 2 |  |  | 3", s + " |  | 2 |  |  | 3 |  |  |  |  | 4");
         }
 
         /// <summary>frmSMS opened from the hub by psButton, classes checked, export clicked.</summary>
