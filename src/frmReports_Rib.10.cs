@@ -26,7 +26,7 @@ namespace BelvaVia
             // Excel is made visible before anything is written, so the user watches the sheet fill
             // and keeps the workbook open afterwards.
             excel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook workBook = excel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook workBook = excel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet workSheet = (Microsoft.Office.Interop.Excel.Worksheet)workBook.Sheets[1];
             workSheet.DisplayRightToLeft = true;
             workSheet.PageSetup.TopMargin = workBook.Application.InchesToPoints(0.15);
