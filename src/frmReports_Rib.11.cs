@@ -20,7 +20,7 @@ namespace BelvaVia
             // Excel is shown before filling, so the user sees the sheet being built and it stays
             // open afterwards.
             objApplication.Visible = true;
-            Workbook objWorkbook = objApplication.Workbooks.Add("workbook");
+            Workbook objWorkbook = objApplication.Workbooks.Add(Type.Missing);
             Worksheet objWorksheet = (Worksheet)objWorkbook.Sheets[1];
             // The sheet reads right to left, so column 1 is the rightmost column.
             objWorksheet.DisplayRightToLeft = true;
@@ -176,7 +176,7 @@ namespace BelvaVia
             iR = 8;
             Microsoft.Office.Interop.Excel.Application objApplication = new ApplicationClass();
             objApplication.Visible = true;
-            Workbook objWorkbook = objApplication.Workbooks.Add("workbook");
+            Workbook objWorkbook = objApplication.Workbooks.Add(Type.Missing);
             Worksheet objWorksheet = (Worksheet)objWorkbook.Sheets[1];
             objWorksheet.DisplayRightToLeft = true;
             objWorksheet.PageSetup.TopMargin = objWorkbook.Application.InchesToPoints(0.15);
