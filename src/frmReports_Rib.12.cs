@@ -13,7 +13,7 @@ namespace BelvaVia
         {
             Microsoft.Office.Interop.Excel.Application oExcelApp = new Microsoft.Office.Interop.Excel.Application();
             oExcelApp.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook oWorkbook    = oExcelApp.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oWorkbook    = oExcelApp.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet oWorksheet  = (Microsoft.Office.Interop.Excel.Worksheet)oWorkbook.Sheets[1];
 
            // With right-to-left display, column 1 shows at the right edge, so the merged title and
@@ -209,7 +209,7 @@ namespace BelvaVia
             }
             Microsoft.Office.Interop.Excel.Application oExcelApp = new Microsoft.Office.Interop.Excel.Application();
             oExcelApp.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook oWorkbook    = oExcelApp.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oWorkbook    = oExcelApp.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet oWorksheet  = (Microsoft.Office.Interop.Excel.Worksheet)oWorkbook.Sheets[1];
             oWorksheet.DisplayRightToLeft = true;
             // The page is set to landscape with narrow margins so that the eight printed columns
