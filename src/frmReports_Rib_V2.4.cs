@@ -204,13 +204,12 @@ namespace BelvaVia
                 j = j + 1;
             }
 
-            // This is the same query as the girls one except for the gender test. In SQL, a NULL
-            // ADGEND fails both ADGEND='F' and ADGEND<>'F', so such students appear in neither
-            // block.
+            // This is the same query as the girls one except for the gender test. A NULL ADGEND
+            // fails ADGEND<>'F' in SQL, so it is let in here with the boys.
             oQuery = "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADAANB,AANAAS,ADRECN,ADSHOU,ADGEND,ABNAME " +
                 "FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB " +
                 "LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB " +
-                "WHERE ADBANB=@ADBANB AND ADAANB=@ADAANB AND ADGEND<>'F' " +
+                "WHERE ADBANB=@ADBANB AND ADAANB=@ADAANB AND (ADGEND<>'F' OR ADGEND IS NULL) " +
                 "ORDER BY LTRIM(ADNAME)+' '+LTRIM(ADFATH)+' '+LTRIM(ADLAST)";
             oCmd.CommandText = oQuery;
             oDA = new SqlDataAdapter(oCmd);
