@@ -308,7 +308,7 @@ namespace BelvaVia
             // These margins are in centimetres, while the top and bottom margins are in inches.
             oSheet.PageSetup.LeftMargin = oXL.CentimetersToPoints(0.2);
             oSheet.PageSetup.RightMargin = oXL.CentimetersToPoints(0.2);
-            oSheet.PageSetup.PrintTitleRows = "$1:$5";
+            oSheet.PageSetup.PrintTitleRows = "$1:$4";
 
             Microsoft.Office.Interop.Excel.Range oRange;
             oRange = oSheet.get_Range(oSheet.Cells[1, 1], oSheet.Cells[1, 3]);
