@@ -261,6 +261,8 @@ namespace BelvaVia.Tests
             {
                 Student("سارة", "06", Girl);
                 Student("سامر", "06");
+                Student("سمير", "06");
+                School.Sql("UPDATE CSADPT SET ADGEND=NULL WHERE ADNAME=@A", "@A", "سمير");
                 foreach (Form fh in new Form[] { Hub<frmReports_Rib>(), Hub<frmReports_Rib_V2>() })
                 {
                     Choose(fh, "combADGEND01", "06");
@@ -268,6 +270,8 @@ namespace BelvaVia.Tests
                     int iGirl = rows.IndexOf(Row(rows, Full("سارة"))), iBoy = rows.IndexOf(Row(rows, Full("سامر")));
                     Assert.Contains("الإناث", rows.Take(iGirl).Last(x => x[0].Contains("عدد"))[0]);
                     Assert.Contains("الذكور", rows.Take(iBoy).Last(x => x[0].Contains("عدد"))[0]);
+                    // A student stored with no gender (NULL) is listed with the boys, not left out.
+                    Assert.Contains("الذكور", rows.Take(rows.IndexOf(Row(rows, Full("سمير")))).Last(x => x[0].Contains("عدد"))[0]);
                 }
                 Ui.CloseAll();
             });
@@ -373,6 +377,17 @@ namespace BelvaVia.Tests
                 });
                 string[] r = Row(Excel(Hub<frmReports_Rib>(), "butReportsIfadat"), Full("دانة"));
                 Assert.Equal(new[] { "ثامن أساسي", "2025-2026", "راسبة", "4521" }, new[] { r[2], r[3], r[5], r[6] });
+                // The signature line names the dean as the school's settings give: M a male dean, F a female one.
+                string sGend = cls_Static.sSchool_Dean_Gender;
+                try
+                {
+                    foreach (string[] sa in new[] { new[] { "M", ":إسم المدير وتوقيعه" }, new[] { "F", ":إسم المديرة وتوقيعه" } })
+                    {
+                        cls_Static.sSchool_Dean_Gender = sa[0];
+                        Row(Excel(Hub<frmReports_Rib>(), "butReportsIfadat"), sa[1]);
+                    }
+                }
+                finally { cls_Static.sSchool_Dean_Gender = sGend; }
                 Ui.CloseAll();
             });
         }
