@@ -1131,8 +1131,8 @@ namespace BelvaVia
 			Microsoft.Office.Interop.Excel.Range       w_ExcelRng1;
 			w_ExcelApp1	= new Microsoft.Office.Interop.Excel.Application();
 			w_ExcelApp1.Visible	= true;
-			// The template name is passed as is; Excel opens or creates a workbook from it.
-			w_ExcelWkb1				= w_ExcelApp1.Workbooks.Add("workbook");
+			// No template is passed, so Excel creates a new blank workbook.
+			w_ExcelWkb1				= w_ExcelApp1.Workbooks.Add(Type.Missing);
 			w_ExcelWsh1				= w_ExcelWkb1.Sheets[1];
 			w_ExcelWsh1.DisplayRightToLeft = true;
 			w_ExcelRng1          = w_ExcelWsh1.get_Range(w_ExcelWsh1.Cells[1, 1], w_ExcelWsh1.Cells[1, 6]);
@@ -1619,7 +1619,7 @@ namespace BelvaVia
 			Microsoft.Office.Interop.Excel.Range       w_ExcelRng1;
 			w_ExcelApp1	= new Microsoft.Office.Interop.Excel.Application();
 			w_ExcelApp1.Visible	= true;
-			w_ExcelWkb1				= w_ExcelApp1.Workbooks.Add("workbook");
+			w_ExcelWkb1				= w_ExcelApp1.Workbooks.Add(Type.Missing);
 			w_ExcelWsh1				= w_ExcelWkb1.Sheets[1];
 			w_ExcelWsh1.DisplayRightToLeft = true;
 			w_ExcelRng1          = w_ExcelWsh1.get_Range(w_ExcelWsh1.Cells[1, 1], w_ExcelWsh1.Cells[1, 5]);

@@ -523,7 +523,7 @@ namespace BelvaVia
         {
             Excel.Application App00 = new Excel.Application();
             App00.Visible = true;
-            Excel.Workbook WorkBook = App00.Workbooks.Add("workbook");
+            Excel.Workbook WorkBook = App00.Workbooks.Add(Type.Missing);
             Excel.Worksheet Sheet00 = (Excel.Worksheet)WorkBook.Sheets[1];
             Sheet00.DisplayRightToLeft = true;
             Sheet00.PageSetup.LeftMargin = App00.CentimetersToPoints(0.5);

@@ -149,7 +149,7 @@ namespace BelvaVia
 
             Microsoft.Office.Interop.Excel.Application app00 = new Microsoft.Office.Interop.Excel.ApplicationClass();
             app00.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook wb00 = app00.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook wb00 = app00.Workbooks.Add(System.Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet ws00 = (Microsoft.Office.Interop.Excel.Worksheet)wb00.Sheets[1];
             ws00.DisplayRightToLeft = true;
             ws00.PageSetup.TopMargin = wb00.Application.InchesToPoints(0.1);

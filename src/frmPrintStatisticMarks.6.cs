@@ -20,7 +20,7 @@ namespace BelvaVia
         {
             Excel.ApplicationClass xlExcel = new Excel.ApplicationClass();
             xlExcel.Visible = true;
-            Excel.Workbook xlWorkBook = xlExcel.Workbooks.Add("workbook");
+            Excel.Workbook xlWorkBook = xlExcel.Workbooks.Add(Type.Missing);
             Excel.Worksheet xlWorkSheet = ((Excel.Worksheet)xlWorkBook.Sheets[1]);
             xlWorkSheet.DisplayRightToLeft = true;
 
@@ -359,7 +359,7 @@ namespace BelvaVia
         {
             Excel.ApplicationClass xlExcel = new Excel.ApplicationClass();
             xlExcel.Visible = true;
-            Excel.Workbook xlWorkBook = xlExcel.Workbooks.Add("workbook");
+            Excel.Workbook xlWorkBook = xlExcel.Workbooks.Add(Type.Missing);
             Excel.Worksheet xlWorkSheet = ((Excel.Worksheet)xlWorkBook.Sheets[1]);
             xlWorkSheet.DisplayRightToLeft = true;
 

@@ -35,7 +35,7 @@ namespace BelvaVia
 
             // Send Data To Excel
             var oApp = new Application { Visible = true };
-            Workbook oBook = oApp.Workbooks.Add("workbook");
+            Workbook oBook = oApp.Workbooks.Add(Type.Missing);
             var oSheet = (Worksheet)(oBook.Sheets[1]);
             oSheet.DisplayRightToLeft = true;
             oSheet.PageSetup.TopMargin = oApp.InchesToPoints(0.3);
@@ -250,7 +250,7 @@ namespace BelvaVia
         {
             // Send Data To Excel
             var oApp = new Application { Visible = true };
-            Workbook oBook = oApp.Workbooks.Add("workbook");
+            Workbook oBook = oApp.Workbooks.Add(Type.Missing);
             var oSheet = (Worksheet)(oBook.Sheets[1]);
             oSheet.DisplayRightToLeft = true;
 

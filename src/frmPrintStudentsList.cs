@@ -889,7 +889,7 @@ namespace BelvaVia
             // for the user.
             Microsoft.Office.Interop.Excel.Application eAppl = new Microsoft.Office.Interop.Excel.Application();
             eAppl.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook eBook = eAppl.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook eBook = eAppl.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet eSheet;
             Microsoft.Office.Interop.Excel.Range eRnge;
 
@@ -1026,7 +1026,7 @@ namespace BelvaVia
 
             Microsoft.Office.Interop.Excel.Application eAppl = new Microsoft.Office.Interop.Excel.Application();
             eAppl.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook eBook = eAppl.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook eBook = eAppl.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet eSheet;
             Microsoft.Office.Interop.Excel.Range eRnge;
 
@@ -1299,7 +1299,7 @@ namespace BelvaVia
 
             Microsoft.Office.Interop.Excel.Application eAppl = new Microsoft.Office.Interop.Excel.Application();
             eAppl.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook eBook = eAppl.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook eBook = eAppl.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet eSheet;
             Microsoft.Office.Interop.Excel.Range eRnge;
             Microsoft.Office.Interop.Excel.Range eRnge01;

@@ -244,7 +244,7 @@ namespace BelvaVia
             // are written.
             oApp.Visible = true;
 
-            Excel.Workbook oBook = oApp.Workbooks.Add("workbook");
+            Excel.Workbook oBook = oApp.Workbooks.Add(Type.Missing);
             oSheet = (Excel.Worksheet)oBook.Sheets[1];
             // The sheet is right-to-left to suit the Arabic headings and names.
             oSheet.DisplayRightToLeft = true;

@@ -13,7 +13,7 @@ namespace BelvaVia {
             // Excel is shown to the user and never closed here; the user saves or prints the
             // result.
             lvApp.Visible = true;
-            lvWrk = (Microsoft.Office.Interop.Excel.Workbook)(lvApp.Workbooks.Add("workbook"));
+            lvWrk = (Microsoft.Office.Interop.Excel.Workbook)(lvApp.Workbooks.Add(Type.Missing));
             lvWsh = (Microsoft.Office.Interop.Excel.Worksheet)lvWrk.Sheets[1];
 
             //---

@@ -15,7 +15,7 @@ namespace BelvaVia {
 		private void Extract_ReportsPayments() {
 			Excel.Application xl = new Excel.Application();
 			xl.Visible = true;
-			Excel.Workbook wb = xl.Workbooks.Add("workbook"); ;
+			Excel.Workbook wb = xl.Workbooks.Add(Type.Missing); ;
 			Excel.Worksheet wsh = (Excel.Worksheet)wb.Sheets[1];
 
 			wsh.DisplayRightToLeft = true;
@@ -224,7 +224,7 @@ namespace BelvaVia {
 
 			Excel.Application xl = new Excel.Application();
 			xl.Visible = true;
-			Excel.Workbook wb = xl.Workbooks.Add("workbook"); ;
+			Excel.Workbook wb = xl.Workbooks.Add(Type.Missing); ;
 			Excel.Worksheet wsh = (Excel.Worksheet)wb.Sheets[1];
 
 			wsh.DisplayRightToLeft = true;

@@ -62,7 +62,7 @@ namespace BelvaVia
 			{
 				Excel.Application objExcel = new Excel.Application();
 				objExcel.Visible = true;
-				Excel.Workbook objWorkBook = objExcel.Workbooks.Add("workbook");
+				Excel.Workbook objWorkBook = objExcel.Workbooks.Add(System.Type.Missing);
 				
 				Excel.Worksheet pwsh = (Excel.Worksheet)objWorkBook.Sheets[1];
 				pwsh.DisplayRightToLeft = true;

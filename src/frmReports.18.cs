@@ -35,7 +35,7 @@ namespace BelvaVia
             // The workbook is visible while it is filled, so the user watches it build and is left
             // with it open.
             oExcel.Visible = true;
-            oWorkbook = oExcel.Workbooks.Add("workbook");
+            oWorkbook = oExcel.Workbooks.Add(Type.Missing);
             oSheet = (Microsoft.Office.Interop.Excel.Worksheet)oWorkbook.Sheets[1];
 
             // The sheet is laid out right to left, so column 1 appears on the far right.

@@ -89,7 +89,7 @@ namespace BelvaVia
             }
             Microsoft.Office.Interop.Excel.Application appExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
             appExcel.Visible = true;
-            Workbook appWorkbook = appExcel.Workbooks.Add("workbook");
+            Workbook appWorkbook = appExcel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet appWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)appWorkbook.Sheets.
                 Add(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
             // The sheet name is the combo's display text, so it has to satisfy Excel's sheet-name

@@ -50,7 +50,7 @@ namespace BelvaVia
 			x_app.Visible = true;
 
 			Excel.Workbooks x_wbs = x_app.Workbooks;
-			Excel.Workbook x_wb = x_wbs.Add("workbook");
+			Excel.Workbook x_wb = x_wbs.Add(Type.Missing);
 
 			Excel._Worksheet x_sheet = (Excel.Worksheet)x_wb.Sheets[1];
 			
@@ -329,7 +329,7 @@ namespace BelvaVia
 			x_app.Visible = true;
 
 			Excel.Workbooks x_wbs = x_app.Workbooks;
-			Excel.Workbook x_wb = x_wbs.Add("workbook");
+			Excel.Workbook x_wb = x_wbs.Add(Type.Missing);
 
 			Excel._Worksheet x_sheet = (Excel.Worksheet)x_wb.Sheets[1];
 			

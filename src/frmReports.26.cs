@@ -17,7 +17,7 @@ namespace BelvaVia
             // closes the workbook.
             Excel.Application xlApp = new Excel.Application();
             xlApp.Visible = true;
-            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add("workbook");
+            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add(Type.Missing);
             Excel.Worksheet xlWorkSheet = (Excel.Worksheet)xlWorkBook.Sheets[1];
             xlWorkSheet.DisplayRightToLeft = true;
             xlWorkSheet.PageSetup.PaperSize = Excel.XlPaperSize.xlPaperA4;
@@ -226,7 +226,7 @@ namespace BelvaVia
 
             Excel.Application xlApp = new Excel.Application();
             xlApp.Visible = true;
-            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add("workbook");
+            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add(Type.Missing);
 
             Excel.Worksheet xlWorkSheet = (Excel.Worksheet)xlWorkBook.Sheets[1];
             xlWorkSheet.DisplayRightToLeft = true;

@@ -14,7 +14,7 @@
 
                 // Excel is shown before it is filled, so the user watches rows appear. The sheet
                 // is left open for the user rather than saved.
-                Workbook objbook = Excel.Workbooks.Add("workbook");
+                Workbook objbook = Excel.Workbooks.Add(System.Type.Missing);
                 Worksheet objsheet;
                 Range objrange;
                 string sFa,

@@ -15,7 +15,7 @@ using System.Windows.Forms;
 　　　　　　　　excelapp.Visible = true;
 　　　　　　　　Microsoft.Office.Interop.Excel.Workbook excelworkbook;
 　　　　　　　　Microsoft.Office.Interop.Excel.Worksheet excelWorksheet;
-　　　　　　　　excelworkbook = excelapp.Workbooks.Add("workbook");
+　　　　　　　　excelworkbook = excelapp.Workbooks.Add(Type.Missing);
 　　　　　　　　excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelworkbook.Sheets[1];
 　　　　　　　　excelWorksheet.DisplayRightToLeft = true;
 　　　　　　　　excelWorksheet.PageSetup.PaperSize = Microsoft.Office.Interop.Excel.XlPaperSize.xlPaperA4;

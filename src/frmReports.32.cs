@@ -68,7 +68,7 @@ namespace BelvaVia
 
 			Excel.Application xl = new Excel.Application();
 			xl.Visible = true;
-			Excel.Workbook wb = xl.Workbooks.Add("workbook");
+			Excel.Workbook wb = xl.Workbooks.Add(Type.Missing);
 			Excel.Worksheet wsh = (Excel.Worksheet)wb.Sheets[1];
 			wsh.DisplayRightToLeft = true;
 			wsh.PageSetup.Orientation = Excel.XlPageOrientation.xlLandscape;

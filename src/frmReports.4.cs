@@ -50,7 +50,7 @@ namespace BelvaVia
             }
             Excel.Application oeApp = new Excel.ApplicationClass();
             oeApp.Visible = true;
-            Excel.Workbook owb = oeApp.Workbooks.Add("workbook");
+            Excel.Workbook owb = oeApp.Workbooks.Add(Type.Missing);
             Excel.Worksheet owsh = null, owshPrev = null;
             // Excel rejects a sheet name that is too long, contains certain characters or repeats
             // an existing name, so psAANAMA must be a valid sheet name.

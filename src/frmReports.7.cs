@@ -34,7 +34,7 @@ namespace BelvaVia {
             // finished workbook open.
             Excel.Application objE = new Excel.Application();
             objE.Visible = true;
-            Excel.Workbook objW = objE.Workbooks.Add("workbook");
+            Excel.Workbook objW = objE.Workbooks.Add(Type.Missing);
             Excel.Worksheet objS = (Excel.Worksheet)objW.Sheets[1];
             objS.DisplayRightToLeft = true;
             objS.PageSetup.LeftMargin = objW.Application.CentimetersToPoints(0.5);

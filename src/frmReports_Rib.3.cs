@@ -538,7 +538,7 @@ namespace BelvaVia
                 // Excel is made visible at once and left open for the user. The workbook is never
                 // saved or closed here.
                 Excel.Application rXL_App = new Excel.ApplicationClass(); rXL_App.Visible = true;
-                Excel.Workbook rXL_Wbk = rXL_App.Workbooks.Add("workbook");
+                Excel.Workbook rXL_Wbk = rXL_App.Workbooks.Add(Type.Missing);
                 Excel.Worksheet rXL_Wst = (Excel.Worksheet)rXL_Wbk.Sheets.Add();
                 // The sheet is named after the selected item's text. With no selection, SNb is
                 // empty.

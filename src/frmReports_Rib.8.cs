@@ -239,7 +239,7 @@ namespace BelvaVia
         {
             Excel.Application ap = new Microsoft.Office.Interop.Excel.ApplicationClass();
             ap.Visible = true;
-            Excel.Workbook wb = ap.Workbooks.Add("workbook");
+            Excel.Workbook wb = ap.Workbooks.Add(Type.Missing);
             Excel.Worksheet wsh = (Excel.Worksheet)wb.Sheets[1];
             // Column 1 therefore appears rightmost, matching the Arabic headers.
             wsh.DisplayRightToLeft = true;

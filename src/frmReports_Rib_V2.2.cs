@@ -341,7 +341,7 @@ namespace BelvaVia
             // Excel is shown and left open for the user. This method does not close it.
             oXL.Visible = true;
 
-            Microsoft.Office.Interop.Excel.Workbook oWB = oXL.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oWB = oXL.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet oSheet =
                 (Worksheet)oWB.Sheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 

@@ -25,7 +25,7 @@ namespace BelvaVia
 
             oXL = new Microsoft.Office.Interop.Excel.Application();
             oXL.Visible = true;
-            Workbook oWB = oXL.Workbooks.Add("workbook");
+            Workbook oWB = oXL.Workbooks.Add(Type.Missing);
             Worksheet oSheet = (Worksheet)oWB.Sheets[1];
             // The sheet is set right-to-left for the Arabic text, so column 1 appears on the
             // right.
@@ -300,7 +300,7 @@ namespace BelvaVia
 
             oXL = new Microsoft.Office.Interop.Excel.Application();
             oXL.Visible = true;
-            Workbook oWB = oXL.Workbooks.Add("workbook");
+            Workbook oWB = oXL.Workbooks.Add(Type.Missing);
             Worksheet oSheet = (Worksheet)oWB.Sheets[1];
             oSheet.DisplayRightToLeft = true;
             oSheet.PageSetup.TopMargin = oXL.InchesToPoints(0.15);

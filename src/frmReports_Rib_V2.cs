@@ -206,7 +206,7 @@ namespace BelvaVia
             Microsoft.Office.Interop.Excel.Application xla=new Microsoft.Office.Interop.Excel.Application();
             // The workbook is shown and left open for the user, and it is never saved from here.
             xla.Visible=true;
-            Microsoft.Office.Interop.Excel.Workbook xbk=xla.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook xbk=xla.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet sh=(Microsoft.Office.Interop.Excel.Worksheet)xbk.Sheets[1];
             sh.DisplayRightToLeft=true;
             // Rows 1 to 3 are title lines merged across columns 1 to 5. The table itself uses 7

@@ -146,7 +146,7 @@ namespace BelvaVia
 
             Excel.Application saApp = new Excel.Application();
             saApp.Visible = true;
-            Excel.Workbook saWrkBook = saApp.Workbooks.Add("workbook");
+            Excel.Workbook saWrkBook = saApp.Workbooks.Add(Type.Missing);
 
             string saAANUMB, saABNUMB, saSQL;
             string saData, saAANMAS, saMobile;
@@ -285,7 +285,7 @@ namespace BelvaVia
 
             Excel.Application saApp = new Excel.Application();
             saApp.Visible = true;
-            Excel.Workbook saWrkBook = saApp.Workbooks.Add("workbook");
+            Excel.Workbook saWrkBook = saApp.Workbooks.Add(Type.Missing);
 
             Excel.Worksheet saWrkSheet = null;
             // The added sheet goes in front of the active one, so it becomes Sheets[1], the sheet
@@ -409,7 +409,7 @@ namespace BelvaVia
 
             Excel.Application saApp = new Excel.Application();
             saApp.Visible = true;
-            Excel.Workbook saWrkBook = saApp.Workbooks.Add("workbook");
+            Excel.Workbook saWrkBook = saApp.Workbooks.Add(Type.Missing);
             string saAANUMB, saABNUMB, saSQL;
             string saData, saAANMAS;
             Excel.Worksheet saWrkSheet = null;

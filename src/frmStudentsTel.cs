@@ -963,7 +963,7 @@ namespace BelvaVia
             eApp.Visible = true;
 
             // Create a new workbook.
-            Excel.Workbook eWorkbook = eApp.Workbooks.Add("workbook");
+            Excel.Workbook eWorkbook = eApp.Workbooks.Add(Type.Missing);
 
             Excel.Worksheet eSheet = (Excel.Worksheet)eWorkbook.Sheets[1];
 

@@ -76,7 +76,7 @@ namespace BelvaVia
 
             Excel.Application excelApp = new Excel.Application();
             excelApp.Visible = true;
-            Excel.Workbook workbook = excelApp.Workbooks.Add("workbook");
+            Excel.Workbook workbook = excelApp.Workbooks.Add(Type.Missing);
 
             Excel.Worksheet workSheet;
             Excel.Range rng;
