@@ -204,12 +204,12 @@ namespace BelvaVia
                 oOXL = (Range)pwsh.Cells[iRW, 7];
                 oOXL.ShrinkToFit = true;
                 // Only 8-character values are parsed as yyyyMMdd, and any other length leaves the
-                // cell empty. An 8-character value that is not a valid date makes ParseExact throw
-                // and stops the export.
-                if (sVL1.Length == 8)
+                // cell empty, as does an 8-character value that is not a valid date.
+                DateTime dtVL1;
+                if (sVL1.Length == 8 && DateTime.TryParseExact(sVL1, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtVL1))
                 {
                     oOXL.NumberFormat = "yyyy/MM/dd";
-                    oOXL.set_Item(1, 1, System.DateTime.ParseExact(sVL1, "yyyyMMdd", null));
+                    oOXL.set_Item(1, 1, dtVL1);
                 }
 
                 sVL1 = oDTA.Rows[iRK]["ADLNUM"].ToString().Trim();
@@ -493,12 +493,12 @@ namespace BelvaVia
                 sVL1 = oDTA.Rows[iRK]["ADBDAT"].ToString().Trim();
                 oOXL = (Range)pwsh.Cells[iRW, 7];
                 // Only 8-character values are parsed as yyyyMMdd, and shorter or longer values
-                // leave the cell blank. An 8-character value that is not a valid date makes
-                // ParseExact throw.
-                if (sVL1.Length == 8)
+                // leave the cell blank, as does an 8-character value that is not a valid date.
+                DateTime dtVL1;
+                if (sVL1.Length == 8 && DateTime.TryParseExact(sVL1, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtVL1))
                 {
                     oOXL.NumberFormat = "yyyy/MM/dd";
-                    oOXL.set_Item(1, 1, System.DateTime.ParseExact(sVL1, "yyyyMMdd", null));
+                    oOXL.set_Item(1, 1, dtVL1);
                 }
 
                 sVL1 = oDTA.Rows[iRK]["ADLNUM"].ToString().Trim();

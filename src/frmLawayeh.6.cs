@@ -141,12 +141,12 @@ namespace BelvaVia
                 sValue_1 = dt.Rows[c]["ADBDAT"].ToString().Trim();
                 cl1 = (Excel.Range)pwsh.Cells[j, 7];
                 // Only 8-character values are parsed, as yyyyMMdd. Anything else leaves the cell
-                // empty. An 8-character value that is not a real date makes ParseExact throw, and
-                // that aborts the whole sheet.
-                if (sValue_1.Length == 8)
+                // empty, as does an 8-character value that is not a real date.
+                DateTime dtValue_1;
+                if (sValue_1.Length == 8 && DateTime.TryParseExact(sValue_1, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtValue_1))
                 {
                     cl1.NumberFormat = "yyyy/MM/dd";
-                    cl1.set_Item(1, 1, System.DateTime.ParseExact(sValue_1, "yyyyMMdd", null));
+                    cl1.set_Item(1, 1, dtValue_1);
                 }
                 sValue_1 = dt.Rows[c]["ADLNUM"].ToString().Trim();
                 cl1 = (Excel.Range)pwsh.Cells[j, 8];
@@ -346,12 +346,12 @@ namespace BelvaVia
                 cl1.set_Item(1, 1, sValue_1);
                 sValue_1 = dt.Rows[c]["ADBDAT"].ToString().Trim();
                 cl1 = (Excel.Range)pwsh.Cells[j, 7];
-                // Only 8-character yyyyMMdd values are written, as dates. An invalid 8-character
-                // value throws and stops the sheet.
-                if (sValue_1.Length == 8)
+                // Only 8-character yyyyMMdd values that are valid dates are written, as dates.
+                DateTime dtValue_1;
+                if (sValue_1.Length == 8 && DateTime.TryParseExact(sValue_1, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtValue_1))
                 {
                     cl1.NumberFormat = "yyyy/MM/dd";
-                    cl1.set_Item(1, 1, System.DateTime.ParseExact(sValue_1, "yyyyMMdd", null));
+                    cl1.set_Item(1, 1, dtValue_1);
                 }
                 sValue_1 = dt.Rows[c]["ADCENU"].ToString().Trim();
                 cl1 = pwsh.get_Range(pwsh.Cells[j, 8], pwsh.Cells[j, 9]);

@@ -208,12 +208,13 @@ namespace BelvaVia
                 sTmpT = dt_CS.Rows[i1]["ADBDAT"].ToString().Trim(); // Year Of Birth
                 crng = (Microsoft.Office.Interop.Excel.Range)appWorksheet.Cells[i, 11];
                 // Only an eight-character yyyyMMdd value is written, as a real date shown with
-                // format "yyyy"; any other length leaves the cell empty. An eight-character value
-                // that is not a valid date makes ParseExact throw.
-                if (sTmpT.Length == 8)
+                // format "yyyy"; any other length, or an eight-character value that is not a
+                // valid date, leaves the cell empty.
+                DateTime dtTmpT;
+                if (sTmpT.Length == 8 && DateTime.TryParseExact(sTmpT, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtTmpT))
                 {
                     crng.NumberFormat = "yyyy";
-                    crng.set_Item(1, 1, DateTime.ParseExact(sTmpT, "yyyyMMdd", null));
+                    crng.set_Item(1, 1, dtTmpT);
                 }
                 str = dt_CS.Rows[i1]["ADNLEB"].ToString();
                 str1 = dt_CS.Rows[i1]["ADNATI"].ToString();

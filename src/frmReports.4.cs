@@ -175,12 +175,13 @@ namespace BelvaVia
                 sVal = odt.Rows[iI]["ADBDAT"].ToString().Trim();
                 oRng = (Excel.Range)owsh.Cells[iC, 11];
                 // Only an 8-character yyyyMMdd value is written, shown as the year alone. Any
-                // other length leaves the cell empty. An 8-character string that is not a valid
-                // date makes ParseExact throw.
-                if (sVal.Length == 8)
+                // other length, or an 8-character string that is not a valid date, leaves the
+                // cell empty.
+                DateTime dtVal;
+                if (sVal.Length == 8 && DateTime.TryParseExact(sVal, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtVal))
                 {
                     oRng.NumberFormat = "yyyy";
-                    oRng.Value2 = DateTime.ParseExact(sVal, "yyyyMMdd", null);
+                    oRng.Value2 = dtVal;
                 }
                 sVal = odt.Rows[iI]["ADIDNB"].ToString();// ADIDNB
                 oRng = (Excel.Range)owsh.Cells[iC, 12];

@@ -660,12 +660,13 @@ namespace BelvaVia
                     SV = DataTable_Source.Rows[i]["ADBDAT"].ToString().Trim();
                     rXL_Item = rXL_Wst.Cells[iRow, 11];
                     // Only an eight-character yyyyMMdd value is written, shown as the year alone.
-                    // Any other length leaves the cell empty. ParseExact throws if eight
-                    // characters are not a valid date.
-                    if (SV.Length == 8)
+                    // Any other length, or eight characters that are not a valid date, leave
+                    // the cell empty.
+                    DateTime dtSV;
+                    if (SV.Length == 8 && DateTime.TryParseExact(SV, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtSV))
                     {
                         rXL_Item.NumberFormat = "yyyy";
-                        rXL_Item.Item[1, 1] = DateTime.ParseExact(SV, "yyyyMMdd", null);
+                        rXL_Item.Item[1, 1] = dtSV;
                     }
 
                     ADNLEB = DataTable_Source.Rows[i]["ADNLEB"].ToString();

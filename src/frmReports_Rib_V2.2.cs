@@ -502,12 +502,13 @@ namespace BelvaVia
                 sDis = DT00.Rows[i]["ADBDAT"].ToString().Trim();
                 range0 = (Excel.Range)oSheet.Cells[iSection, 11];
                 // Only an 8-character yyyyMMdd value is written; any other length leaves the cell
-                // empty. An 8-character value that is not a valid date makes ParseExact throw. The
+                // empty, as does an 8-character value that is not a valid date. The
                 // cell stores the full date, but the format shows only the year.
-                if (sDis.Length == 8)
+                DateTime dtDis;
+                if (sDis.Length == 8 && DateTime.TryParseExact(sDis, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtDis))
                 {
                     range0.NumberFormat = "yyyy";
-                    range0.set_Value(Missing.Value, DateTime.ParseExact(sDis, "yyyyMMdd", null));
+                    range0.set_Value(Missing.Value, dtDis);
                 }
 
 
