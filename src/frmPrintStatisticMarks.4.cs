@@ -118,10 +118,9 @@ namespace BelvaVia
                     wsh = (Worksheet)wb.Sheets.Add(Missing.Value, (Worksheet)wb.Sheets[wb.Sheets.Count], Missing.Value, Missing.Value);
                 sAAABNB = sAAAANB + " شعبة " + sAAAABNa;
                 // The name is cut to 30 characters because Excel refuses worksheet names longer
-                // than 31 characters. Two classes whose names share the same first 30 characters
-                // would produce the same name, and Excel rejects duplicate sheet names.
+                // than 31 characters; a name already used by another sheet gets a number.
                 if (sAAABNB.Length > 30) sAAABNB = sAAABNB.Substring(0, 30);
-                wsh.Name = sAAABNB;
+                wsh.Name = sUnique_Sheet_Name(wb, iR_Sheet, sAAABNB);
                 wsh.Select(Type.Missing);
 
                 wsh.DisplayRightToLeft = true;
