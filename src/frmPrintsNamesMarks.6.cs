@@ -29,12 +29,11 @@ namespace BelvaVia
             if (sAANUMB00.Length == 0) return;
 
             sABNUMB00 = sABNAME00 = "";
-            // The section radio buttons are scanned in index order, and the first hidden one ends
-            // the scan. Visible buttons must therefore be contiguous from index 0. The section
-            // number is the button's index in two digits, so index 3 gives "03".
+            // The section radio buttons are scanned in index order, and hidden ones are skipped.
+            // The section number is the button's index in two digits, so index 3 gives "03".
             for (int e00 = 0; e00 <= arbGrps.GetUpperBound(0); ++e00)
             {
-                if (!arbGrps[e00].Visible) break;
+                if (!arbGrps[e00].Visible) continue;
                 if (arbGrps[e00].Checked)
                 {
                     sABNUMB00 = e00.ToString("00");
