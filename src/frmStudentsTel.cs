@@ -650,11 +650,11 @@ namespace BelvaVia
             string sABNUMB00 = "";
             string sABNAME00 = "";
             // The section code is taken from the button index, formatted as two digits: index 3
-            // gives "03".
-            for (int iLoop0 = 0; iLoop0 <= arbGrps.GetUpperBound(0); iLoop0++)
+            // gives "03". Hidden buttons are skipped; "all" (index 10) gives no code.
+            for (int iLoop0 = 0; iLoop0 < arbGrps.GetUpperBound(0); iLoop0++)
             {
                 if (!arbGrps[iLoop0].Visible)
-                    break;
+                    continue;
 
                 if (arbGrps[iLoop0].Checked)
                 {
@@ -839,10 +839,10 @@ namespace BelvaVia
                 return;
 
             string sABNUMB00 = "";
-            for (int iLoop0 = 0; iLoop0 <= arbGrps.GetUpperBound(0); iLoop0++)
+            for (int iLoop0 = 0; iLoop0 < arbGrps.GetUpperBound(0); iLoop0++)
             {
                 if (!arbGrps[iLoop0].Visible)
-                    break;
+                    continue;
 
                 if (arbGrps[iLoop0].Checked)
                 {
@@ -927,10 +927,10 @@ namespace BelvaVia
 
             string sABNUMB00 = "";
             string sABNAME00 = "";
-            for (int iLoop0 = 0; iLoop0 <= arbGrps.GetUpperBound(0); iLoop0++)
+            for (int iLoop0 = 0; iLoop0 < arbGrps.GetUpperBound(0); iLoop0++)
             {
                 if (!arbGrps[iLoop0].Visible)
-                    break;
+                    continue;
 
                 if (arbGrps[iLoop0].Checked)
                 {
