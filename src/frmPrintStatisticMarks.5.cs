@@ -61,7 +61,7 @@ namespace BelvaVia
         {
             Excel.Application pExc01 = new Excel.Application();
             pExc01.Visible = true;
-            Excel.Workbook pWB = pExc01.Workbooks.Add("workbook");
+            Excel.Workbook pWB = pExc01.Workbooks.Add(Type.Missing);
             Excel.Worksheet pWSh = (Excel.Worksheet)pWB.Sheets[1];
             pWSh.DisplayRightToLeft = true;
             pWSh.PageSetup.Orientation = Excel.XlPageOrientation.xlLandscape;

@@ -24,7 +24,7 @@ namespace BelvaVia
             oExcel.Visible = true;
 
             //Get a new workbook.
-            Excel.Workbook oWB = oExcel.Workbooks.Add("workbook");
+            Excel.Workbook oWB = oExcel.Workbooks.Add(Type.Missing);
             Excel.Worksheet oSheet = (Excel.Worksheet)oWB.Sheets[1];
             oSheet.DisplayRightToLeft = true;
 
@@ -441,7 +441,7 @@ namespace BelvaVia
             oExcel.Visible = true;
 
             //Get a new workbook.
-            Excel.Workbook oWB = oExcel.Workbooks.Add("workbook");
+            Excel.Workbook oWB = oExcel.Workbooks.Add(Type.Missing);
             Excel.Worksheet oSheet = (Excel.Worksheet)oWB.Sheets[1];
             oSheet.DisplayRightToLeft = true;
 
