@@ -220,6 +220,9 @@ namespace BelvaVia
             {
                 Application.DoEvents();
 
+                // A group without a group column (FiIndx empty) has nothing to fill.
+                if (dr["FiIndx"].ToString().Length == 0) { continue; }
+
                 int iStart = cls_Static.iValue(dr["FiIndx_S"].ToString());
                 int iEnd   = cls_Static.iValue(dr["FiIndx_E"].ToString());
                 int iIndx  = cls_Static.iValue(dr["FiIndx"].ToString());
@@ -532,13 +535,13 @@ namespace BelvaVia
                     reader.Close();
 
                     // A merged subject's mark is the plain average of its own mark and each listed
-                    // subject that has a year mark. iDiv starts at 1 for the subject's own mark.
+                    // subject that has a year mark. iDiv starts at 1 when the subject has its own mark.
                     // For example, own 14, one listed 16 and one listed with no mark gives (14 +
                     // 16) / 2 = 15.
                     if (sMergedExams.Length > 0)
                     {
                         string[] asExams = sMergedExams.Split(new char[] { ',' });
-                        int iDiv = 1;
+                        int iDiv = (sAV.Length == 0) ? 0 : 1;
                         string sSumAV = sAV, sSumP1 = sP1, sSumP2 = sP2, sSumP3 = sP3, sSumP4 = sP4;
 
                         for (int iMerged = 0; iMerged <= asExams.GetUpperBound(0); iMerged++)
@@ -572,11 +575,14 @@ namespace BelvaVia
                             sSumP4 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP4) + cls_Static.decValue(sP4));
                         }
 
-                        sAV = cls_Static.sDecStoredValue(cls_Static.decValue(sSumAV) / iDiv);
-                        sP1 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP1) / iDiv);
-                        sP2 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP2) / iDiv);
-                        sP3 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP3) / iDiv);
-                        sP4 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP4) / iDiv);
+                        if (iDiv > 0)
+                        {
+                            sAV = cls_Static.sDecStoredValue(cls_Static.decValue(sSumAV) / iDiv);
+                            sP1 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP1) / iDiv);
+                            sP2 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP2) / iDiv);
+                            sP3 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP3) / iDiv);
+                            sP4 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP4) / iDiv);
+                        }
                     }
 
                     // A subject with no year mark is left out of totals, statistics and every cell
@@ -674,6 +680,8 @@ namespace BelvaVia
                 foreach (DataRow dr in MergeTb.Rows)
                 {
                     Application.DoEvents();
+
+                    if (dr["FiIndx"].ToString().Length == 0) { continue; }
 
                     int iStart = cls_Static.iValue(dr["FiIndx_S"].ToString());
                     int iEnd   = cls_Static.iValue(dr["FiIndx_E"].ToString());
