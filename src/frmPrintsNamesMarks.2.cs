@@ -580,7 +580,7 @@ namespace BelvaVia
                     if (sE1.Length > 0)
                     {
                         string[] aE1 = sE1.Split(',');
-                        int iAgXXXX_Count = 1;
+                        int iAgXXXX_Count = (sAWAENE.Length == 0) ? 0 : 1;
 
                         string sMark_1 = sAWAENE;
 
@@ -607,7 +607,8 @@ namespace BelvaVia
                             sMark_1 = cls_Static.sDecStoredValue(cls_Static.decValue(sMark_1) + cls_Static.decValue(sAWAENE));
                         }
 
-                        sAWAENE = cls_Static.sDecStoredValue(cls_Static.decValue(sMark_1) / iAgXXXX_Count);
+                        if (iAgXXXX_Count > 0)
+                            sAWAENE = cls_Static.sDecStoredValue(cls_Static.decValue(sMark_1) / iAgXXXX_Count);
 
                     }
 
