@@ -1056,5 +1056,99 @@ namespace BelvaVia.Tests
             }
             finally { cls_Static.bPri_StudentList_Extract_AV = bPri; }
         }
+
+        #region sections that start after 00, subjects without a maximum, the average's statistics
+
+        /// <summary>Grade SG has one section only, 03, with one pupil who has a maths mark.</summary>
+        static void SectionThreeOnly()
+        {
+            if (Rows("SELECT ACABNB FROM CSACPT WHERE ACBANB=@B AND ACAANB='SG'", "@B", cls_Static.sBANUMB).Rows.Count > 0) return;
+            Sql("INSERT INTO CSACPT (ACBANB,ACCACD,ACAANB,ACABNB,ACUPDU,ACUPDD,ACCRTU,ACCRTD) VALUES (@B,@C,'SG','03','','','','')", "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE);
+            Sql("INSERT INTO CSAFPT (AFBANB,AFAANB,AFAENB,AFAZNB,AFMXMA,AFMXD1,AFMXD2,AFMXD3,AFMXD4,AFTYPD,AFAENM,AFEXCL,AFDSNU,AFMERG,AFREXC,AFPRIO,AFUPDU,AFUPDD,AFCRTU,AFCRTD,AFCACD) " +
+                "VALUES (@B,'SG',@N,'','20','20','20','','','2','','','','','',@N,'','','','',@C)", "@B", cls_Static.sBANUMB, "@N", MATHS, "@C", cls_Static.sCACODE);
+            Sql("INSERT INTO CSADPT (ADBANB,ADCACD,ADNUMB,ADNAME,ADFATH,ADLAST,ADGEND,ADAANB,ADABNB,ADCNUM,ADQUIT,ADBDAT,ADBPLA,ADNATI,ADNLEB) " +
+                "VALUES (@B,@C,'0000097301','جاد','سمير','حداد','M','SG','03','1','','20120315','بيروت','لبنانية','Y')", "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE);
+            Sql("INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGD12A,AGS1E1,AGS1AV,AGS12A) VALUES (@B,'0000097301',@N,'14','14','14','14')", "@B", cls_Static.sBANUMB, "@N", MATHS);
+        }
+
+        [Fact]
+        public void ASectionAfterAMissingOneOpensTheSemesterPrints()
+        {
+            School.Ready();
+            SectionThreeOnly();
+            Ui.Run(() =>
+            {
+                frmPrintsNamesMarks f = NamesMarks("SG", "03");
+                Ui.Click(f, "butExSem1");
+                Assert.Same(Ui.Get<TabPage>(f, "tbc01"), Ui.Get<TabControl>(f, "tbc").SelectedTab);
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void AnotherGradesStatisticsDoNotKeepTheSectionChosenBefore()
+        {
+            StatsClass();
+            SectionThreeOnly();
+            RunStats(() =>
+            {
+                // section 09 (ي) of grade 09 is chosen first; grade SG has neither section 09 nor 00
+                frmPrintStatisticMarks f = Statistics();
+                Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "SG";
+                Ui.Pump();
+                Ui.Click(f, "butExHighMarks");
+                Ui.Click(f, "butS12A04");
+                Report("rptStatistic01.rdlc");
+                string sClass = Ui.Get<ReportViewer>(Ui.Open("frmReport"), "reportViewer1").LocalReport.GetParameters().First(p => p.Name == "psClasName").Values[0];
+                Assert.DoesNotContain("شعبة", sClass);
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void ClassAveragesLeaveASubjectWithoutAMaximumBlank()
+        {
+            StatsClass();
+            Section("LH", "00", new[] { ARABIC, MATHS }, "0000097401", "نديم", "M");
+            Sql("UPDATE CSAFPT SET AFMXMA='' WHERE AFBANB=@B AND AFAANB='LH' AND AFAENB=@N", "@B", cls_Static.sBANUMB, "@N", ARABIC);
+            foreach (string sSubject in new[] { ARABIC, MATHS })
+                Sql("INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGS12A) VALUES (@B,'0000097401',@N,'16')", "@B", cls_Static.sBANUMB, "@N", sSubject);
+            RunStats(() =>
+            {
+                frmPrintStatisticMarks f = StatisticsPage("buttonExS1");
+                Ui.Get<ComboBox>(f, "combClasAvr").SelectedValue = "AGS12A";
+                Ui.Click(f, "butClasAvr");
+                string[,] sa = Sheet1();
+                string[] saHead = SheetRow(sa, "الصف");
+                string[] saRow = Enumerable.Range(0, sa.GetLength(0)).Select(r => Enumerable.Range(0, sa.GetLength(1)).Select(c => sa[r, c]).ToArray())
+                    .First(r => r[0] != null && r[0].StartsWith("ثالث ثانوي إنسانيات"));
+                Assert.Equal("", saRow[Array.IndexOf(saHead, "اللغة العربية")] ?? "");
+                Assert.Equal("16", saRow[Array.IndexOf(saHead, "الرياضيات")]);
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void DetailedMarksCountThePassedInTheAverageColumn()
+        {
+            School.Ready();
+            Section("SB", "00", new[] { MATHS }, "0000097501", "فادي", "M");
+            Sql("INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGD12A,AGS1E1,AGS1AV) VALUES (@B,'0000097501',@N,'15','15','15')", "@B", cls_Static.sBANUMB, "@N", MATHS);
+            string sReports = Path.Combine(Application.StartupPath, "Reports");
+            Directory.CreateDirectory(sReports);
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(frmPrintsNamesMarks).Assembly.Location), "Reports", "rptNamesMarks_AvrN.rdlc"), Path.Combine(sReports, "rptNamesMarks_AvrN.rdlc"), true);
+            Ui.Run(() =>
+            {
+                frmPrintsNamesMarks f = NamesMarks("SB", "00");
+                Ui.Click(f, "butExSem1");
+                Ui.Click(f, "butS1AVDetails");
+                // the subject, the total, then the average out of 20
+                object oPassed = Report("rptNamesMarks_Avr.rdlc").Cast<object>().First(o => Convert.ToString(Field(o, "sStudName")) == "عدد الطلاب الناجحون");
+                Assert.Equal(new[] { "1", "1" }, new[] { Convert.ToString(Field(oPassed, "sAvr_00")), Convert.ToString(Field(oPassed, "sAvr_02")) });
+                CloseAll();
+            });
+        }
+
+        #endregion
     }
 }
