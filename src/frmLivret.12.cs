@@ -67,13 +67,13 @@ namespace BelvaVia
             if (combAANUMBs00.SelectedIndex >= 0) lsSubTitleRM = DT00_AANUMBs.Rows[combAANUMBs00.SelectedIndex]["F02"].ToString(); else lsSubTitleRM = "";
 
             string lsRIMCD = ""; string lsDesc = "";
-            // Scanning stops at the first hidden button, so visible group buttons must come before
-            // hidden ones. The checked index becomes a two-digit code, e.g. index 3 gives "03".
+            // Scanning skips hidden buttons. The checked index becomes a two-digit code, e.g.
+            // index 3 gives "03".
             for (int i = 0; i <= arbGrps.GetUpperBound(0); i++)
             {
                 if (arbGrps[i].Visible == false)
                 {
-                    break;
+                    continue;
                 }
                 if (arbGrps[i].Checked == true)
                 {
