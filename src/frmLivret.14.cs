@@ -32,11 +32,10 @@ namespace BelvaVia
 
             string sADGRPC = "";
             string sPrintADLIBL = "";
-            // Group buttons are laid out in order with the unused ones hidden, so the first hidden
-            // one ends the search.
+            // Hidden group buttons are skipped.
             for (int i = 0; i <= arbGrps.GetUpperBound(0); i++)
             {
-                if (arbGrps[i].Visible == false) break;
+                if (arbGrps[i].Visible == false) continue;
                 if (arbGrps[i].Checked)
                 {
                     // The group code is the button index as two digits, e.g. index 3 gives "03".
