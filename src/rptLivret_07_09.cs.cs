@@ -1390,7 +1390,7 @@ namespace BelvaVia
 
 					// The yearly average is the adjusted total scaled to iTotalMax. For example,
 					// 300 out of 400 with iTotalMax 20 gives 15.
-					if (iTTLMaxSem > 0) { clLIVRT.sTTLAV20 = cls_Static.sMarkDispValue(((dblTTLSem * iTotalMax) / iTTLMaxSem)); }
+					if (iTTLSem > 0) { clLIVRT.sTTLAV20 = cls_Static.sMarkDispValue(((dblTTLSem * iTotalMax) / iTTLSem)); }
 					if (iAM_AV > 0)
 					{
 						// The result average is adjusted through dDecFinalValue as well and then
