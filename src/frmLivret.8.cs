@@ -1196,8 +1196,8 @@ namespace BelvaVia
 
                     cO_H.sTTLSem12 = cls_Static.sMarkDispValue(iTTLSem12);
 
-                    if (iTTLMax > 0)
-                        cO_H.sTTLAV20 = cls_Static.sMarkDispValue((iTTLSem12 * iStudent_Min_Mark) / iTTLMax);
+                    if (iTTLSem121 > 0)
+                        cO_H.sTTLAV20 = cls_Static.sMarkDispValue((iTTLSem12 * iStudent_Min_Mark) / iTTLSem121);
 
                     if (iTTLAvgDw > 0)
                     {
