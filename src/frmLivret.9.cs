@@ -1195,8 +1195,8 @@ namespace BelvaVia
                     dTTLAV12 = cls_Static.dDecFinalValue(cmdr, sADNUMB, dTTLAV12);
                     vItem.sTTLSem12 = cls_Static.sMarkDispValue(dTTLAV12);
 
-                    if (iTTLMax > 0)
-                        vItem.sTTLAV20 = cls_Static.sMarkDispValue(((dTTLAV12 * iCoef20) / iTTLMax));
+                    if (iTTLMax12 > 0)
+                        vItem.sTTLAV20 = cls_Static.sMarkDispValue(((dTTLAV12 * iCoef20) / iTTLMax12));
                     if (iTTLFxx12 > 0)
                     {
                         // The result total gets the same adjustment before scaling, so the result
