@@ -1490,10 +1490,9 @@ namespace BelvaVia
                     dAVRSem1 = cls_Static.dDecFinalValue(cmd, AGADNB, dAVRSem1);
                     LDH.sTTLSem12 = cls_Static.sMarkDispValue(dAVRSem1);
 
-                    // The term-two average divides the yearly total by the term-average count
-                    // iCNTSemx, not by iTTLCNT.
-                    if (iCNTSemx > 0)
-                        LDH.sTTLAV20 = cls_Static.sMarkDispValue(dAVRSem1 * (decimal)iAAPMXX / (decimal)iCNTSemx);
+                    // The term-two average divides the yearly total by the yearly count iTTLSem1.
+                    if (iTTLSem1 > 0)
+                        LDH.sTTLAV20 = cls_Static.sMarkDispValue(dAVRSem1 * (decimal)iAAPMXX / (decimal)iTTLSem1);
 
                     // Term two adjusts dAVRCNT in the same way, scales it to AAPMXX, and passes
                     // AANCR to sGet_Result.
