@@ -161,7 +161,7 @@ namespace BelvaVia
             ws00.PageSetup.CenterHorizontally = true;
             ws00.PageSetup.CenterVertically = true;
             ws00.PageSetup.Zoom = 100;
-            ws00.Name = psAANAMA + " " + psABNAME;
+            ws00.Name = sSheetName(psAANAMA + " " + psABNAME);
 
             Microsoft.Office.Interop.Excel.Range rn00;
 
