@@ -98,7 +98,7 @@ namespace BelvaVia
 			// Excel is made visible at once, so the user watches the cards being built and keeps
 			// the workbook open afterwards.
 			Microsoft.Office.Interop.Excel.Application oXL = new Microsoft.Office.Interop.Excel.Application(); oXL.Visible = true;
-			Workbook oWB = oXL.Workbooks.Add("workbook");
+			Workbook oWB = oXL.Workbooks.Add(Type.Missing);
 			Worksheet oSheet = (Worksheet)oWB.Sheets[1];
             // Right-to-left display puts column A on the right, as the Arabic layout of the card
             // expects.
