@@ -95,7 +95,7 @@ namespace BelvaVia
             // Excel is made visible at once, so the user watches the cards being filled in.
             objExcel.Visible = true;
 
-            objBook = objExcel.Workbooks.Add("workbook");
+            objBook = objExcel.Workbooks.Add(System.Type.Missing);
             objSheet = (Microsoft.Office.Interop.Excel.Worksheet)objBook.Sheets[1];
 
             // Right-to-left puts column 1 at the right edge, to suit the Arabic labels.
