@@ -351,6 +351,102 @@ namespace BelvaVia.Tests
             });
         }
 
+        [Theory]
+        [InlineData("07", "butPrint", null, "rptLivret_07_09.rdlc")]
+        [InlineData("07", "butPrint00_DS", "bPri_Liv_Original_DS", "rptLivret_07_09_DS.rdlc")]
+        [InlineData("SB", "butPrint", null, "rptLivret_SB_SB.rdlc")]
+        [InlineData("SE", "butPrint", null, "rptLivret_PH_LH.rdlc")]
+        [InlineData("SG", "butPrint", null, "rptLivret_SG_SG.rdlc")]
+        public void SecondTermYearAverageCountsASubjectMarkedInTheFirstTermOnly(string psGrade, string psButton, string psFlag, string psRdlc)
+        {
+            // maths has a first-term mark only: the year total 17 + 14 is out of 40, not out of
+            // the second term's 20
+            string sSection = psButton == "butPrint" ? "02" : "03";
+            Section(psGrade, sSection, ARABIC, MATHS);
+            string a = Student(psGrade, sSection, "وديع", "M");
+            Exams(psGrade, sSection, ARABIC, false, a, "16");
+            Exams(psGrade, sSection, MATHS, false, a, "14");
+            Exams(psGrade, sSection, ARABIC, true, a, "18");
+            WithFlag(psFlag, () =>
+            {
+                frmLivret f = Livret(psGrade, sSection);
+                Ui.Get<RadioButton>(f, "rbS200").Checked = true;
+                Ui.Click(f, psButton);
+                object c = Card(Report(psRdlc), "وديع");
+                Assert.Equal(new[] { "31", "15.5" }, new[] { F(c, "sTTLSem12"), F(c, "sTTLAV20") });
+            });
+        }
+
+        [Fact]
+        public void Grade04to06V2CardWeighsSportByItsOwnMaximum()
+        {
+            // school 1210's layout; maths stands for sport here, and no theatre is set up
+            Section("05", "04", ARABIC, MATHS);
+            string a = Student("05", "04", "كريم", "M");
+            Exams("05", "04", ARABIC, false, a, "12");
+            Exams("05", "04", MATHS, false, a, "16");
+            int iSN = cls_Static.iSN;
+            string sArabic = cls_Static.sARABIC, sSport = cls_Static.sSPORT;
+            cls_Static.iSN = 1210; cls_Static.sARABIC = ARABIC; cls_Static.sSPORT = MATHS;
+            try
+            {
+                WithFlag(null, () =>
+                {
+                    Ui.Click(Livret("05", "04"), "butPrint");
+                    object c = Card(Report("rptLivret_04_06_V3.rdlc"), "كريم");
+                    Assert.Equal(new[] { "28", "14" }, new[] { F(c, "sTTLS1Avr"), F(c, "sTTLS1Avr20") });
+                });
+            }
+            finally { cls_Static.iSN = iSN; cls_Static.sARABIC = sArabic; cls_Static.sSPORT = sSport; }
+        }
+
+        [Fact]
+        public void LetterGradedV2CardLeavesAnExcludedArtOutOfTheAverage()
+        {
+            // school 1210's layout; subject 5 stands for art here, excluded from the totals
+            const string ART = "0000000005";
+            School.Ready();
+            Sql("UPDATE CSAAPT SET AAALPH='Y' WHERE AABANB=@B AND AANUMB='01'", "@B", cls_Static.sBANUMB);
+            int iSN = cls_Static.iSN;
+            string sArabic = cls_Static.sARABIC, sArt = cls_Static.sART;
+            try
+            {
+                Section("01", "03", ARABIC, ART);
+                Sql("UPDATE CSAFPT SET AFEXCL='Y' WHERE AFBANB=@B AND AFAANB='01' AND AFAENB=@N", "@B", cls_Static.sBANUMB, "@N", ART);
+                string a = Student("01", "03", "نبيل", "M");
+                Exams("01", "03", ARABIC, false, a, "ا");
+                Exams("01", "03", ART, false, a, "ه");
+                cls_Static.iSN = 1210; cls_Static.sARABIC = ARABIC; cls_Static.sART = ART;
+                WithFlag(null, () =>
+                {
+                    Ui.Click(Livret("01", "03"), "butPrint");
+                    object c = Card(Report("rptLivret_01_03_V3.rdlc"), "نبيل");
+                    Assert.Equal(new[] { "ا", "ه", "ا" }, new[] { "sAGSxAV_01", "sAGSxAV_08", "sTTLS1Avr" }.Select(n => F(c, n)));
+                });
+            }
+            finally
+            {
+                cls_Static.iSN = iSN; cls_Static.sARABIC = sArabic; cls_Static.sART = sArt;
+                Sql("UPDATE CSAAPT SET AAALPH='' WHERE AABANB=@B AND AANUMB='01'", "@B", cls_Static.sBANUMB);
+            }
+        }
+
+        [Fact]
+        public void CardsPrintForASectionAfterAMissingOne()
+        {
+            // sections 00 and 02 of grade 09, none 01: the button of 01 is hidden
+            Section("09", "02", ARABIC, MATHS);
+            Sql("DELETE FROM CSACPT WHERE ACBANB=@B AND ACCACD=@C AND ACAANB='09' AND ACABNB='01'", "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE);
+            string a = Student("09", "02", "ربيع", "M");
+            Exams("09", "02", ARABIC, false, a, "12");
+            Exams("09", "02", MATHS, false, a, "10");
+            WithFlag(null, () =>
+            {
+                Ui.Click(Livret("09", "02"), "butPrint");
+                Assert.Equal("11", F(Card(Report("rptLivret_07_09.rdlc"), "ربيع"), "sTTLAV20"));
+            });
+        }
+
         // ================================================================ the other prints
 
         [Fact]
@@ -426,6 +522,24 @@ namespace BelvaVia.Tests
                 });
             }
             finally { cls_Static.iSN = iSN; }
+        }
+
+        [Fact]
+        public void SISYearExportTakesPercentagesOutOf100AndTheFinalResult()
+        {
+            Class08();
+            WithFlag("bEn_Liv_Generate_SIS", () =>
+            {
+                frmLivret f = Livret("08", "09");
+                Ui.Get<RadioButton>(f, "rbS12A_Ex").Checked = true;
+                Ui.Click(f, "btnExtract_SIS");
+                List<string[]> l = Sheet();
+                // each percentage is 100 (column B) times the column's total over the maxima in column B
+                string[] saPercent = l.First(r => r[0] == "المعدل");
+                Assert.All(saPercent.Skip(3).Take(6), s => Assert.StartsWith("=(RC2*R[-1]C)/", s));
+                // the card's result is the final one, three columns right of the signature cell
+                Assert.Equal("=R[-3]C[3]", l.First(r => r[0] == "توقيع وملاحظات الاهل")[5]);
+            });
         }
 
         // ================================================================ rules of the screen
