@@ -420,9 +420,8 @@ namespace BelvaVia
             sABNUMB = sABNAME = "";
             for (int iCX = 0; iCX <= arbGrps00.GetUpperBound(0); iCX++)
             {
-                // The scan stops at the first hidden button. Only a checked section inside an
-                // unbroken run starting at 00 is found, and otherwise nothing is printed.
-                if (!arbGrps00[iCX].Visible) break;
+                // The scan skips hidden buttons, so a checked section after a missing one is found.
+                if (!arbGrps00[iCX].Visible) continue;
                 if (arbGrps00[iCX].Checked)
                 {
                     // The section code is rebuilt from the button index as two digits. It matches
@@ -452,7 +451,7 @@ namespace BelvaVia
             sABNUMB = sABNAME = "";
             for (int iCX = 0; iCX <= arbGrps00.GetUpperBound(0); iCX++)
             {
-                if (!arbGrps00[iCX].Visible) break;
+                if (!arbGrps00[iCX].Visible) continue;
                 if (arbGrps00[iCX].Checked)
                 {
                     sABNUMB = iCX.ToString("00");
