@@ -149,7 +149,7 @@ namespace BelvaVia
 
             Microsoft.Office.Interop.Excel.Application app00 = new Microsoft.Office.Interop.Excel.ApplicationClass();
             app00.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook wb00 = app00.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook wb00 = app00.Workbooks.Add(System.Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet ws00 = (Microsoft.Office.Interop.Excel.Worksheet)wb00.Sheets[1];
             ws00.DisplayRightToLeft = true;
             ws00.PageSetup.TopMargin = wb00.Application.InchesToPoints(0.1);
@@ -161,7 +161,7 @@ namespace BelvaVia
             ws00.PageSetup.CenterHorizontally = true;
             ws00.PageSetup.CenterVertically = true;
             ws00.PageSetup.Zoom = 100;
-            ws00.Name = psAANAMA + " " + psABNAME;
+            ws00.Name = sSheetName(psAANAMA + " " + psABNAME);
 
             Microsoft.Office.Interop.Excel.Range rn00;
 

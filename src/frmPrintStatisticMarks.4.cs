@@ -71,7 +71,7 @@ namespace BelvaVia
 
             Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
             xlApp.Visible = true;
-            Workbook wb = xlApp.Workbooks.Add("workbook");
+            Workbook wb = xlApp.Workbooks.Add(Missing.Value);
             Worksheet wsh = null;
             Range re;
             string sADNUMB, sStudName, sOver20, sPass, sADNPAS, sAAABNB, sAAAANB, sTemp;
@@ -118,10 +118,9 @@ namespace BelvaVia
                     wsh = (Worksheet)wb.Sheets.Add(Missing.Value, (Worksheet)wb.Sheets[wb.Sheets.Count], Missing.Value, Missing.Value);
                 sAAABNB = sAAAANB + " شعبة " + sAAAABNa;
                 // The name is cut to 30 characters because Excel refuses worksheet names longer
-                // than 31 characters. Two classes whose names share the same first 30 characters
-                // would produce the same name, and Excel rejects duplicate sheet names.
+                // than 31 characters; a name already used by another sheet gets a number.
                 if (sAAABNB.Length > 30) sAAABNB = sAAABNB.Substring(0, 30);
-                wsh.Name = sAAABNB;
+                wsh.Name = sUnique_Sheet_Name(wb, iR_Sheet, sAAABNB);
                 wsh.Select(Type.Missing);
 
                 wsh.DisplayRightToLeft = true;
@@ -392,8 +391,11 @@ namespace BelvaVia
             SC.Dispose();
 
             // العودة إلى الخلية الأولى في الصفحة الأولى.
-            re = (Microsoft.Office.Interop.Excel.Range)wsh.Cells[1, 1];
-            re.Select();
+            if (wsh != null)
+            {
+                re = (Microsoft.Office.Interop.Excel.Range)wsh.Cells[1, 1];
+                re.Select();
+            }
             wsh = (Worksheet)wb.Sheets[1];
             wsh.Select(Type.Missing);
             re = (Microsoft.Office.Interop.Excel.Range)wsh.Cells[1, 1];

@@ -181,6 +181,9 @@ namespace BelvaVia
                         drCopy.ItemArray = drOld.ItemArray;
                         ExamTb.Rows.InsertAt(drCopy, iLast);
                         ExamTb.Rows.Remove(drOld);
+
+                        // A member found before the run pulls the run down by one when it is removed.
+                        if (iFound < iLast) { is1--; iLast--; dr["FiIndx_S"] = is1.ToString(); }
                     }
 
                     // The run end is written after every move. FiIndx_E always ends up as the last
@@ -216,6 +219,9 @@ namespace BelvaVia
             foreach (DataRow dr in MergeTb.Rows)
             {
                 Application.DoEvents();
+
+                // A group without a group column (FiIndx empty) has nothing to fill.
+                if (dr["FiIndx"].ToString().Length == 0) { continue; }
 
                 int iStart = cls_Static.iValue(dr["FiIndx_S"].ToString());
                 int iEnd   = cls_Static.iValue(dr["FiIndx_E"].ToString());
@@ -294,7 +300,17 @@ namespace BelvaVia
             {
                 Application.DoEvents();
 
-                if (ExamTb.Rows[i]["FAFMERG"].ToString().Trim() == "S") ExamTb.Rows.RemoveAt(i);
+                if (ExamTb.Rows[i]["FAFMERG"].ToString().Trim() != "S") { continue; }
+
+                ExamTb.Rows.RemoveAt(i);
+
+                // Saved group indexes after the removed row move down by one.
+                foreach (DataRow drM in MergeTb.Rows)
+                {
+                    Shift_Index(drM, "FiIndx_S", i + 1);
+                    Shift_Index(drM, "FiIndx_E", i);
+                    Shift_Index(drM, "FiIndx", i + 1);
+                }
             }
 
             // Rows with an empty FAENUMB (group columns) are skipped so that members are not
@@ -519,13 +535,13 @@ namespace BelvaVia
                     reader.Close();
 
                     // A merged subject's mark is the plain average of its own mark and each listed
-                    // subject that has a year mark. iDiv starts at 1 for the subject's own mark.
+                    // subject that has a year mark. iDiv starts at 1 when the subject has its own mark.
                     // For example, own 14, one listed 16 and one listed with no mark gives (14 +
                     // 16) / 2 = 15.
                     if (sMergedExams.Length > 0)
                     {
                         string[] asExams = sMergedExams.Split(new char[] { ',' });
-                        int iDiv = 1;
+                        int iDiv = (sAV.Length == 0) ? 0 : 1;
                         string sSumAV = sAV, sSumP1 = sP1, sSumP2 = sP2, sSumP3 = sP3, sSumP4 = sP4;
 
                         for (int iMerged = 0; iMerged <= asExams.GetUpperBound(0); iMerged++)
@@ -559,11 +575,14 @@ namespace BelvaVia
                             sSumP4 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP4) + cls_Static.decValue(sP4));
                         }
 
-                        sAV = cls_Static.sDecStoredValue(cls_Static.decValue(sSumAV) / iDiv);
-                        sP1 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP1) / iDiv);
-                        sP2 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP2) / iDiv);
-                        sP3 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP3) / iDiv);
-                        sP4 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP4) / iDiv);
+                        if (iDiv > 0)
+                        {
+                            sAV = cls_Static.sDecStoredValue(cls_Static.decValue(sSumAV) / iDiv);
+                            sP1 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP1) / iDiv);
+                            sP2 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP2) / iDiv);
+                            sP3 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP3) / iDiv);
+                            sP4 = cls_Static.sDecStoredValue(cls_Static.decValue(sSumP4) / iDiv);
+                        }
                     }
 
                     // A subject with no year mark is left out of totals, statistics and every cell
@@ -661,6 +680,8 @@ namespace BelvaVia
                 foreach (DataRow dr in MergeTb.Rows)
                 {
                     Application.DoEvents();
+
+                    if (dr["FiIndx"].ToString().Length == 0) { continue; }
 
                     int iStart = cls_Static.iValue(dr["FiIndx_S"].ToString());
                     int iEnd   = cls_Static.iValue(dr["FiIndx_E"].ToString());
@@ -1133,6 +1154,12 @@ namespace BelvaVia
             frm.Show();
 
             #endregion
+        }
+
+        private static void Shift_Index(DataRow dr, string sField, int iFrom)
+        {
+            string sVal = dr[sField].ToString();
+            if (sVal.Length > 0 && cls_Static.iValue(sVal) >= iFrom) dr[sField] = (cls_Static.iValue(sVal) - 1).ToString();
         }
     }
 }

@@ -35,7 +35,7 @@ namespace BelvaVia
             // The workbook is visible while it is filled, so the user watches it build and is left
             // with it open.
             oExcel.Visible = true;
-            oWorkbook = oExcel.Workbooks.Add("workbook");
+            oWorkbook = oExcel.Workbooks.Add(Type.Missing);
             oSheet = (Microsoft.Office.Interop.Excel.Worksheet)oWorkbook.Sheets[1];
 
             // The sheet is laid out right to left, so column 1 appears on the far right.
@@ -224,7 +224,7 @@ namespace BelvaVia
 
             sqlstr = "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADAANB,AANAAS,ADRECN,ADSHOU,ADGEND,ABNAME "
                     + "FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB "
-                    + "WHERE ADBANB=@BANUMB AND ADCACD=@CACODE AND ADAANB=@AANUMB AND ADGEND<>'F' "
+                    + "WHERE ADBANB=@BANUMB AND ADCACD=@CACODE AND ADAANB=@AANUMB AND (ADGEND<>'F' OR ADGEND IS NULL) "
                     + "ORDER BY LTRIM(ADNAME)+' '+LTRIM(ADFATH)+' '+LTRIM(ADLAST)";
 
             // The command keeps the three parameters added earlier, so both queries filter on the

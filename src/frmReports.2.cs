@@ -150,7 +150,7 @@ namespace BelvaVia
             oXL.Visible = true;
 
             // Get a new workbook.
-            oWB = (Excel._Workbook)(oXL.Workbooks.Add("workbook"));
+            oWB = (Excel._Workbook)(oXL.Workbooks.Add(Type.Missing));
             oSheet = (Excel._Worksheet)oWB.Sheets[1];
             oSheet.DisplayRightToLeft = true;
             // A4...
@@ -354,14 +354,15 @@ namespace BelvaVia
             wSQLConnection.Open();
             wSQLCommand = wSQLConnection.CreateCommand();
             wST_DataTable = new System.Data.DataTable();
-            // Unlike the names-and-results report, this query does not filter out rows where
-            // ADQUIT is 'Y'. The roster therefore lists every student recorded in the class.
+            // Like the names-and-results report, this query leaves out rows where ADQUIT is
+            // 'Y'. The roster therefore lists only the students still in the class.
             zSQLCommand = "SELECT ADNUMB,ADBNUM,RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+" +
                           "RTRIM(ADLAST) AS F01,ADGEND,ADBPLA,ADBDAT,ADIDNB,ADMONM,ADCELU " +
                           "FROM CSADPT WHERE " +
                           "ADBANB=@BANUMB AND " +
                           "ADCACD=@CACODE AND " +
-                          "ADAANB=@AANUMB " +
+                          "ADAANB=@AANUMB AND " +
+                          "ADQUIT<>'Y' " +
                           "ORDER BY RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST)";
             wSQLCommand.CommandText = zSQLCommand;
             wSQLCommand.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
@@ -388,7 +389,7 @@ namespace BelvaVia
             relApp = new Excel.Application();
             relApp.Visible = true;
             // Get a new workbook.
-            relWorkbook = (Excel._Workbook)(relApp.Workbooks.Add("workbook"));
+            relWorkbook = (Excel._Workbook)(relApp.Workbooks.Add(Type.Missing));
             // The roster goes on a newly added sheet, not on the workbook's first sheet. That
             // sheet then becomes active, so the gridline setting below applies to it.
             relWorksheet = (Excel.Worksheet)relWorkbook.Sheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
@@ -507,13 +508,13 @@ namespace BelvaVia
                 // 4=ADBDAT...
                 sX = wST_DataTable.Rows[i]["ADBDAT"].ToString().Trim();
                 relRange = relWorksheet.Cells[iRow, 11] as Excel.Range;
-                // ADBDAT is parsed only when it is exactly 8 characters long in the yyyyMMdd
-                // layout, and the cell stays empty otherwise. A value of that length that is not a
-                // valid date still makes ParseExact throw and stops the export partway through.
-                if (sX.Length == 8)
+                // ADBDAT is written only when it is a valid yyyyMMdd date of 8 characters, and the
+                // cell stays empty otherwise.
+                DateTime dtX;
+                if (sX.Length == 8 && DateTime.TryParseExact(sX, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtX))
                 {
                     relRange.NumberFormat = "yyyy-MM-dd";
-                    relRange.set_Item(1, 1, DateTime.ParseExact(sX, "yyyyMMdd", null));
+                    relRange.set_Item(1, 1, dtX);
                 }
                 // 5=ADIDNB...
                 sX = wST_DataTable.Rows[i]["ADIDNB"].ToString();

@@ -17,7 +17,7 @@ namespace BelvaVia
             // The workbook is shown while it is being filled, and the user is left with the open
             // sheet.
             appexcel.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook wb = appexcel.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook wb = appexcel.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Sheets[1];
             ws.PageSetup.LeftMargin = wb.Application.CentimetersToPoints(0.5);
             ws.PageSetup.RightMargin = wb.Application.CentimetersToPoints(0.5);
@@ -160,10 +160,11 @@ namespace BelvaVia
                 // Birth dates are stored as 8-character text. For example, "20120315" becomes a
                 // real date shown as 2012-03-15. Any other length leaves the cell empty, and the
                 // number format is applied before the value so that Excel shows it as a date.
-                if (strF00.Length == 8)
+                DateTime dtF00;
+                if (strF00.Length == 8 && DateTime.TryParseExact(strF00, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtF00))
                 {
                     xrg.NumberFormat = "yyyy-MM-dd";
-                    xrg[1, 1] = DateTime.ParseExact(strF00, "yyyyMMdd", null);
+                    xrg[1, 1] = dtF00;
                 }
                 xrg = ws.Cells[Ind, 8];
                 xrg.Select();

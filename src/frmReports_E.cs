@@ -267,7 +267,7 @@ namespace BelvaVia
             // Excel is shown before the sheets are filled, so the user watches it being built and
             // owns the workbook afterwards.
             ExcelApp.Visible = true;
-            Workbook WBBOOK = ExcelApp.Workbooks.Add("workbook");
+            Workbook WBBOOK = ExcelApp.Workbooks.Add(Type.Missing);
             Worksheet WSMain = null;
             SqlDataAdapter SQLDA = null;
             DataTable DT00 = new DataTable();
@@ -598,7 +598,7 @@ namespace BelvaVia
             string sSQLCmd;
             Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.Application();
             ExcelApp.Visible = true;
-            Workbook WBBOOK = ExcelApp.Workbooks.Add("workbook");
+            Workbook WBBOOK = ExcelApp.Workbooks.Add(Type.Missing);
             Worksheet WSMain = null;
             SqlDataAdapter SQLDA = null;
             DataTable DT00 = new DataTable();
@@ -795,7 +795,7 @@ namespace BelvaVia
                             // lines up with the header written by (I0 + 8) % 12. For example,
                             // September (I = 8) goes to column 3, December (I = 11) to column 6,
                             // and January (I = 0) to column 7.
-                            int iCL = (I + 7) % 12;
+                            int iCL = (I + 4) % 12 + 3;
                             Myrange = (Range)WSMain.Cells[iBGROW, iCL];
                             Myrange.set_Item(1, 1, iABSNTs[I]);
                             kNZROs = true;

@@ -25,7 +25,7 @@ namespace BelvaVia
 
             oXL = new Microsoft.Office.Interop.Excel.Application();
             oXL.Visible = true;
-            Workbook oWB = oXL.Workbooks.Add("workbook");
+            Workbook oWB = oXL.Workbooks.Add(Type.Missing);
             Worksheet oSheet = (Worksheet)oWB.Sheets[1];
             // The sheet is set right-to-left for the Arabic text, so column 1 appears on the
             // right.
@@ -204,13 +204,12 @@ namespace BelvaVia
                 j = j + 1;
             }
 
-            // This is the same query as the girls one except for the gender test. In SQL, a NULL
-            // ADGEND fails both ADGEND='F' and ADGEND<>'F', so such students appear in neither
-            // block.
+            // This is the same query as the girls one except for the gender test. A NULL ADGEND
+            // fails ADGEND<>'F' in SQL, so it is let in here with the boys.
             oQuery = "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADAANB,AANAAS,ADRECN,ADSHOU,ADGEND,ABNAME " +
                 "FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB " +
                 "LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB " +
-                "WHERE ADBANB=@ADBANB AND ADAANB=@ADAANB AND ADGEND<>'F' " +
+                "WHERE ADBANB=@ADBANB AND ADAANB=@ADAANB AND (ADGEND<>'F' OR ADGEND IS NULL) " +
                 "ORDER BY LTRIM(ADNAME)+' '+LTRIM(ADFATH)+' '+LTRIM(ADLAST)";
             oCmd.CommandText = oQuery;
             oDA = new SqlDataAdapter(oCmd);
@@ -301,7 +300,7 @@ namespace BelvaVia
 
             oXL = new Microsoft.Office.Interop.Excel.Application();
             oXL.Visible = true;
-            Workbook oWB = oXL.Workbooks.Add("workbook");
+            Workbook oWB = oXL.Workbooks.Add(Type.Missing);
             Worksheet oSheet = (Worksheet)oWB.Sheets[1];
             oSheet.DisplayRightToLeft = true;
             oSheet.PageSetup.TopMargin = oXL.InchesToPoints(0.15);
@@ -309,7 +308,7 @@ namespace BelvaVia
             // These margins are in centimetres, while the top and bottom margins are in inches.
             oSheet.PageSetup.LeftMargin = oXL.CentimetersToPoints(0.2);
             oSheet.PageSetup.RightMargin = oXL.CentimetersToPoints(0.2);
-            oSheet.PageSetup.PrintTitleRows = "$1:$5";
+            oSheet.PageSetup.PrintTitleRows = "$1:$4";
 
             Microsoft.Office.Interop.Excel.Range oRange;
             oRange = oSheet.get_Range(oSheet.Cells[1, 1], oSheet.Cells[1, 3]);
