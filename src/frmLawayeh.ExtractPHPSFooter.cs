@@ -177,8 +177,8 @@ namespace BelvaVia
             }
             // The break goes above the row after the last one written, so whatever is written next
             // starts on a new page.
-            Range obj22 = (Range)pwsh.Cells[piR + 1, 1];
-            pwsh.HPageBreaks.Add(obj22);
+            Range rBreak = (Range)pwsh.Cells[piR + 1, 1];
+            pwsh.HPageBreaks.Add(rBreak);
         }
     }
 }
