@@ -229,7 +229,7 @@ namespace BelvaVia
 
             // Workbook numbering is 1-based. Sheets the new workbook already has are reused in
             // order, and a sheet is only appended after the last one once they run out.
-            Workbook book = (Workbook)(exlAPP.Workbooks.Add(System.Reflection.Missing.Value));
+            Workbook book = exlAPP.Workbooks.Add(System.Reflection.Missing.Value);
             Worksheet psheet;
             string lsV, lsT;
             int liI = 0;
