@@ -21,9 +21,7 @@ namespace BelvaVia
             if (psPG == "BP")
             {
                 range = pwsh.get_Range(pwsh.Cells[piR, 13], pwsh.Cells[piR, 15]);
-                // -4108 is the Excel constant for centred alignment. It is used the same way for
-                // HorizontalAlignment and VerticalAlignment throughout.
-                range.RowHeight = 22.5; range.MergeCells = true; range.HorizontalAlignment = -4108;
+                range.RowHeight = 22.5; range.MergeCells = true; range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
                 range[1, 1] = "يــــتــبــــع";
             }
             else
@@ -40,13 +38,12 @@ namespace BelvaVia
                 range = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 4]);
                 range.RowHeight = 20.25; range.MergeCells = true;
                 range.Font.Name = "Arabic Transparent"; range.Font.Size = 12; range.Font.Bold = true;
-                range.VerticalAlignment = -4108;
+                range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
                 range[1, 1] = "وزارة التربية الوطنية والتعليم العالي";
                 range = pwsh.get_Range(pwsh.Cells[piR, 5], pwsh.Cells[piR, 12]);
                 range.MergeCells = true;
                 range.Font.Name = "AF_Najed"; range.Font.Size = 16;
-                // -4107 is the Excel bottom alignment. Line 61 uses -4160, which is top alignment.
-                range.VerticalAlignment = -4107;
+                range.VerticalAlignment = Excel.XlVAlign.xlVAlignBottom;
                 range[1, 1] = "لائحة أسـماء التلاميذ بحسب الصـفوف";
                 range = pwsh.Cells[piR, 13];
                 range.Font.Name = "Arabic Transparent"; range.Font.Size = 10;
@@ -64,7 +61,7 @@ namespace BelvaVia
                 range = pwsh.get_Range(pwsh.Cells[piR, 5], pwsh.Cells[piR, 12]);
                 range.MergeCells = true;
                 range.Font.Name = "Arabic Transparent"; range.Font.Size = 10;
-                range.VerticalAlignment = -4160;
+                range.VerticalAlignment = Excel.XlVAlign.xlVAlignTop;
                 // The school year is appended after a fixed run of spaces. An empty sSchool_Year
                 // leaves only the label.
                 range[1, 1] = " للسـنة الدراسية   " + cls_Static.sSchool_Year;
@@ -80,7 +77,7 @@ namespace BelvaVia
                 range = pwsh.get_Range(pwsh.Cells[piR, 4], pwsh.Cells[piR, 6]);
                 range.RowHeight = 16.5; range.MergeCells = true;
                 range.Font.Name = "Arabic Transparent"; range.Font.Size = 12;
-                range.VerticalAlignment = -4107;
+                range.VerticalAlignment = Excel.XlVAlign.xlVAlignBottom;
                 range[1, 1] = "اسم المدرسة : ";
                 range = pwsh.get_Range(pwsh.Cells[piR, 7], pwsh.Cells[piR, 11]);
                 range.MergeCells = true;
@@ -118,12 +115,12 @@ namespace BelvaVia
                 // With piR on row 6, piR - 5 is row 1, so this centres all six header rows across
                 // columns 1 to 15 after each cell has been written.
                 range = pwsh.get_Range(pwsh.Cells[piR - 5, 1], pwsh.Cells[piR, 15]);
-                range.HorizontalAlignment = -4108;
-                range.VerticalAlignment = -4108;
-                // Rows 2 to 6 of column 13 hold the field labels. -4131 left-aligns them and
+                range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
+                // Rows 2 to 6 of column 13 hold the field labels. Aligning them left
                 // overrides the centring just applied.
                 range = pwsh.get_Range(pwsh.Cells[piR - 4, 13], pwsh.Cells[piR, 13]);
-                range.HorizontalAlignment = -4131;
+                range.HorizontalAlignment = Excel.XlHAlign.xlHAlignLeft;
                 // BORDERS & COLORINGS
                 range = pwsh.get_Range(pwsh.Cells[piR - 4, 13], pwsh.Cells[piR, 15]);
                 range.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = Excel.XlLineStyle.xlContinuous;
@@ -137,7 +134,7 @@ namespace BelvaVia
                 range.RowHeight = 15;
                 range.MergeCells = true;
                 range.Font.Size = 10;
-                range.HorizontalAlignment = -4108;
+                range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
                 // psAANAMA is joined to the label as given. A null value joins as an empty string,
                 // so the cell shows only the label.
                 range[1, 1] = " الصف " + psAANAMA;
@@ -166,8 +163,8 @@ namespace BelvaVia
                 if (cls_Static.bSchool_Day)
                 {
                     range.Font.Bold = true;
-                    range.HorizontalAlignment = -4108;
-                    range.VerticalAlignment = -4108;
+                    range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
                     range[1, 1] = "X";
                 }
                 range = pwsh.Cells[piR, 10];
@@ -178,8 +175,8 @@ namespace BelvaVia
                 if (cls_Static.sBDFRID == "Y")
                 {
                     range.Font.Bold = true;
-                    range.HorizontalAlignment = -4108;
-                    range.VerticalAlignment = -4108;
+                    range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
                     range[1, 1] = "X";
                 }
                 piR = piR + 1;
@@ -192,7 +189,7 @@ namespace BelvaVia
                 range.RowHeight = 15;
                 range.MergeCells = true;
                 range.Font.Size = 9;
-                range.HorizontalAlignment = -4108;
+                range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
                 // The format "0_);(0)" shows a negative number as a positive value in brackets.
                 // Writing -1 therefore displays "(1)" as a reference mark rather than a minus
                 // sign. Lines 290 to 327 use the same trick for column numbers (1) to (12).
@@ -214,8 +211,8 @@ namespace BelvaVia
                     , Excel.XlBorderWeight.xlThin, Excel.XlColorIndex.xlColorIndexAutomatic);
                 // On this row the box in column 6 is always marked, with no condition.
                 range.Font.Bold = true;
-                range.HorizontalAlignment = -4108;
-                range.VerticalAlignment = -4108;
+                range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
                 range[1, 1] = "X";
                 range = pwsh.Cells[piR, 8];
                 range.BorderAround(Excel.XlLineStyle.xlContinuous
@@ -223,8 +220,8 @@ namespace BelvaVia
                 if (!cls_Static.bSchool_Day)
                 {
                     range.Font.Bold = true;
-                    range.HorizontalAlignment = -4108;
-                    range.VerticalAlignment = -4108;
+                    range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
                     range[1, 1] = "X";
                 }
                 range = pwsh.Cells[piR, 10];
@@ -234,15 +231,15 @@ namespace BelvaVia
                 if (cls_Static.sCASYMB == "EN")
                 {
                     range.Font.Bold = true;
-                    range.HorizontalAlignment = -4108;
-                    range.VerticalAlignment = -4108;
+                    range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
                     range[1, 1] = "X";
                 }
                 piR = piR + 1;
                 range = pwsh.get_Range(pwsh.Cells[piR, 13], pwsh.Cells[piR, 15]);
                 range.RowHeight = 14.25; range.MergeCells = true;
                 range.Font.Bold = true;
-                range.HorizontalAlignment = -4108;
+                range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
                 // The page text is built from piPg and piNPages as given. No check is made that
                 // piPg is at most piNPages.
                 range[1, 1] = "الصفحة " + piPg.ToString() + " من " + piNPages.ToString();
@@ -376,8 +373,8 @@ namespace BelvaVia
             // and left edges, and the default weight on the bottom edge and inside lines.
             range = pwsh.get_Range(pwsh.Cells[piR - 2, 1], pwsh.Cells[piR, 15]);
             range.Font.Name = "Arabic Transparent";
-            range.VerticalAlignment = -4108;
-            range.HorizontalAlignment = -4108;
+            range.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
+            range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
             range.WrapText = true;
             range.Borders[Excel.XlBordersIndex.xlEdgeTop].LineStyle = Excel.XlLineStyle.xlContinuous;
             range.Borders[Excel.XlBordersIndex.xlEdgeTop].Weight = Excel.XlBorderWeight.xlMedium;
