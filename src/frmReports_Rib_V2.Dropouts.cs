@@ -17,55 +17,55 @@ namespace BelvaVia
     {
       Microsoft.Office.Interop.Excel.Application excel = new ApplicationClass();
       excel.Visible = true;
-      Microsoft.Office.Interop.Excel.Workbook workbook = (Microsoft.Office.Interop.Excel.Workbook) excel.Workbooks.Add((object) "workbook");
-      Worksheet worksheet1 = (Worksheet) workbook.Sheets[(object) 1];
+      Microsoft.Office.Interop.Excel.Workbook workbook = (Microsoft.Office.Interop.Excel.Workbook) excel.Workbooks.Add("workbook");
+      Worksheet worksheet1 = (Worksheet) workbook.Sheets[1];
       worksheet1.DisplayRightToLeft = true;
       // set_Item(1,1) on a merged range writes to its top-left cell. The title block spans rows 1
       // to 2 and columns 1 to 2, and the list title sits beside it in row 2.
-      Microsoft.Office.Interop.Excel.Range range1 = worksheet1.get_Range(worksheet1.Cells[(object) 1, (object) 1], worksheet1.Cells[(object) 2, (object) 2]);
-      range1.MergeCells = (object) true;
-      range1.Font.Size = (object) 18;
-      range1.VerticalAlignment = (object) XlVAlign.xlVAlignCenter;
-      range1.HorizontalAlignment = (object) XlHAlign.xlHAlignCenter;
-      range1.set_Item((object) 1, (object) 1, (object) "الجمهورية اللبنانية");
-      Microsoft.Office.Interop.Excel.Range range2 = worksheet1.get_Range(worksheet1.Cells[(object) 2, (object) 3], worksheet1.Cells[(object) 2, (object) 4]);
-      range2.MergeCells = (object) true;
-      range2.Font.Size = (object) 14;
-      range2.HorizontalAlignment = (object) XlHAlign.xlHAlignCenter;
-      range2.set_Item((object) 1, (object) 1, (object) ("  لائحة باسماء التلاميذ المنقطعين  " + cls_Static.sSchool_Year));
-      Microsoft.Office.Interop.Excel.Range range3 = worksheet1.get_Range(worksheet1.Cells[(object) 3, (object) 1], worksheet1.Cells[(object) 3, (object) 4]);
-      range3.MergeCells = (object) true;
-      range3.IndentLevel = (object) 1;
-      range3.Font.Size = (object) 12;
-      range3.Font.Bold = (object) true;
-      range3.HorizontalAlignment = (object) XlHAlign.xlHAlignLeft;
-      range3.VerticalAlignment = (object) XlVAlign.xlVAlignCenter;
-      range3.set_Item((object) 1, (object) 1, (object) cls_Static.sSchool_Name);
-      Microsoft.Office.Interop.Excel.Range range4 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) 4, (object) 1];
-      range4.ColumnWidth = (object) 5;
-      range4.set_Item((object) 1, (object) 1, (object) "رقم");
-      Microsoft.Office.Interop.Excel.Range range5 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) 4, (object) 2];
-      range5.ColumnWidth = (object) 27;
-      range5.set_Item((object) 1, (object) 1, (object) "الاسم الثلاثي");
-      Microsoft.Office.Interop.Excel.Range range6 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) 4, (object) 3];
-      range6.ColumnWidth = (object) 32;
-      range6.set_Item((object) 1, (object) 1, (object) "الصف");
-      Microsoft.Office.Interop.Excel.Range range7 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) 4, (object) 4];
-      range7.ColumnWidth = (object) 20;
-      range7.set_Item((object) 1, (object) 1, (object) "تاريخ المغادرة");
-      Microsoft.Office.Interop.Excel.Range range8 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) 4, (object) 5];
-      range8.ColumnWidth = (object) 0.5;
-      Microsoft.Office.Interop.Excel.Range range9 = worksheet1.get_Range(worksheet1.Cells[(object) 4, (object) 1], worksheet1.Cells[(object) 4, (object) 4]);
-      range9.WrapText = (object) true;
-      range9.Font.Bold = (object) true;
-      range9.HorizontalAlignment = (object) XlHAlign.xlHAlignCenter;
-      range9.VerticalAlignment = (object) XlVAlign.xlVAlignCenter;
-      range9.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (object) XlLineStyle.xlContinuous;
-      range9.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (object) XlLineStyle.xlContinuous;
-      range9.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (object) XlLineStyle.xlContinuous;
-      range9.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (object) XlLineStyle.xlContinuous;
-      range9.Borders[XlBordersIndex.xlInsideVertical].LineStyle = (object) XlLineStyle.xlContinuous;
-      range9.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = (object) XlLineStyle.xlContinuous;
+      Microsoft.Office.Interop.Excel.Range range1 = worksheet1.get_Range(worksheet1.Cells[1, 1], worksheet1.Cells[2, 2]);
+      range1.MergeCells = true;
+      range1.Font.Size = 18;
+      range1.VerticalAlignment = XlVAlign.xlVAlignCenter;
+      range1.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+      range1.set_Item(1, 1, "الجمهورية اللبنانية");
+      Microsoft.Office.Interop.Excel.Range range2 = worksheet1.get_Range(worksheet1.Cells[2, 3], worksheet1.Cells[2, 4]);
+      range2.MergeCells = true;
+      range2.Font.Size = 14;
+      range2.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+      range2.set_Item(1, 1, "  لائحة باسماء التلاميذ المنقطعين  " + cls_Static.sSchool_Year);
+      Microsoft.Office.Interop.Excel.Range range3 = worksheet1.get_Range(worksheet1.Cells[3, 1], worksheet1.Cells[3, 4]);
+      range3.MergeCells = true;
+      range3.IndentLevel = 1;
+      range3.Font.Size = 12;
+      range3.Font.Bold = true;
+      range3.HorizontalAlignment = XlHAlign.xlHAlignLeft;
+      range3.VerticalAlignment = XlVAlign.xlVAlignCenter;
+      range3.set_Item(1, 1, cls_Static.sSchool_Name);
+      Microsoft.Office.Interop.Excel.Range range4 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[4, 1];
+      range4.ColumnWidth = 5;
+      range4.set_Item(1, 1, "رقم");
+      Microsoft.Office.Interop.Excel.Range range5 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[4, 2];
+      range5.ColumnWidth = 27;
+      range5.set_Item(1, 1, "الاسم الثلاثي");
+      Microsoft.Office.Interop.Excel.Range range6 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[4, 3];
+      range6.ColumnWidth = 32;
+      range6.set_Item(1, 1, "الصف");
+      Microsoft.Office.Interop.Excel.Range range7 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[4, 4];
+      range7.ColumnWidth = 20;
+      range7.set_Item(1, 1, "تاريخ المغادرة");
+      Microsoft.Office.Interop.Excel.Range range8 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[4, 5];
+      range8.ColumnWidth = 0.5;
+      Microsoft.Office.Interop.Excel.Range range9 = worksheet1.get_Range(worksheet1.Cells[4, 1], worksheet1.Cells[4, 4]);
+      range9.WrapText = true;
+      range9.Font.Bold = true;
+      range9.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+      range9.VerticalAlignment = XlVAlign.xlVAlignCenter;
+      range9.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+      range9.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+      range9.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+      range9.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+      range9.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
+      range9.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
       SqlConnection sqlConnection = new SqlConnection(cls_Static.sConStr);
       sqlConnection.Open();
       SqlCommand command = sqlConnection.CreateCommand();
@@ -90,10 +90,10 @@ namespace BelvaVia
       for (int index = 0; index < dataTable.Rows.Count; ++index)
       {
         ++num1;
-        Microsoft.Office.Interop.Excel.Range range10 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) num1, (object) 1];
+        Microsoft.Office.Interop.Excel.Range range10 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[num1, 1];
         range10.Select();
         string str2 = (index + 1).ToString();
-        range10.set_Item((object) 1, (object) 1, (object) str2);
+        range10.set_Item(1, 1, str2);
         string str3 = dataTable.Rows[index]["ADNAME"].ToString().Trim();
         string str4 = dataTable.Rows[index]["ADFATH"].ToString().Trim();
         // Empty father and family names are skipped, so the name never gets doubled or trailing
@@ -103,45 +103,45 @@ namespace BelvaVia
         string str5 = dataTable.Rows[index]["ADLAST"].ToString().Trim();
         if (str5.Length > 0)
           str3 = str3 + " " + str5;
-        Microsoft.Office.Interop.Excel.Range range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) num1, (object) 2];
-        range11.set_Item((object) 1, (object) 1, (object) str3);
+        Microsoft.Office.Interop.Excel.Range range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[num1, 2];
+        range11.set_Item(1, 1, str3);
         string str6 = dataTable.Rows[index]["AANAMA"].ToString().Trim();
         string str7 = dataTable.Rows[index]["ABNAME"].ToString().Trim();
         if (str7.Length > 0)
           str6 = str6 + " " + str7;
-        range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) num1, (object) 3];
-        range11.set_Item((object) 1, (object) 1, (object) str6);
+        range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[num1, 3];
+        range11.set_Item(1, 1, str6);
         string str8 = dataTable.Rows[index]["ADQDAT"].ToString().Trim();
         // ADQDAT must be exactly 8 characters, split 4-2-2: "12345678" becomes "1234/56/78". Any
         // other length, including an empty value, leaves the cell blank.
         string str9 = str8.Length != 8 ? "" : str8.Substring(0, 4) + "/" + str8.Substring(4, 2) + "/" + str8.Substring(6, 2);
-        range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) num1, (object) 4];
-        range11.set_Item((object) 1, (object) 1, (object) str9);
+        range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[num1, 4];
+        range11.set_Item(1, 1, str9);
       }
       // With no rows num1 stays 4, so these ranges run from row 4 to row 5.
-      Microsoft.Office.Interop.Excel.Range range12 = worksheet1.get_Range(worksheet1.Cells[(object) 5, (object) 1], worksheet1.Cells[(object) num1, (object) 1]);
-      range12.WrapText = (object) true;
-      range12.RowHeight = (object) 20;
-      range12.HorizontalAlignment = (object) XlHAlign.xlHAlignCenter;
-      range12.VerticalAlignment = (object) XlVAlign.xlVAlignCenter;
-      Microsoft.Office.Interop.Excel.Range range13 = worksheet1.get_Range(worksheet1.Cells[(object) 5, (object) 2], worksheet1.Cells[(object) num1, (object) 4]);
-      range13.WrapText = (object) true;
-      range13.IndentLevel = (object) 1;
-      range13.HorizontalAlignment = (object) XlHAlign.xlHAlignLeft;
-      range13.VerticalAlignment = (object) XlVAlign.xlVAlignCenter;
-      Microsoft.Office.Interop.Excel.Range range14 = worksheet1.get_Range(worksheet1.Cells[(object) 5, (object) 4], worksheet1.Cells[(object) num1, (object) 4]);
-      range14.HorizontalAlignment = (object) XlHAlign.xlHAlignCenter;
-      range14.VerticalAlignment = (object) XlVAlign.xlVAlignCenter;
-      Microsoft.Office.Interop.Excel.Range range15 = worksheet1.get_Range(worksheet1.Cells[(object) 5, (object) 1], worksheet1.Cells[(object) num1, (object) 4]);
-      range15.WrapText = (object) true;
-      range15.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (object) XlLineStyle.xlContinuous;
-      range15.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (object) XlLineStyle.xlContinuous;
-      range15.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (object) XlLineStyle.xlContinuous;
-      range15.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (object) XlLineStyle.xlContinuous;
-      range15.Borders[XlBordersIndex.xlInsideVertical].LineStyle = (object) XlLineStyle.xlContinuous;
-      range15.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = (object) XlLineStyle.xlContinuous;
+      Microsoft.Office.Interop.Excel.Range range12 = worksheet1.get_Range(worksheet1.Cells[5, 1], worksheet1.Cells[num1, 1]);
+      range12.WrapText = true;
+      range12.RowHeight = 20;
+      range12.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+      range12.VerticalAlignment = XlVAlign.xlVAlignCenter;
+      Microsoft.Office.Interop.Excel.Range range13 = worksheet1.get_Range(worksheet1.Cells[5, 2], worksheet1.Cells[num1, 4]);
+      range13.WrapText = true;
+      range13.IndentLevel = 1;
+      range13.HorizontalAlignment = XlHAlign.xlHAlignLeft;
+      range13.VerticalAlignment = XlVAlign.xlVAlignCenter;
+      Microsoft.Office.Interop.Excel.Range range14 = worksheet1.get_Range(worksheet1.Cells[5, 4], worksheet1.Cells[num1, 4]);
+      range14.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+      range14.VerticalAlignment = XlVAlign.xlVAlignCenter;
+      Microsoft.Office.Interop.Excel.Range range15 = worksheet1.get_Range(worksheet1.Cells[5, 1], worksheet1.Cells[num1, 4]);
+      range15.WrapText = true;
+      range15.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+      range15.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+      range15.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+      range15.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+      range15.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
+      range15.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
       // Selecting A1 last leaves the cursor at the top of the sheet.
-      Microsoft.Office.Interop.Excel.Range range16 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[(object) 1, (object) 1];
+      Microsoft.Office.Interop.Excel.Range range16 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[1, 1];
       range16.Select();
     }
 
@@ -180,8 +180,8 @@ namespace BelvaVia
       {
         Microsoft.Office.Interop.Excel.Application excel = new ApplicationClass();
         excel.Visible = true;
-        Microsoft.Office.Interop.Excel.Workbook workbook = (Microsoft.Office.Interop.Excel.Workbook) excel.Workbooks.Add((object) "workbook");
-        Worksheet worksheet = (Worksheet) workbook.Sheets[(object) 1];
+        Microsoft.Office.Interop.Excel.Workbook workbook = (Microsoft.Office.Interop.Excel.Workbook) excel.Workbooks.Add("workbook");
+        Worksheet worksheet = (Worksheet) workbook.Sheets[1];
         worksheet.DisplayRightToLeft = true;
         worksheet.PageSetup.Orientation = XlPageOrientation.xlLandscape;
         worksheet.PageSetup.TopMargin = workbook.Application.InchesToPoints(0.15);
@@ -189,26 +189,26 @@ namespace BelvaVia
         worksheet.PageSetup.LeftMargin = workbook.Application.InchesToPoints(0.11);
         worksheet.PageSetup.RightMargin = workbook.Application.InchesToPoints(0.2);
         worksheet.PageSetup.HeaderMargin = workbook.Application.InchesToPoints(0.11);
-        Microsoft.Office.Interop.Excel.Range range1 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 1];
-        range1.ColumnWidth = (object) 6.86;
-        Microsoft.Office.Interop.Excel.Range range2 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 2];
-        range2.ColumnWidth = (object) 13.29;
-        Microsoft.Office.Interop.Excel.Range range3 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 3];
-        range3.ColumnWidth = (object) 27.14;
-        Microsoft.Office.Interop.Excel.Range range4 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 4];
-        range4.ColumnWidth = (object) 15.29;
-        Microsoft.Office.Interop.Excel.Range range5 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 5];
-        range5.ColumnWidth = (object) 15.0;
-        Microsoft.Office.Interop.Excel.Range range6 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 6];
-        range6.ColumnWidth = (object) 15.0;
-        Microsoft.Office.Interop.Excel.Range range7 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 7];
-        range7.ColumnWidth = (object) 15.0;
-        Microsoft.Office.Interop.Excel.Range range8 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 8];
-        range8.ColumnWidth = (object) 15.0;
-        Microsoft.Office.Interop.Excel.Range range9 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 9];
-        range9.ColumnWidth = (object) 15.0;
-        Microsoft.Office.Interop.Excel.Range range10 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 10];
-        range10.ColumnWidth = (object) 1.0;
+        Microsoft.Office.Interop.Excel.Range range1 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 1];
+        range1.ColumnWidth = 6.86;
+        Microsoft.Office.Interop.Excel.Range range2 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 2];
+        range2.ColumnWidth = 13.29;
+        Microsoft.Office.Interop.Excel.Range range3 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 3];
+        range3.ColumnWidth = 27.14;
+        Microsoft.Office.Interop.Excel.Range range4 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 4];
+        range4.ColumnWidth = 15.29;
+        Microsoft.Office.Interop.Excel.Range range5 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 5];
+        range5.ColumnWidth = 15.0;
+        Microsoft.Office.Interop.Excel.Range range6 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 6];
+        range6.ColumnWidth = 15.0;
+        Microsoft.Office.Interop.Excel.Range range7 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 7];
+        range7.ColumnWidth = 15.0;
+        Microsoft.Office.Interop.Excel.Range range8 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 8];
+        range8.ColumnWidth = 15.0;
+        Microsoft.Office.Interop.Excel.Range range9 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 9];
+        range9.ColumnWidth = 15.0;
+        Microsoft.Office.Interop.Excel.Range range10 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 10];
+        range10.ColumnWidth = 1.0;
         string str2 = "";
         string str3 = "";
         // num1 is the last row written. num2 is the first data row of the current page. num3 is
@@ -240,19 +240,19 @@ namespace BelvaVia
           }
           ++num3;
           ++num1;
-          Microsoft.Office.Interop.Excel.Range range11 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) num1, (object) 1];
+          Microsoft.Office.Interop.Excel.Range range11 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 1];
           range11.Select();
           // The numbering runs on across pages, so the first row of page two shows 26.
-          range11.set_Item((object) 1, (object) 1, (object) (index + 1));
-          Microsoft.Office.Interop.Excel.Range range12 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) num1, (object) 2];
+          range11.set_Item(1, 1, index + 1);
+          Microsoft.Office.Interop.Excel.Range range12 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 2];
           range12.Select();
-          range12.set_Item((object) 1, (object) 1, (object) "");
+          range12.set_Item(1, 1, "");
           str2 = dataTable.Rows[index]["F00"].ToString().Trim();
-          Microsoft.Office.Interop.Excel.Range range13 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) num1, (object) 3];
-          range13.set_Item((object) 1, (object) 1, (object) str2);
+          Microsoft.Office.Interop.Excel.Range range13 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 3];
+          range13.set_Item(1, 1, str2);
           str3 = dataTable.Rows[index]["AANAAS"].ToString().Trim();
-          Microsoft.Office.Interop.Excel.Range range14 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) num1, (object) 4];
-          range14.set_Item((object) 1, (object) 1, (object) str3);
+          Microsoft.Office.Interop.Excel.Range range14 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 4];
+          range14.set_Item(1, 1, str3);
           string str4 = dataTable.Rows[index]["ADAANB"].ToString().Trim();
           // ADAANB is compared as trimmed two-character text. Only "07", "08" and "09" get the
           // amount in column 5; other values leave that cell empty.
@@ -261,21 +261,21 @@ namespace BelvaVia
             case "07":
             case "08":
             case "09":
-              Microsoft.Office.Interop.Excel.Range range15 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) num1, (object) 5];
-              range15.set_Item((object) 1, (object) 1, (object) "20000");
+              Microsoft.Office.Interop.Excel.Range range15 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 5];
+              range15.set_Item(1, 1, "20000");
               break;
           }
-          Microsoft.Office.Interop.Excel.Range range16 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) num1, (object) 7];
-          range16.set_Item((object) 1, (object) 1, (object) "90000");
-          Microsoft.Office.Interop.Excel.Range range17 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) num1, (object) 9];
+          Microsoft.Office.Interop.Excel.Range range16 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 7];
+          range16.set_Item(1, 1, "90000");
+          Microsoft.Office.Interop.Excel.Range range17 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 9];
           // In R1C1 notation, RC[-4] and RC[-2] are columns 5 and 7 of the same row. An 07 to 09
           // row sums 20000 + 90000 = 110000, and any other row gives 90000.
-          range17.set_Item((object) 1, (object) 1, (object) "=SUM(RC[-4]+RC[-2])");
+          range17.set_Item(1, 1, "=SUM(RC[-4]+RC[-2])");
         }
         // Closes the last page, including a short final page. With exactly 25 rows this is the
         // only footer.
         this.Extract_ADPOFA_F(worksheet, num2, num3, ref num1);
-        Microsoft.Office.Interop.Excel.Range range18 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[(object) 1, (object) 1];
+        Microsoft.Office.Interop.Excel.Range range18 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 1];
         range18.Select();
       }
     }
