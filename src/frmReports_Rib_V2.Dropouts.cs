@@ -71,8 +71,8 @@ namespace BelvaVia
       SqlCommand command = sqlConnection.CreateCommand();
       // The LEFT JOINs keep students with no matching class or section row. Their AANAMA and
       // ABNAME come back as DBNull, and ToString turns that into an empty string.
-      string str1 = "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADBNUM,ADQUIT,ADQDAT,AANAMA,ABNAME" + " FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB" + " LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB" + " WHERE ADBANB=@BANUMB AND ADQUIT='Y'" + " ORDER BY AAPRIO,ABNUMB,ADBNUM";
-      command.CommandText = str1;
+      string sSql = "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADBNUM,ADQUIT,ADQDAT,AANAMA,ABNAME" + " FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB" + " LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB" + " WHERE ADBANB=@BANUMB AND ADQUIT='Y'" + " ORDER BY AAPRIO,ABNUMB,ADBNUM";
+      command.CommandText = sSql;
       // A null branch number is sent as DBNull. ADBANB = NULL matches no row, so the list comes
       // out empty.
       command.Parameters.AddWithValue("@BANUMB", (object) cls_Static.sBANUMB ?? DBNull.Value);
@@ -84,55 +84,55 @@ namespace BelvaVia
       sqlDataAdapter.Dispose();
       command.Dispose();
       sqlConnection.Dispose();
-      // num1 is the last row written. It is incremented before each student, so the first student
+      // iRow is the last row written. It is incremented before each student, so the first student
       // lands on row 5.
-      int num1 = 4;
+      int iRow = 4;
       for (int index = 0; index < dataTable.Rows.Count; ++index)
       {
-        ++num1;
-        Microsoft.Office.Interop.Excel.Range range10 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[num1, 1];
+        ++iRow;
+        Microsoft.Office.Interop.Excel.Range range10 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[iRow, 1];
         range10.Select();
-        string str2 = (index + 1).ToString();
-        range10.set_Item(1, 1, str2);
-        string str3 = dataTable.Rows[index]["ADNAME"].ToString().Trim();
-        string str4 = dataTable.Rows[index]["ADFATH"].ToString().Trim();
+        string sNumber = (index + 1).ToString();
+        range10.set_Item(1, 1, sNumber);
+        string sName = dataTable.Rows[index]["ADNAME"].ToString().Trim();
+        string sADFATH = dataTable.Rows[index]["ADFATH"].ToString().Trim();
         // Empty father and family names are skipped, so the name never gets doubled or trailing
         // spaces.
-        if (str4.Length > 0)
-          str3 = str3 + " " + str4;
-        string str5 = dataTable.Rows[index]["ADLAST"].ToString().Trim();
-        if (str5.Length > 0)
-          str3 = str3 + " " + str5;
-        Microsoft.Office.Interop.Excel.Range range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[num1, 2];
-        range11.set_Item(1, 1, str3);
-        string str6 = dataTable.Rows[index]["AANAMA"].ToString().Trim();
-        string str7 = dataTable.Rows[index]["ABNAME"].ToString().Trim();
-        if (str7.Length > 0)
-          str6 = str6 + " " + str7;
-        range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[num1, 3];
-        range11.set_Item(1, 1, str6);
-        string str8 = dataTable.Rows[index]["ADQDAT"].ToString().Trim();
+        if (sADFATH.Length > 0)
+          sName = sName + " " + sADFATH;
+        string sADLAST = dataTable.Rows[index]["ADLAST"].ToString().Trim();
+        if (sADLAST.Length > 0)
+          sName = sName + " " + sADLAST;
+        Microsoft.Office.Interop.Excel.Range range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[iRow, 2];
+        range11.set_Item(1, 1, sName);
+        string sClass = dataTable.Rows[index]["AANAMA"].ToString().Trim();
+        string sABNAME = dataTable.Rows[index]["ABNAME"].ToString().Trim();
+        if (sABNAME.Length > 0)
+          sClass = sClass + " " + sABNAME;
+        range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[iRow, 3];
+        range11.set_Item(1, 1, sClass);
+        string sADQDAT = dataTable.Rows[index]["ADQDAT"].ToString().Trim();
         // ADQDAT must be exactly 8 characters, split 4-2-2: "12345678" becomes "1234/56/78". Any
         // other length, including an empty value, leaves the cell blank.
-        string str9 = str8.Length != 8 ? "" : str8.Substring(0, 4) + "/" + str8.Substring(4, 2) + "/" + str8.Substring(6, 2);
-        range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[num1, 4];
-        range11.set_Item(1, 1, str9);
+        string sQuitDate = sADQDAT.Length != 8 ? "" : sADQDAT.Substring(0, 4) + "/" + sADQDAT.Substring(4, 2) + "/" + sADQDAT.Substring(6, 2);
+        range11 = (Microsoft.Office.Interop.Excel.Range) worksheet1.Cells[iRow, 4];
+        range11.set_Item(1, 1, sQuitDate);
       }
-      // With no rows num1 stays 4, so these ranges run from row 4 to row 5.
-      Microsoft.Office.Interop.Excel.Range range12 = worksheet1.get_Range(worksheet1.Cells[5, 1], worksheet1.Cells[num1, 1]);
+      // With no rows iRow stays 4, so these ranges run from row 4 to row 5.
+      Microsoft.Office.Interop.Excel.Range range12 = worksheet1.get_Range(worksheet1.Cells[5, 1], worksheet1.Cells[iRow, 1]);
       range12.WrapText = true;
       range12.RowHeight = 20;
       range12.HorizontalAlignment = XlHAlign.xlHAlignCenter;
       range12.VerticalAlignment = XlVAlign.xlVAlignCenter;
-      Microsoft.Office.Interop.Excel.Range range13 = worksheet1.get_Range(worksheet1.Cells[5, 2], worksheet1.Cells[num1, 4]);
+      Microsoft.Office.Interop.Excel.Range range13 = worksheet1.get_Range(worksheet1.Cells[5, 2], worksheet1.Cells[iRow, 4]);
       range13.WrapText = true;
       range13.IndentLevel = 1;
       range13.HorizontalAlignment = XlHAlign.xlHAlignLeft;
       range13.VerticalAlignment = XlVAlign.xlVAlignCenter;
-      Microsoft.Office.Interop.Excel.Range range14 = worksheet1.get_Range(worksheet1.Cells[5, 4], worksheet1.Cells[num1, 4]);
+      Microsoft.Office.Interop.Excel.Range range14 = worksheet1.get_Range(worksheet1.Cells[5, 4], worksheet1.Cells[iRow, 4]);
       range14.HorizontalAlignment = XlHAlign.xlHAlignCenter;
       range14.VerticalAlignment = XlVAlign.xlVAlignCenter;
-      Microsoft.Office.Interop.Excel.Range range15 = worksheet1.get_Range(worksheet1.Cells[5, 1], worksheet1.Cells[num1, 4]);
+      Microsoft.Office.Interop.Excel.Range range15 = worksheet1.get_Range(worksheet1.Cells[5, 1], worksheet1.Cells[iRow, 4]);
       range15.WrapText = true;
       range15.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
       range15.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
@@ -161,8 +161,8 @@ namespace BelvaVia
       SqlCommand command = sqlConnection.CreateCommand();
       // ADRECN is converted to int so it sorts as a number: 9 comes before 10. A value that cannot
       // be converted makes Fill throw.
-      string str1 = "SELECT ADNUMB,RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST) AS F00" + ",ADAANB,AANAAS,ADRECN" + " FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB" + " LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB" + " WHERE ADBANB=@BANUMB AND ADPOFA='Y'" + " ORDER BY CONVERT(int,ADRECN)";
-      command.CommandText = str1;
+      string sSql = "SELECT ADNUMB,RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST) AS F00" + ",ADAANB,AANAAS,ADRECN" + " FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB" + " LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB" + " WHERE ADBANB=@BANUMB AND ADPOFA='Y'" + " ORDER BY CONVERT(int,ADRECN)";
+      command.CommandText = sSql;
       command.Parameters.AddWithValue("@BANUMB", (object) cls_Static.sBANUMB ?? DBNull.Value);
       SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(command);
       DataTable dataTable = new DataTable();
@@ -209,72 +209,72 @@ namespace BelvaVia
         range9.ColumnWidth = 15.0;
         Microsoft.Office.Interop.Excel.Range range10 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 10];
         range10.ColumnWidth = 1.0;
-        string str2 = "";
-        string str3 = "";
-        // num1 is the last row written. num2 is the first data row of the current page. num3 is
+        string sName = "";
+        string sAANAAS = "";
+        // iRow is the last row written. iPageTop is the first data row of the current page. iCounter is
         // the row count handed to the footer.
-        int num1 = 1;
-        int num2 = 0;
-        int num3 = 0;
+        int iRow = 1;
+        int iPageTop = 0;
+        int iCounter = 0;
         for (int index = 0; index < dataTable.Rows.Count; ++index)
         {
           if (index == 0)
           {
-            // The header advances num1 through ref, so num2 points at the row just after the
+            // The header advances iRow through ref, so iPageTop points at the row just after the
             // header.
-            this.Extract_ADPOFA_H(worksheet, ref num1);
-            num2 = num1 + 1;
-            // num3 is set to 0 only here, so at each later footer it holds the running count since
+            this.Extract_ADPOFA_H(worksheet, ref iRow);
+            iPageTop = iRow + 1;
+            // iCounter is set to 0 only here, so at each later footer it holds the running count since
             // the first row.
-            num3 = 0;
+            iCounter = 0;
           }
           else if (index % 25 == 0)
           {
             // Every 25th row closes the previous page first. With 60 rows, footers come at index
             // 25, at index 50, and after the loop, giving pages of 25, 25 and 10 rows.
-            this.Extract_ADPOFA_F(worksheet, num2, num3, ref num1);
-            // Moves one row past where the footer leaves num1 before the next header starts.
-            ++num1;
-            this.Extract_ADPOFA_H(worksheet, ref num1);
-            num2 = num1 + 1;
+            this.Extract_ADPOFA_F(worksheet, iPageTop, iCounter, ref iRow);
+            // Moves one row past where the footer leaves iRow before the next header starts.
+            ++iRow;
+            this.Extract_ADPOFA_H(worksheet, ref iRow);
+            iPageTop = iRow + 1;
           }
-          ++num3;
-          ++num1;
-          Microsoft.Office.Interop.Excel.Range range11 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 1];
+          ++iCounter;
+          ++iRow;
+          Microsoft.Office.Interop.Excel.Range range11 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[iRow, 1];
           range11.Select();
           // The numbering runs on across pages, so the first row of page two shows 26.
           range11.set_Item(1, 1, index + 1);
-          Microsoft.Office.Interop.Excel.Range range12 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 2];
+          Microsoft.Office.Interop.Excel.Range range12 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[iRow, 2];
           range12.Select();
           range12.set_Item(1, 1, "");
-          str2 = dataTable.Rows[index]["F00"].ToString().Trim();
-          Microsoft.Office.Interop.Excel.Range range13 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 3];
-          range13.set_Item(1, 1, str2);
-          str3 = dataTable.Rows[index]["AANAAS"].ToString().Trim();
-          Microsoft.Office.Interop.Excel.Range range14 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 4];
-          range14.set_Item(1, 1, str3);
-          string str4 = dataTable.Rows[index]["ADAANB"].ToString().Trim();
+          sName = dataTable.Rows[index]["F00"].ToString().Trim();
+          Microsoft.Office.Interop.Excel.Range range13 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[iRow, 3];
+          range13.set_Item(1, 1, sName);
+          sAANAAS = dataTable.Rows[index]["AANAAS"].ToString().Trim();
+          Microsoft.Office.Interop.Excel.Range range14 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[iRow, 4];
+          range14.set_Item(1, 1, sAANAAS);
+          string sADAANB = dataTable.Rows[index]["ADAANB"].ToString().Trim();
           // ADAANB is compared as trimmed two-character text. Only "07", "08" and "09" get the
           // amount in column 5; other values leave that cell empty.
-          switch (str4)
+          switch (sADAANB)
           {
             case "07":
             case "08":
             case "09":
-              Microsoft.Office.Interop.Excel.Range range15 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 5];
+              Microsoft.Office.Interop.Excel.Range range15 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[iRow, 5];
               range15.set_Item(1, 1, "20000");
               break;
           }
-          Microsoft.Office.Interop.Excel.Range range16 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 7];
+          Microsoft.Office.Interop.Excel.Range range16 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[iRow, 7];
           range16.set_Item(1, 1, "90000");
-          Microsoft.Office.Interop.Excel.Range range17 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[num1, 9];
+          Microsoft.Office.Interop.Excel.Range range17 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[iRow, 9];
           // In R1C1 notation, RC[-4] and RC[-2] are columns 5 and 7 of the same row. An 07 to 09
           // row sums 20000 + 90000 = 110000, and any other row gives 90000.
           range17.set_Item(1, 1, "=SUM(RC[-4]+RC[-2])");
         }
         // Closes the last page, including a short final page. With exactly 25 rows this is the
         // only footer.
-        this.Extract_ADPOFA_F(worksheet, num2, num3, ref num1);
+        this.Extract_ADPOFA_F(worksheet, iPageTop, iCounter, ref iRow);
         Microsoft.Office.Interop.Excel.Range range18 = (Microsoft.Office.Interop.Excel.Range) worksheet.Cells[1, 1];
         range18.Select();
       }
