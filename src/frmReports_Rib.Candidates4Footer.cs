@@ -18,21 +18,21 @@ namespace BelvaVia
             // piCount. When piCount exceeds 16 the end row moves back and can land above piTR.
             piR = piR + 16 - piCount;
             Range r = pwsh.get_Range(pwsh.Cells[piTR, 1], pwsh.Cells[piR, 19]);
-            r.Font.Size = (object)11;
-            r.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = (object)(int)XlLineStyle.xlContinuous;
+            r.Font.Size = 11;
+            r.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = (int)XlLineStyle.xlContinuous;
             // Columns 8 to 19 of the whole list are right-aligned, and columns 1 to 7 keep their
             // alignment.
             r = pwsh.get_Range(pwsh.Cells[piTR, 8], pwsh.Cells[piR, 19]);
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignRight;
+            r.HorizontalAlignment = XlHAlign.xlHAlignRight;
             // Vertical inner borders go only on the last padded row, after the outer frame and
             // horizontal lines were set for the whole block.
             r = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 19]);
-            r.Font.Size = (object)11;
-            r.Borders[XlBordersIndex.xlInsideVertical].LineStyle = (object)(int)XlLineStyle.xlContinuous;
+            r.Font.Size = 11;
+            r.Borders[XlBordersIndex.xlInsideVertical].LineStyle = (int)XlLineStyle.xlContinuous;
             // Two increments leave one empty row between the list and the notes panel.
             piR = piR + 1;
 
@@ -42,19 +42,19 @@ namespace BelvaVia
             // five rule lines written into column 3 below it.
             r = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR + 4, 2]);
             r.MergeCells = true;
-            r.Font.Size = (object)14;
+            r.Font.Size = 14;
             r.Font.Bold = true;
             r.Font.Color = 255;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignRight;
-            r.VerticalAlignment = (object)XlVAlign.xlVAlignCenter;
+            r.HorizontalAlignment = XlHAlign.xlHAlignRight;
+            r.VerticalAlignment = XlVAlign.xlVAlignCenter;
             r.set_Item(1, 1, "ملاحظات");
-            r.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (object)(int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (int)XlLineStyle.xlContinuous;
             r = (Range)pwsh.Cells[piR, 3];
-            r.Font.Size = (object)12;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 12;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             // Each rule line is a single right-to-left cell in column 3 that overflows to the
             // right, so nothing may be written in the neighbouring cells of these rows.
             r.ReadingOrder = (int)Constants.xlRTL;
@@ -65,8 +65,8 @@ namespace BelvaVia
             piR = piR + 1;
 
             r = (Range)pwsh.Cells[piR, 3];
-            r.Font.Size = (object)12;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 12;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             pv = " * لتعديل او تصحيح اي من الاسطر التابعة للخانات المذكورة اعلاه يجب تعديل السطر الاول فقط ليتم التعديل التلقائي لباقي الاسطر التابعة لهم في اللائحة";
             r.set_Item(1, 1,pv);
@@ -75,8 +75,8 @@ namespace BelvaVia
             piR = piR + 1;
 
             r = (Range)pwsh.Cells[piR, 3];
-            r.Font.Size = (object)12;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 12;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             pv = " * عند الضغط في اي مربع  تابع للخانات المذكورة اعلاه ستظهر علامة السهم التي من خلال الضغط عليها يمكن اختيار المعلومة المناسبة";
             r.set_Item(1, 1,pv);
@@ -85,8 +85,8 @@ namespace BelvaVia
             piR = piR + 1;
 
             r = (Range)pwsh.Cells[piR, 3];
-            r.Font.Size = (object)12;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 12;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             pv = " * يجب عدم ورود اكثر من شهادة على لائحة واحدة";
             r.set_Item(1, 1,pv);
@@ -95,8 +95,8 @@ namespace BelvaVia
             piR = piR + 1;
 
             r = (Range)pwsh.Cells[piR, 3];
-            r.Font.Size = (object)12;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 12;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             pv = "* يجب عدم ورود اكثر من لغة على لائحة واحدة";
             r.set_Item(1, 1,pv);
@@ -108,7 +108,7 @@ namespace BelvaVia
 
             // The school stamp label shares the row of the last rule line, in column 19.
             r = (Range)pwsh.Cells[piR, 19];
-            r.Font.Size = (object)9;
+            r.Font.Size = 9;
             r.Font.Underline = true;
             r.set_Item(1, 1,"خاتم المدرسة :");
 
@@ -116,9 +116,9 @@ namespace BelvaVia
             piR = piR + 1;
 
             r = (Range)pwsh.Cells[piR, 3];
-            r.Font.Size = (object)12;
+            r.Font.Size = 12;
 
-            r.Font.Size = (object)12;
+            r.Font.Size = 12;
             r.Font.Bold = true;
             r.Font.Color = 255;
             r.Font.Underline = true;
@@ -131,33 +131,33 @@ namespace BelvaVia
 
             r.Font.Bold = true;
             r.Font.Color = 255;
-            r.Font.Size = (object)12;
+            r.Font.Size = 12;
             r.Font.Underline = true;
             r.WrapText = true;
             r.set_Item(1, 1,"قطاع التعليم");
 
             r = (Range)pwsh.Cells[piR, 9];
-            r.Font.Size = (object)12;
+            r.Font.Size = 12;
             r.Font.Underline = true;
 
-            r.Font.Size = (object)12;
+            r.Font.Size = 12;
             r.Font.Bold = true;
             r.Font.Color = 255;
             r.set_Item(1, 1,"اللغة");
 
             r = (Range)pwsh.Cells[piR, 10];
-            r.Font.Size = (object)12;
+            r.Font.Size = 12;
             r.Font.Underline = true;
-            r.Font.Size = (object)12;
+            r.Font.Size = 12;
             r.Font.Bold = true;
             r.Font.Color = 255;
             r.set_Item(1, 1,"الجنسية");
 
             r = (Range)pwsh.Cells[piR, 14];
-            r.Font.Size = (object)12;
+            r.Font.Size = 12;
             r.Font.Underline = true;
 
-            r.Font.Size = (object)12;
+            r.Font.Size = 12;
             r.Font.Bold = true;
             r.Font.Color = 255;
             r.set_Item(1, 1,"التبرير فقط للسوري:");
@@ -165,10 +165,10 @@ namespace BelvaVia
             // The frame for the Syrian justification legend spans columns 14 to 17 over the header
             // and its two option rows.
             r = pwsh.get_Range(pwsh.Cells[piR, 14], pwsh.Cells[piR + 2, 17]);
-            r.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (object)(int)XlLineStyle.xlContinuous;
-            r.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (object)(int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (int)XlLineStyle.xlContinuous;
+            r.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (int)XlLineStyle.xlContinuous;
 
             // Legend columns are fixed: 3 gender, 6 sector, 9 language, 10 nationality, 14
             // justification. The numbered options on the following rows must stay aligned under
@@ -176,32 +176,32 @@ namespace BelvaVia
             piR = piR + 1;
 
             r = (Range)pwsh.Cells[piR, 3];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"1-  ذكر");
 
             r = (Range)pwsh.Cells[piR, 6];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"1-  رسمي");
 
             r = (Range)pwsh.Cells[piR, 9];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"1-   فرنسي");
 
             r = (Range)pwsh.Cells[piR, 10];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"1-   لبناني");
 
             r = (Range)pwsh.Cells[piR, 14];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"1-   مبرر");
 
@@ -209,32 +209,32 @@ namespace BelvaVia
             piR = piR + 1;
 
             r = (Range)pwsh.Cells[piR, 3];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"2-  انثى");
 
             r = (Range)pwsh.Cells[piR, 6];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"2-  خاص");
 
             r = (Range)pwsh.Cells[piR, 9];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"2-   انكليزي");
 
             r = (Range)pwsh.Cells[piR, 10];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"2-   سوري");
 
             r = (Range)pwsh.Cells[piR, 14];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"2- غير مبرر");
 
@@ -249,8 +249,8 @@ namespace BelvaVia
  
 
             r = (Range)pwsh.Cells[piR, 10];
-            r.Font.Size = (object)11;
-            r.HorizontalAlignment = (object)XlHAlign.xlHAlignLeft;
+            r.Font.Size = 11;
+            r.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             r.ReadingOrder = (int)Constants.xlRTL;
             r.set_Item(1, 1,"3-   غيره");
 
