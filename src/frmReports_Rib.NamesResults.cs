@@ -192,8 +192,8 @@ namespace BelvaVia
 								"ORDER BY RTRIM(ADNAME),RTRIM(ADFATH),RTRIM(ADLAST)";
 			// A null value is replaced by an empty string so AddWithValue always gets a value to
 			// send; the query then matches no rows instead of failing.
-			xComm.Parameters.AddWithValue("@ADBANB", (object)cls_Static.sBANUMB ?? "");
-			xComm.Parameters.AddWithValue("@ADAANB", (object)psAANUMB ?? "");
+			xComm.Parameters.AddWithValue("@ADBANB", cls_Static.sBANUMB ?? "");
+			xComm.Parameters.AddWithValue("@ADAANB", psAANUMB ?? "");
 		    SqlDataAdapter da = new SqlDataAdapter(xComm);
 			DataTable dt = new DataTable();
 			// The rows are read into memory and the connection is released before any Excel work,
