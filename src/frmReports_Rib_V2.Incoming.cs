@@ -127,7 +127,7 @@ namespace BelvaVia
 			cmd.CommandText = sQuery;
 			// A null parameter value would count as not supplied and make the query fail, so a
 			// missing sBANUMB is sent as an empty string instead.
-			cmd.Parameters.AddWithValue("@BANUMB", (object)cls_Static.sBANUMB ?? string.Empty);
+			cmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? string.Empty);
 			System.Data.SqlClient.SqlDataAdapter da =
 					new System.Data.SqlClient.SqlDataAdapter(cmd);
 			System.Data.DataTable dtQuery = new System.Data.DataTable();
@@ -240,7 +240,7 @@ namespace BelvaVia
 				return;
 			// A null selection is already handled above; an empty code also ends without a report.
 			string	sCode = comb_NamesResults_01_09_B.SelectedValue.ToString();
-			string sTitle = ((object)comb_NamesResults_01_09_B.SelectedItem).ToString();
+			string sTitle = comb_NamesResults_01_09_B.SelectedItem.ToString();
 			if (sCode.Length == 0)
 				return;
 			
