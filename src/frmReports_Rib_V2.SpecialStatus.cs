@@ -230,7 +230,7 @@ namespace BelvaVia
             CmdDTRe.CommandText = sqlSU30;
             // A null school number is replaced with an empty string, so the parameter always has a
             // value.
-            CmdDTRe.Parameters.AddWithValue("@BANUMB", (object)cls_Static.sBANUMB ?? "");
+            CmdDTRe.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
             SqlDataAdapter daDTRe = new SqlDataAdapter(CmdDTRe);
             System.Data.DataTable dtDTRe = new System.Data.DataTable();
             // All rows are read into memory, which lets the connection be closed before Excel is
