@@ -54,8 +54,7 @@ namespace BelvaVia
             // classes found in CSBQPT for sBBNUMB are listed. F00 is the display text, a dense
             // rank followed by the name, such as " 2 - name". F01 is the value used for the
             // search, and F02 is the bare name.
-            string str = cls_Static.sBBADMI != "Y" ? "SELECT DISTINCT ' '+LTRIM(STR(DENSE_RANK() OVER (ORDER BY AAPRIO)))+' - '+RTRIM(AANAMA) AS F00,RTRIM(ACAANB) AS F01,RTRIM(AANAMA) AS F02,AAPRIO FROM CSACPT LEFT JOIN CSAAPT ON ACBANB=AABANB AND ACAANB=AANUMB WHERE ACBANB=@BANUMB AND ACCACD=@CACODE AND ACAANB IN (SELECT BQAANB FROM CSBQPT WHERE BQBBNB=@BBNUMB AND BQCACD=@CACODE ) ORDER BY AAPRIO" : "SELECT DISTINCT ' '+LTRIM(STR(DENSE_RANK() OVER (ORDER BY AAPRIO)))+' - '+RTRIM(AANAMA) AS F00,RTRIM(ACAANB) AS F01,RTRIM(AANAMA) AS F02,AAPRIO FROM CSACPT LEFT JOIN CSAAPT ON ACBANB=AABANB AND ACAANB=AANUMB WHERE ACBANB=@BANUMB AND ACCACD=@CACODE ORDER BY AAPRIO";
-            sqlCommand.CommandText = str;
+            sqlCommand.CommandText = cls_Static.sBBADMI != "Y" ? "SELECT DISTINCT ' '+LTRIM(STR(DENSE_RANK() OVER (ORDER BY AAPRIO)))+' - '+RTRIM(AANAMA) AS F00,RTRIM(ACAANB) AS F01,RTRIM(AANAMA) AS F02,AAPRIO FROM CSACPT LEFT JOIN CSAAPT ON ACBANB=AABANB AND ACAANB=AANUMB WHERE ACBANB=@BANUMB AND ACCACD=@CACODE AND ACAANB IN (SELECT BQAANB FROM CSBQPT WHERE BQBBNB=@BBNUMB AND BQCACD=@CACODE ) ORDER BY AAPRIO" : "SELECT DISTINCT ' '+LTRIM(STR(DENSE_RANK() OVER (ORDER BY AAPRIO)))+' - '+RTRIM(AANAMA) AS F00,RTRIM(ACAANB) AS F01,RTRIM(AANAMA) AS F02,AAPRIO FROM CSACPT LEFT JOIN CSAAPT ON ACBANB=AABANB AND ACAANB=AANUMB WHERE ACBANB=@BANUMB AND ACCACD=@CACODE ORDER BY AAPRIO";
             // AddWithValue with a null value sends no parameter at all, so missing static values
             // are passed as empty strings instead.
             sqlCommand.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
@@ -64,9 +63,9 @@ namespace BelvaVia
             SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
             this.DT00_AANUMBs = new DataTable();
             sqlDataAdapter.Fill(this.DT00_AANUMBs);
-            ((ComboBox)this.combAANUMBs00).DataSource = (object)this.DT00_AANUMBs;
-            ((ListControl)this.combAANUMBs00).DisplayMember = "F00";
-            ((ListControl)this.combAANUMBs00).ValueMember = "F01";
+            this.combAANUMBs00.DataSource = this.DT00_AANUMBs;
+            this.combAANUMBs00.DisplayMember = "F00";
+            this.combAANUMBs00.ValueMember = "F01";
         }
 
         private void butCancel_Click(object sender, EventArgs e)
@@ -76,27 +75,27 @@ namespace BelvaVia
 
         private void butExtract00_Click(object sender, EventArgs e)
         {
-            string str1;
-            string str2;
+            string sAANUMB;
+            string sAANAME;
             // With no selected row both strings are empty, and the click does nothing.
-            if (((ComboBox)this.combAANUMBs00).SelectedItem is DataRowView selectedItem)
+            if (this.combAANUMBs00.SelectedItem is DataRowView selectedItem)
             {
-                str1 = selectedItem[((ListControl)this.combAANUMBs00).ValueMember].ToString();
-                str2 = selectedItem["F02"].ToString();
+                sAANUMB = selectedItem[this.combAANUMBs00.ValueMember].ToString();
+                sAANAME = selectedItem["F02"].ToString();
             }
             else
-                str1 = str2 = "";
-            if (str1.Length == 0)
+                sAANUMB = sAANAME = "";
+            if (sAANUMB.Length == 0)
                 return;
             int year = this.dtpYYYYMM00.Value.Year;
             int month = this.dtpYYYYMM00.Value.Month;
-            this.Extract00(str1, str2, year, month);
+            this.Extract00(sAANUMB, sAANAME, year, month);
         }
 
         private void Extract00(string psAANUMB, string psAANAME, int piYYYY, int piMM)
         {
             // This array is indexed by piMM - 1, so January is entry 0.
-            string[] strArray1 = new string[12]
+            string[] asMonths = new string[12]
             {
         "كانون الثاني",
         "شباط",
@@ -112,7 +111,7 @@ namespace BelvaVia
         "كانون الأول"
             };
             // This array is indexed by the DayOfWeek value, so it must start with Sunday.
-            string[] strArray2 = new string[7]
+            string[] asDays = new string[7]
             {
         "الأحد",
         "الإثنين",
@@ -124,203 +123,201 @@ namespace BelvaVia
             };
             // This is the yyyyMM prefix. Appending a two-digit day gives the yyyyMMdd text that
             // ParseExact reads below, for example "202403" + "07".
-            string str1 = piYYYY.ToString("0000") + piMM.ToString("00");
+            string sYYYYMM = piYYYY.ToString("0000") + piMM.ToString("00");
             int daysInMonth = DateTime.DaysInMonth(piYYYY, piMM);
             SqlConnection mySqlConnection = new SqlConnection(cls_Static.sConStr);
             mySqlConnection.Open();
-            SqlCommand sqlCommand1 = mySqlConnection.CreateCommand();
-            string str2 = "SELECT ACABNB,AACNAM,ABNAME FROM CSACPT LEFT JOIN CSAAPT ON ACBANB=AABANB AND ACAANB=AANUMB LEFT JOIN CSABPT ON ACBANB=ABBANB AND ACABNB=ABNUMB WHERE ACBANB=@BANUMB AND ACCACD=@CACODE AND ACAANB=@AANUMB ORDER BY ACABNB";
-            sqlCommand1.CommandText = str2;
-            sqlCommand1.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
-            sqlCommand1.Parameters.AddWithValue("@CACODE", cls_Static.sCACODE ?? "");
-            sqlCommand1.Parameters.AddWithValue("@AANUMB", psAANUMB);
+            SqlCommand sqlCommand = mySqlConnection.CreateCommand();
+            sqlCommand.CommandText = "SELECT ACABNB,AACNAM,ABNAME FROM CSACPT LEFT JOIN CSAAPT ON ACBANB=AABANB AND ACAANB=AANUMB LEFT JOIN CSABPT ON ACBANB=ABBANB AND ACABNB=ABNUMB WHERE ACBANB=@BANUMB AND ACCACD=@CACODE AND ACAANB=@AANUMB ORDER BY ACABNB";
+            sqlCommand.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
+            sqlCommand.Parameters.AddWithValue("@CACODE", cls_Static.sCACODE ?? "");
+            sqlCommand.Parameters.AddWithValue("@AANUMB", psAANUMB);
             // This is a placeholder so the parameter already exists when the student query reuses
             // this command.
-            sqlCommand1.Parameters.AddWithValue("@ABNUMB", "");
-            DataTable dataTable1 = new DataTable();
-            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand1);
-            sqlDataAdapter.Fill(dataTable1);
-            SqlDataReader sqlDataReader = (SqlDataReader)null;
+            sqlCommand.Parameters.AddWithValue("@ABNUMB", "");
+            DataTable dtSections = new DataTable();
+            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
+            sqlDataAdapter.Fill(dtSections);
+            SqlDataReader sqlDataReader = null;
             // Excel is made visible before the sheets are filled, so the user sees the sheets
             // being built.
-            Microsoft.Office.Interop.Excel.Application instance = (Microsoft.Office.Interop.Excel.Application)new ApplicationClass();
-            ((_Application)instance).Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook workbook = ((_Application)instance).Workbooks.Add((object)"workbook");
+            Microsoft.Office.Interop.Excel.Application instance = new ApplicationClass();
+            instance.Visible = true;
+            Microsoft.Office.Interop.Excel.Workbook workbook = instance.Workbooks.Add("workbook");
             Microsoft.Office.Interop.Excel.Worksheet worksheet;
-            int val = 0;
-            for (int index1 = 0; index1 < dataTable1.Rows.Count; ++index1)
+            int iSheet = 0;
+            for (int i = 0; i < dtSections.Rows.Count; ++i)
             {
-                string str3 = dataTable1.Rows[index1]["AACNAM"].ToString().Trim();
-                string str4 = dataTable1.Rows[index1]["ACABNB"].ToString().Trim();
-                string str5 = dataTable1.Rows[index1]["ABNAME"].ToString().Trim();
-                ++val;
+                string sAACNAM = dtSections.Rows[i]["AACNAM"].ToString().Trim();
+                string sACABNB = dtSections.Rows[i]["ACABNB"].ToString().Trim();
+                string sABNAME = dtSections.Rows[i]["ABNAME"].ToString().Trim();
+                ++iSheet;
                 // A new workbook already contains some sheets. These are reused first, and a sheet
                 // is only added, after the current last one, once they run out. Sheet order
-                // therefore follows the ACABNB ordering of dataTable1.
-                if (val <= ((_Workbook)workbook).Sheets.Count)
-                    worksheet = (Microsoft.Office.Interop.Excel.Worksheet)((_Workbook)workbook).Sheets[(object)val];
+                // therefore follows the ACABNB ordering of dtSections.
+                if (iSheet <= workbook.Sheets.Count)
+                    worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[iSheet];
                 else
-                    worksheet = (Microsoft.Office.Interop.Excel.Worksheet)((_Workbook)workbook).Sheets.Add((object)Missing.Value, (object)((_Workbook)workbook).Sheets[(object)((_Workbook)workbook).Sheets.Count], (object)Missing.Value, (object)Missing.Value);
-                ((_Worksheet)worksheet).Name = str3 + " " + str5;
-                ((_Worksheet)worksheet).Select(Type.Missing);
-                ((_Worksheet)worksheet).DisplayRightToLeft = true;
-                ((_Worksheet)worksheet).PageSetup.Orientation = XlPageOrientation.xlLandscape;
-                ((_Worksheet)worksheet).PageSetup.TopMargin = ((_Workbook)workbook).Application.InchesToPoints(0.302);
-                ((_Worksheet)worksheet).PageSetup.BottomMargin = ((_Workbook)workbook).Application.InchesToPoints(0.75);
-                ((_Worksheet)worksheet).PageSetup.LeftMargin = ((_Workbook)workbook).Application.InchesToPoints(0.343);
-                ((_Worksheet)worksheet).PageSetup.RightMargin = ((_Workbook)workbook).Application.InchesToPoints(0.67);
-                ((_Worksheet)worksheet).PageSetup.HeaderMargin = ((_Workbook)workbook).Application.InchesToPoints(0.3);
-                ((_Worksheet)worksheet).PageSetup.HeaderMargin = ((_Workbook)workbook).Application.InchesToPoints(0.3);
-                Microsoft.Office.Interop.Excel.Range range1 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)1, (object)1], ((_Worksheet)worksheet).Cells[(object)1, (object)5]);
-                range1.MergeCells = (object)true;
-                range1.RowHeight = (object)25;
-                range1.set_Item((object)1, (object)1, (object)(psAANAME + " " + str5));
+                    worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets.Add(Missing.Value, workbook.Sheets[workbook.Sheets.Count], Missing.Value, Missing.Value);
+                worksheet.Name = sAACNAM + " " + sABNAME;
+                worksheet.Select(Type.Missing);
+                worksheet.DisplayRightToLeft = true;
+                worksheet.PageSetup.Orientation = XlPageOrientation.xlLandscape;
+                worksheet.PageSetup.TopMargin = workbook.Application.InchesToPoints(0.302);
+                worksheet.PageSetup.BottomMargin = workbook.Application.InchesToPoints(0.75);
+                worksheet.PageSetup.LeftMargin = workbook.Application.InchesToPoints(0.343);
+                worksheet.PageSetup.RightMargin = workbook.Application.InchesToPoints(0.67);
+                worksheet.PageSetup.HeaderMargin = workbook.Application.InchesToPoints(0.3);
+                worksheet.PageSetup.HeaderMargin = workbook.Application.InchesToPoints(0.3);
+                Microsoft.Office.Interop.Excel.Range range1 = worksheet.get_Range(worksheet.Cells[1, 1], worksheet.Cells[1, 5]);
+                range1.MergeCells = true;
+                range1.RowHeight = 25;
+                range1.set_Item(1, 1, psAANAME + " " + sABNAME);
                 // The month title is merged from column 6 to daysInMonth + 2. For a 30-day month
                 // that is columns 6 to 32.
-                Microsoft.Office.Interop.Excel.Range range2 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)1, (object)6], ((_Worksheet)worksheet).Cells[(object)1, (object)(daysInMonth + 2)]);
-                range2.MergeCells = (object)true;
-                range2.set_Item((object)1, (object)1, (object)(strArray1[piMM - 1] + " " + piYYYY.ToString("0000")));
+                Microsoft.Office.Interop.Excel.Range range2 = worksheet.get_Range(worksheet.Cells[1, 6], worksheet.Cells[1, daysInMonth + 2]);
+                range2.MergeCells = true;
+                range2.set_Item(1, 1, asMonths[piMM - 1] + " " + piYYYY.ToString("0000"));
                 // The centering reaches one column past the last day column, daysInMonth + 3.
-                Microsoft.Office.Interop.Excel.Range range3 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)1, (object)1], ((_Worksheet)worksheet).Cells[(object)1, (object)(daysInMonth + 3)]);
-                range3.HorizontalAlignment = (object)XlHAlign.xlHAlignCenter;
-                range3.VerticalAlignment = (object)XlVAlign.xlVAlignCenter;
-                ((Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)2, (object)1]).RowHeight = (object)11.25;
+                Microsoft.Office.Interop.Excel.Range range3 = worksheet.get_Range(worksheet.Cells[1, 1], worksheet.Cells[1, daysInMonth + 3]);
+                range3.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+                range3.VerticalAlignment = XlVAlign.xlVAlignCenter;
+                ((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[2, 1]).RowHeight = 11.25;
                 // Row 3 holds the rotated weekday names, and row 4 holds the column captions and
                 // day numbers.
-                int num1 = 3;
-                ((Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)num1, (object)1]).RowHeight = (object)40;
-                Microsoft.Office.Interop.Excel.Range cell1 = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)(num1 + 1), (object)1];
-                cell1.ColumnWidth = (object)3.71;
-                cell1.RowHeight = (object)13;
-                cell1.set_Item((object)1, (object)1, (object)"الرقم");
-                Microsoft.Office.Interop.Excel.Range cell2 = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)(num1 + 1), (object)2];
-                cell2.ColumnWidth = (object)21.29;
-                cell2.set_Item((object)1, (object)1, (object)"الاسم");
-                for (int index2 = 0; index2 < daysInMonth; ++index2)
+                int iRow = 3;
+                ((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRow, 1]).RowHeight = 40;
+                Microsoft.Office.Interop.Excel.Range cell1 = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRow + 1, 1];
+                cell1.ColumnWidth = 3.71;
+                cell1.RowHeight = 13;
+                cell1.set_Item(1, 1, "الرقم");
+                Microsoft.Office.Interop.Excel.Range cell2 = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRow + 1, 2];
+                cell2.ColumnWidth = 21.29;
+                cell2.set_Item(1, 1, "الاسم");
+                for (int iDay = 0; iDay < daysInMonth; ++iDay)
                 {
                     // Cells are addressed through DayOfWeek, where Sunday is 0, Friday is 5 and
                     // Saturday is 6. Day d of the month goes in column d + 2, because columns 1
                     // and 2 hold the number and the name. For example, day 1 is in column 3 and
                     // day 31 is in column 33.
-                    int dayOfWeek = (int)DateTime.ParseExact(str1 + (index2 + 1).ToString("00"), "yyyyMMdd", (IFormatProvider)null).DayOfWeek;
-                    Microsoft.Office.Interop.Excel.Range range4 = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)num1, (object)(index2 + 3)];
+                    int dayOfWeek = (int)DateTime.ParseExact(sYYYYMM + (iDay + 1).ToString("00"), "yyyyMMdd", null).DayOfWeek;
+                    Microsoft.Office.Interop.Excel.Range range4 = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRow, iDay + 3];
                     // Sunday is always narrowed. When sBDFRID is "Y", Friday is the second
                     // narrowed day; otherwise Saturday is. The shading switch further down must
                     // follow this same rule, or the narrowed and shaded columns will not match.
                     if (dayOfWeek == 0)
                     {
-                        range4.ColumnWidth = (object)0.5;
+                        range4.ColumnWidth = 0.5;
                     }
                     else if (dayOfWeek == 5 && cls_Static.sBDFRID == "Y")
                     {
-                        range4.ColumnWidth = (object)0.5;
+                        range4.ColumnWidth = 0.5;
                     }
                     else if (dayOfWeek == 6 && cls_Static.sBDFRID != "Y")
                     {
-                        range4.ColumnWidth = (object)0.5;
+                        range4.ColumnWidth = 0.5;
                     }
                     else
                     {
                         // Only working days get a weekday name, a border and a day number in row
                         // 4. Narrowed days stay blank.
-                        range4.ColumnWidth = (object)3.2;
-                        range4.set_Item((object)1, (object)1, (object)strArray2[dayOfWeek]);
-                        range4.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (object)XlLineStyle.xlContinuous;
-                        range4.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (object)XlLineStyle.xlContinuous;
-                        range4.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (object)XlLineStyle.xlContinuous;
-                        range4.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (object)XlLineStyle.xlContinuous;
-                        Microsoft.Office.Interop.Excel.Range cell3 = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)(num1 + 1), (object)(index2 + 3)];
-                        cell3.set_Item((object)1, (object)1, (object)(index2 + 1));
+                        range4.ColumnWidth = 3.2;
+                        range4.set_Item(1, 1, asDays[dayOfWeek]);
+                        range4.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+                        range4.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+                        range4.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+                        range4.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+                        Microsoft.Office.Interop.Excel.Range cell3 = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRow + 1, iDay + 3];
+                        cell3.set_Item(1, 1, iDay + 1);
                     }
                 }
                 // This range runs one column past the last day, so it also covers the first column
                 // of the remarks block.
-                Microsoft.Office.Interop.Excel.Range range5 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)num1, (object)3], ((_Worksheet)worksheet).Cells[(object)num1, (object)(3 + daysInMonth)]);
-                range5.Font.Bold = (object)true;
-                range5.Orientation = (object)90;
-                Microsoft.Office.Interop.Excel.Range range6 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)num1, (object)1], ((_Worksheet)worksheet).Cells[(object)(num1 + 1), (object)(3 + daysInMonth)]);
-                range6.HorizontalAlignment = (object)XlHAlign.xlHAlignCenter;
-                range6.VerticalAlignment = (object)XlVAlign.xlVAlignCenter;
-                // num1 now points at row 4, the day-number row. The student loop moves it forward
+                Microsoft.Office.Interop.Excel.Range range5 = worksheet.get_Range(worksheet.Cells[iRow, 3], worksheet.Cells[iRow, 3 + daysInMonth]);
+                range5.Font.Bold = true;
+                range5.Orientation = 90;
+                Microsoft.Office.Interop.Excel.Range range6 = worksheet.get_Range(worksheet.Cells[iRow, 1], worksheet.Cells[iRow + 1, 3 + daysInMonth]);
+                range6.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+                range6.VerticalAlignment = XlVAlign.xlVAlignCenter;
+                // iRow now points at row 4, the day-number row. The student loop moves it forward
                 // before each write, so the first student lands on row 5.
-                ++num1;
-                Microsoft.Office.Interop.Excel.Range range7 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)num1, (object)1], ((_Worksheet)worksheet).Cells[(object)num1, (object)(2 + daysInMonth)]);
-                range7.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (object)XlLineStyle.xlContinuous;
-                range7.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (object)XlLineStyle.xlContinuous;
-                range7.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (object)XlLineStyle.xlContinuous;
-                range7.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (object)XlLineStyle.xlContinuous;
-                range7.Borders[XlBordersIndex.xlInsideVertical].LineStyle = (object)XlLineStyle.xlContinuous;
+                ++iRow;
+                Microsoft.Office.Interop.Excel.Range range7 = worksheet.get_Range(worksheet.Cells[iRow, 1], worksheet.Cells[iRow, 2 + daysInMonth]);
+                range7.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+                range7.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+                range7.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+                range7.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+                range7.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
                 // Students marked ADQUIT = 'Y' are left out. Rows follow ADCNUM, which is also the
                 // value written in column 1.
-                string str6 = "SELECT ADNAME,ADFATH,ADLAST,ADCNUM FROM CSADPT WHERE ADBANB=@BANUMB AND ADCACD=@CACODE AND ADAANB=@AANUMB AND ADABNB=@ABNUMB AND ADQUIT<>'Y' ORDER BY ADCNUM";
-                sqlCommand1.CommandText = str6;
+                sqlCommand.CommandText = "SELECT ADNAME,ADFATH,ADLAST,ADCNUM FROM CSADPT WHERE ADBANB=@BANUMB AND ADCACD=@CACODE AND ADAANB=@AANUMB AND ADABNB=@ABNUMB AND ADQUIT<>'Y' ORDER BY ADCNUM";
                 // The command object is reused. @ABNUMB was added with an empty value before the
                 // section query, which does not reference it, so here only its value needs to
                 // change for each section.
-                sqlCommand1.Parameters["@ABNUMB"].Value = str4;
-                sqlDataReader = sqlCommand1.ExecuteReader();
-                // num3 is the first student row, always 5. num1 ends on the last student row, or
+                sqlCommand.Parameters["@ABNUMB"].Value = sACABNB;
+                sqlDataReader = sqlCommand.ExecuteReader();
+                // iFirstRow is the first student row, always 5. iRow ends on the last student row, or
                 // stays at 4 when the section has no active students.
-                int num3 = num1 + 1;
+                int iFirstRow = iRow + 1;
                 while (sqlDataReader.Read())
                 {
-                    ++num1;
-                    string str7 = sqlDataReader.GetValue(sqlDataReader.GetOrdinal("ADCNUM")).ToString().Trim();
-                    Microsoft.Office.Interop.Excel.Range cell4 = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)num1, (object)1];
+                    ++iRow;
+                    string sADCNUM = sqlDataReader.GetValue(sqlDataReader.GetOrdinal("ADCNUM")).ToString().Trim();
+                    Microsoft.Office.Interop.Excel.Range cell4 = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRow, 1];
                     cell4.Select();
-                    cell4.set_Item((object)1, (object)1, (object)str7);
-                    string str8 = sqlDataReader.GetValue(sqlDataReader.GetOrdinal("ADNAME")).ToString().Trim();
-                    string str9 = sqlDataReader.GetValue(sqlDataReader.GetOrdinal("ADFATH")).ToString().Trim();
+                    cell4.set_Item(1, 1, sADCNUM);
+                    string sName = sqlDataReader.GetValue(sqlDataReader.GetOrdinal("ADNAME")).ToString().Trim();
+                    string sADFATH = sqlDataReader.GetValue(sqlDataReader.GetOrdinal("ADFATH")).ToString().Trim();
                     // The father and last names are appended only when present, so no double
                     // spaces appear.
-                    if (str9.Length > 0)
-                        str8 = str8 + " " + str9;
-                    string str10 = sqlDataReader.GetValue(sqlDataReader.GetOrdinal("ADLAST")).ToString().Trim();
-                    if (str10.Length > 0)
-                        str8 = str8 + " " + str10;
-                    Microsoft.Office.Interop.Excel.Range cell5 = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)num1, (object)2];
+                    if (sADFATH.Length > 0)
+                        sName = sName + " " + sADFATH;
+                    string sADLAST = sqlDataReader.GetValue(sqlDataReader.GetOrdinal("ADLAST")).ToString().Trim();
+                    if (sADLAST.Length > 0)
+                        sName = sName + " " + sADLAST;
+                    Microsoft.Office.Interop.Excel.Range cell5 = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRow, 2];
                     cell5.InsertIndent(1);
-                    cell5.set_Item((object)1, (object)1, (object)str8);
+                    cell5.set_Item(1, 1, sName);
                     // For each student, the four columns after the last day column, from
                     // daysInMonth + 3 to daysInMonth + 6, are merged into one cell.
-                    Microsoft.Office.Interop.Excel.Range range8 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)num1, (object)(daysInMonth + 3)], ((_Worksheet)worksheet).Cells[(object)num1, (object)(daysInMonth + 6)]);
-                    range8.MergeCells = (object)true;
+                    Microsoft.Office.Interop.Excel.Range range8 = worksheet.get_Range(worksheet.Cells[iRow, daysInMonth + 3], worksheet.Cells[iRow, daysInMonth + 6]);
+                    range8.MergeCells = true;
                 }
                 sqlDataReader.Close();
                 // The grid spans the student rows and all day columns. When there are no students,
-                // num1 is 4, and Excel treats the two corners as the block covering rows 4 and 5.
-                Microsoft.Office.Interop.Excel.Range range9 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)num3, (object)1], ((_Worksheet)worksheet).Cells[(object)num1, (object)(2 + daysInMonth)]);
-                range9.Borders[XlBordersIndex.xlEdgeTop].LineStyle = (object)XlLineStyle.xlContinuous;
-                range9.Borders[XlBordersIndex.xlEdgeRight].LineStyle = (object)XlLineStyle.xlContinuous;
-                range9.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = (object)XlLineStyle.xlContinuous;
-                range9.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = (object)XlLineStyle.xlContinuous;
-                range9.Borders[XlBordersIndex.xlInsideVertical].LineStyle = (object)XlLineStyle.xlContinuous;
-                range9.Borders[XlBordersIndex.xlInsideVertical].Weight = (object)XlBorderWeight.xlHairline;
-                Microsoft.Office.Interop.Excel.Range range10 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)num3, (object)1], ((_Worksheet)worksheet).Cells[(object)num1, (object)1]);
-                range10.HorizontalAlignment = (object)XlHAlign.xlHAlignCenter;
-                for (int index4 = 0; index4 < daysInMonth; ++index4)
+                // iRow is 4, and Excel treats the two corners as the block covering rows 4 and 5.
+                Microsoft.Office.Interop.Excel.Range range9 = worksheet.get_Range(worksheet.Cells[iFirstRow, 1], worksheet.Cells[iRow, 2 + daysInMonth]);
+                range9.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+                range9.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+                range9.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+                range9.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+                range9.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
+                range9.Borders[XlBordersIndex.xlInsideVertical].Weight = XlBorderWeight.xlHairline;
+                Microsoft.Office.Interop.Excel.Range range10 = worksheet.get_Range(worksheet.Cells[iFirstRow, 1], worksheet.Cells[iRow, 1]);
+                range10.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+                for (int iDay = 0; iDay < daysInMonth; ++iDay)
                 {
-                    switch ((int)DateTime.ParseExact(str1 + (index4 + 1).ToString("00"), "yyyyMMdd", (IFormatProvider)null).DayOfWeek)
+                    switch ((int)DateTime.ParseExact(sYYYYMM + (iDay + 1).ToString("00"), "yyyyMMdd", null).DayOfWeek)
                     {
                         case 0:
-                            // Shading starts at num3 - 1, the day-number row, so the narrowed
+                            // Shading starts at iFirstRow - 1, the day-number row, so the narrowed
                             // column is grey from its number down to the last student.
-                            Microsoft.Office.Interop.Excel.Range range11 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)(num3 - 1), (object)(index4 + 3)], ((_Worksheet)worksheet).Cells[(object)num1, (object)(index4 + 3)]);
-                            range11.Interior.Pattern = (object)XlPattern.xlPatternGray16;
+                            Microsoft.Office.Interop.Excel.Range range11 = worksheet.get_Range(worksheet.Cells[iFirstRow - 1, iDay + 3], worksheet.Cells[iRow, iDay + 3]);
+                            range11.Interior.Pattern = XlPattern.xlPatternGray16;
                             break;
                         case 5:
                             if (cls_Static.sBDFRID == "Y")
                             {
-                                Microsoft.Office.Interop.Excel.Range range12 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)(num3 - 1), (object)(index4 + 3)], ((_Worksheet)worksheet).Cells[(object)num1, (object)(index4 + 3)]);
-                                range12.Interior.Pattern = (object)XlPattern.xlPatternGray16;
+                                Microsoft.Office.Interop.Excel.Range range12 = worksheet.get_Range(worksheet.Cells[iFirstRow - 1, iDay + 3], worksheet.Cells[iRow, iDay + 3]);
+                                range12.Interior.Pattern = XlPattern.xlPatternGray16;
                                 break;
                             }
                             break;
                         case 6:
                             if (cls_Static.sBDFRID != "Y")
                             {
-                                Microsoft.Office.Interop.Excel.Range range13 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)(num3 - 1), (object)(index4 + 3)], ((_Worksheet)worksheet).Cells[(object)num1, (object)(index4 + 3)]);
-                                range13.Interior.Pattern = (object)XlPattern.xlPatternGray16;
+                                Microsoft.Office.Interop.Excel.Range range13 = worksheet.get_Range(worksheet.Cells[iFirstRow - 1, iDay + 3], worksheet.Cells[iRow, iDay + 3]);
+                                range13.Interior.Pattern = XlPattern.xlPatternGray16;
                                 break;
                             }
                             break;
@@ -328,37 +325,37 @@ namespace BelvaVia
                 }
                 // The font is applied up to daysInMonth + 6, covering the merged cells after the
                 // day columns.
-                Microsoft.Office.Interop.Excel.Range range14 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)1, (object)1], ((_Worksheet)worksheet).Cells[(object)num1, (object)(6 + daysInMonth)]);
-                range14.Font.Name = (object)"Calibri";
-                range14.Font.Size = (object)12;
-                range14.Font.Bold = (object)true;
+                Microsoft.Office.Interop.Excel.Range range14 = worksheet.get_Range(worksheet.Cells[1, 1], worksheet.Cells[iRow, 6 + daysInMonth]);
+                range14.Font.Name = "Calibri";
+                range14.Font.Size = 12;
+                range14.Font.Bold = true;
                 // This block is fixed at columns 36 and 37, whatever the month length. It shows
                 // AACNAM followed by iValue(ACABNB) + 1 at a large size.
-                Microsoft.Office.Interop.Excel.Range range15 = ((_Worksheet)worksheet).get_Range(((_Worksheet)worksheet).Cells[(object)1, (object)36], ((_Worksheet)worksheet).Cells[(object)2, (object)37]);
-                range15.MergeCells = (object)true;
-                range15.Font.Size = (object)48;
-                range15.HorizontalAlignment = (object)XlHAlign.xlHAlignCenter;
-                range15.VerticalAlignment = (object)XlVAlign.xlVAlignCenter;
-                range15.set_Item((object)1, (object)1, (object)(str3 + (cls_Static.iValue(str4) + 1).ToString()));
-                Microsoft.Office.Interop.Excel.Range cell6 = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)num3, (object)1];
+                Microsoft.Office.Interop.Excel.Range range15 = worksheet.get_Range(worksheet.Cells[1, 36], worksheet.Cells[2, 37]);
+                range15.MergeCells = true;
+                range15.Font.Size = 48;
+                range15.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+                range15.VerticalAlignment = XlVAlign.xlVAlignCenter;
+                range15.set_Item(1, 1, sAACNAM + (cls_Static.iValue(sACABNB) + 1).ToString());
+                Microsoft.Office.Interop.Excel.Range cell6 = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iFirstRow, 1];
                 // These hairlines between student rows extend to daysInMonth + 8, two columns past
                 // the merged cells.
-                Microsoft.Office.Interop.Excel.Range range16 = ((_Worksheet)worksheet).get_Range(cell6, ((_Worksheet)worksheet).Cells[(object)num1, (object)(8 + daysInMonth)]);
-                range16.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = (object)XlLineStyle.xlContinuous;
-                range16.Borders[XlBordersIndex.xlInsideHorizontal].Weight = (object)XlBorderWeight.xlHairline;
-                Microsoft.Office.Interop.Excel.Range cell7 = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)num1, (object)(daysInMonth + 4)];
-                Microsoft.Office.Interop.Excel.Range range17 = ((_Worksheet)worksheet).get_Range(cell7, ((_Worksheet)worksheet).Cells[(object)num1, (object)(8 + daysInMonth)]);
-                range17.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = (object)XlLineStyle.xlContinuous;
-                range17.Borders[XlBordersIndex.xlInsideHorizontal].Weight = (object)XlBorderWeight.xlHairline;
-                int row = num1 + 1;
-                Microsoft.Office.Interop.Excel.Range cell8 = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)row, (object)1];
+                Microsoft.Office.Interop.Excel.Range range16 = worksheet.get_Range(cell6, worksheet.Cells[iRow, 8 + daysInMonth]);
+                range16.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
+                range16.Borders[XlBordersIndex.xlInsideHorizontal].Weight = XlBorderWeight.xlHairline;
+                Microsoft.Office.Interop.Excel.Range cell7 = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRow, daysInMonth + 4];
+                Microsoft.Office.Interop.Excel.Range range17 = worksheet.get_Range(cell7, worksheet.Cells[iRow, 8 + daysInMonth]);
+                range17.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
+                range17.Borders[XlBordersIndex.xlInsideHorizontal].Weight = XlBorderWeight.xlHairline;
+                int row = iRow + 1;
+                Microsoft.Office.Interop.Excel.Range cell8 = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 1];
                 // Empty rows below the last student, down to fixed row 39, get a 20-point height
                 // and hairlines so they can be filled in by hand. If the student list passes row
                 // 39, this range reaches back upward instead.
-                Microsoft.Office.Interop.Excel.Range range18 = ((_Worksheet)worksheet).get_Range(cell8, ((_Worksheet)worksheet).Cells[(object)39, (object)(8 + daysInMonth)]);
-                range18.RowHeight = (object)20;
-                range18.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = (object)XlLineStyle.xlContinuous;
-                range18.Borders[XlBordersIndex.xlInsideHorizontal].Weight = (object)XlBorderWeight.xlHairline;
+                Microsoft.Office.Interop.Excel.Range range18 = worksheet.get_Range(cell8, worksheet.Cells[39, 8 + daysInMonth]);
+                range18.RowHeight = 20;
+                range18.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
+                range18.Borders[XlBordersIndex.xlInsideHorizontal].Weight = XlBorderWeight.xlHairline;
             }
             // The Excel application is left open and visible for the user. Only the database
             // objects are released here.
@@ -366,12 +363,12 @@ namespace BelvaVia
             // The reader stays null when the section query returns no rows.
             if (sqlDataReader != null)
                 sqlDataReader.Dispose();
-            sqlCommand1.Dispose();
+            sqlCommand.Dispose();
             mySqlConnection.Dispose();
             // The workbook is left with the first sheet active and its A1 cell selected.
-            worksheet = (Microsoft.Office.Interop.Excel.Worksheet)((_Workbook)workbook).Sheets[(object)1];
-            ((_Worksheet)worksheet).Select(Type.Missing);
-            Microsoft.Office.Interop.Excel.Range cell = (Microsoft.Office.Interop.Excel.Range)((_Worksheet)worksheet).Cells[(object)1, (object)1];
+            worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[1];
+            worksheet.Select(Type.Missing);
+            Microsoft.Office.Interop.Excel.Range cell = (Microsoft.Office.Interop.Excel.Range)worksheet.Cells[1, 1];
             cell.Select();
         }
 
@@ -466,7 +463,7 @@ namespace BelvaVia
             this.grpBoxMain.CustomGroupBoxColor = Color.Black;
             ((Control)this.grpBoxMain).Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             ((Control)this.grpBoxMain).ForeColor = Color.SteelBlue;
-            this.grpBoxMain.GroupImage = (Image)null;
+            this.grpBoxMain.GroupImage = null;
             this.grpBoxMain.GroupTitle = "برنامج الصفوف الانكليزية";
             ((Control)this.grpBoxMain).Location = new Point(12, 11);
             ((Control)this.grpBoxMain).Margin = new Padding(0);
