@@ -115,26 +115,26 @@ namespace BelvaVia
             int rownum = 6;
             // Narrow code columns use vertical text (-90) so their long titles fit widths of about
             // 4 to 5 characters.
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 1]; Rangee.ColumnWidth = (object)5; Rangee.Orientation = (object)-(90); Rangee.set_Item(1, 1, "الرقم المتسلسل");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 2]; Rangee.ColumnWidth = (object)4.43; Rangee.Orientation = (object)-(90); Rangee.set_Item(1, 1, "رقم الصورة");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 3]; Rangee.ColumnWidth = (object)10; Rangee.set_Item(1, 1, "الاسم");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 4]; Rangee.ColumnWidth = (object)10; Rangee.set_Item(1, 1, "اسو الاب");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 5]; Rangee.ColumnWidth = (object)10; Rangee.set_Item(1, 1, "الشهرة");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 6]; Rangee.ColumnWidth = (object)10; Rangee.set_Item(1, 1, "اسم الام");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 7]; Rangee.ColumnWidth = (object)8; Rangee.set_Item(1, 1, "رقم السجل");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 8]; Rangee.ColumnWidth = (object)4.29; Rangee.Orientation = (object)-(90); Rangee.set_Item(1, 1, "رقم المدينة مكات السكن");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 9]; Rangee.ColumnWidth = (object)12; Rangee.set_Item(1, 1, "مكان الولادة");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 10]; Rangee.ColumnWidth = (object)10.14; Rangee.set_Item(1, 1, "تاريخ الولادة");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 11]; Rangee.ColumnWidth = (object)5.14; Rangee.set_Item(1, 1, "الجنس 1-ذكر 2-انثى");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 12]; Rangee.ColumnWidth = (object)5.14; Rangee.set_Item(1, 1, "اللغة 3-انكليزي 2-فرنسي");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 13]; Rangee.ColumnWidth = (object)5.14; Rangee.set_Item(1, 1, "النوع");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 14]; Rangee.ColumnWidth = (object)4.29; Rangee.Orientation = (object)-(90); Rangee.set_Item(1, 1, "رقم المدرسة");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 15]; Rangee.ColumnWidth = (object)4.43; Rangee.set_Item(1, 1, "مرشح 0-عادي 1-حر");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 16]; Rangee.ColumnWidth = (object)4.43; Rangee.set_Item(1, 1, "اعاقة نظر 0-لا اعاقة 1-اعاقة");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 17]; Rangee.ColumnWidth = (object)4.43; Rangee.set_Item(1, 1, "اعاقة جسدية 0-لا اعاقة 1-اعاقة");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 18]; Rangee.ColumnWidth = (object)4.43; Rangee.set_Item(1, 1, "اعاقة سمعية 0-لا اعاقة 1-اعاقة");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 19]; Rangee.ColumnWidth = (object)4.43; Rangee.set_Item(1, 1, "اعاقة عقلية 0-لا اعاقة 1-اعاقة");
-            Rangee = (Excel.Range)Worksheet.Cells[rownum, 20]; Rangee.ColumnWidth = (object)4.43; Rangee.set_Item(1, 1, "مرض مزمن 0-لا اعاقة 1-اعاقة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 1]; Rangee.ColumnWidth = 5; Rangee.Orientation = -90; Rangee.set_Item(1, 1, "الرقم المتسلسل");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 2]; Rangee.ColumnWidth = 4.43; Rangee.Orientation = -90; Rangee.set_Item(1, 1, "رقم الصورة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 3]; Rangee.ColumnWidth = 10; Rangee.set_Item(1, 1, "الاسم");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 4]; Rangee.ColumnWidth = 10; Rangee.set_Item(1, 1, "اسو الاب");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 5]; Rangee.ColumnWidth = 10; Rangee.set_Item(1, 1, "الشهرة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 6]; Rangee.ColumnWidth = 10; Rangee.set_Item(1, 1, "اسم الام");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 7]; Rangee.ColumnWidth = 8; Rangee.set_Item(1, 1, "رقم السجل");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 8]; Rangee.ColumnWidth = 4.29; Rangee.Orientation = -90; Rangee.set_Item(1, 1, "رقم المدينة مكات السكن");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 9]; Rangee.ColumnWidth = 12; Rangee.set_Item(1, 1, "مكان الولادة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 10]; Rangee.ColumnWidth = 10.14; Rangee.set_Item(1, 1, "تاريخ الولادة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 11]; Rangee.ColumnWidth = 5.14; Rangee.set_Item(1, 1, "الجنس 1-ذكر 2-انثى");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 12]; Rangee.ColumnWidth = 5.14; Rangee.set_Item(1, 1, "اللغة 3-انكليزي 2-فرنسي");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 13]; Rangee.ColumnWidth = 5.14; Rangee.set_Item(1, 1, "النوع");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 14]; Rangee.ColumnWidth = 4.29; Rangee.Orientation = -90; Rangee.set_Item(1, 1, "رقم المدرسة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 15]; Rangee.ColumnWidth = 4.43; Rangee.set_Item(1, 1, "مرشح 0-عادي 1-حر");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 16]; Rangee.ColumnWidth = 4.43; Rangee.set_Item(1, 1, "اعاقة نظر 0-لا اعاقة 1-اعاقة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 17]; Rangee.ColumnWidth = 4.43; Rangee.set_Item(1, 1, "اعاقة جسدية 0-لا اعاقة 1-اعاقة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 18]; Rangee.ColumnWidth = 4.43; Rangee.set_Item(1, 1, "اعاقة سمعية 0-لا اعاقة 1-اعاقة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 19]; Rangee.ColumnWidth = 4.43; Rangee.set_Item(1, 1, "اعاقة عقلية 0-لا اعاقة 1-اعاقة");
+            Rangee = (Excel.Range)Worksheet.Cells[rownum, 20]; Rangee.ColumnWidth = 4.43; Rangee.set_Item(1, 1, "مرض مزمن 0-لا اعاقة 1-اعاقة");
             // Wrap text lets the multi-word code legends in the titles break inside the fixed
             // column widths.
             Rangee = Worksheet.get_Range(Worksheet.Cells[rownum, 1], Worksheet.Cells[rownum, 20]);  Rangee.WrapText = true;
