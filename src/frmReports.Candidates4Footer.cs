@@ -280,8 +280,8 @@ namespace BelvaVia
             cmd.CommandText = sSQL;
             // A null static value is sent as an empty string. A null value would leave the
             // parameter without a value to send.
-            cmd.Parameters.AddWithValue("@BANUMB", (object)cls_Static.sBANUMB ?? "");
-            cmd.Parameters.AddWithValue("@CACODE", (object)cls_Static.sCACODE ?? "");
+            cmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
+            cmd.Parameters.AddWithValue("@CACODE", cls_Static.sCACODE ?? "");
             SqlDataAdapter dad = new SqlDataAdapter(cmd);
             System.Data.DataTable dt = new System.Data.DataTable();
             dad.Fill(dt);

@@ -163,8 +163,8 @@ namespace BelvaVia {
                                  "ORDER BY AAPRIO,ADABNB,RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST)";
             // A null static value is sent as an empty string, because AddWithValue with null would
             // leave the parameter without a value and the command would fail.
-            lvCmd.Parameters.AddWithValue("@BANUMB", (object)cls_Static.sBANUMB ?? "");
-            lvCmd.Parameters.AddWithValue("@CACODE", (object)cls_Static.sCACODE ?? "");
+            lvCmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
+            lvCmd.Parameters.AddWithValue("@CACODE", cls_Static.sCACODE ?? "");
             SqlDataAdapter lvSQLAdp = new SqlDataAdapter(lvCmd);
             System.Data.DataTable lvSQLTbl = new System.Data.DataTable();
             lvSQLAdp.Fill(lvSQLTbl);

@@ -255,7 +255,7 @@ namespace BelvaVia
             _Command += @" WHERE ADBANB=@BANUMB AND ADQUIT<>'Y' AND LEN(ADSHOU)>0";
             _Command += " ORDER BY RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST)";
             DBCommand.CommandText = _Command;
-            DBCommand.Parameters.AddWithValue("@BANUMB", (object)cls_Static.sBANUMB ?? string.Empty);
+            DBCommand.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? string.Empty);
 
             DBReader = DBCommand.ExecuteReader();
 

@@ -124,7 +124,7 @@ namespace BelvaVia
                 @"WHERE  ADBANB=@BANUMB AND [ADNLEB] = '' AND ADQUIT<>'Y' ORDER BY ADBHNB,[ADNAME]+' '+[ADFATH]+' '+[ADLAST]";
             // A null school number is sent as an empty string, so the query simply matches no rows
             // instead of failing on a null parameter.
-            cmd.Parameters.AddWithValue("@BANUMB", (object)cls_Static.sBANUMB ?? "");
+            cmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
             SqlDataAdapter da = new SqlDataAdapter(cmd);
             DataTable dt = new DataTable(); da.Fill(dt);
             da.Dispose(); cmd.Dispose(); conn.Dispose();
@@ -219,7 +219,7 @@ namespace BelvaVia
                 @"ORDER BY RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST)";
             // A null school number is sent as an empty string, so no rows match rather than the
             // command failing.
-            cmd.Parameters.AddWithValue("@BANUMB", (object)cls_Static.sBANUMB ?? "");
+            cmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
             SqlDataAdapter da = new SqlDataAdapter(cmd); DataTable dt = new DataTable();
             // All rows are loaded and the connection is released before Excel is started.
             da.Fill(dt); da.Dispose(); cmd.Dispose(); conn.Dispose();

@@ -229,9 +229,9 @@ namespace BelvaVia
             zCmd.CommandText = stmt;
             // A null filter value is sent as an empty string. AddWithValue with a null value would
             // give a parameter with no value, and the command would then fail.
-            zCmd.Parameters.AddWithValue("@ADBANB", (object)cls_Static.sBANUMB ?? "");
-            zCmd.Parameters.AddWithValue("@ADCACD", (object)cls_Static.sCACODE ?? "");
-            zCmd.Parameters.AddWithValue("@ADAANB", (object)psAANUMB ?? "");
+            zCmd.Parameters.AddWithValue("@ADBANB", cls_Static.sBANUMB ?? "");
+            zCmd.Parameters.AddWithValue("@ADCACD", cls_Static.sCACODE ?? "");
+            zCmd.Parameters.AddWithValue("@ADAANB", psAANUMB ?? "");
             SqlDataAdapter zAdapter = new SqlDataAdapter(zCmd);
             DataTable zdtStudent = new DataTable();
             zAdapter.Fill(zdtStudent);

@@ -40,8 +40,8 @@ namespace BelvaVia
 			
 			objCmd.CommandText = sSqlStr;
 			// The ?? gives each parameter a value even when the static field is null.
-			objCmd.Parameters.AddWithValue("@BANUMB", (object)cls_Static.sBANUMB ?? "");
-			objCmd.Parameters.AddWithValue("@CACODE", (object)cls_Static.sCACODE ?? "");
+			objCmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
+			objCmd.Parameters.AddWithValue("@CACODE", cls_Static.sCACODE ?? "");
 			
 			objad.SelectCommand = objCmd;
 			
