@@ -270,7 +270,7 @@ namespace BelvaVia {
             objER = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 13]); objER.MergeCells = true;
             // The line holding the spelled-out count is forced to a set reading order and right
             // alignment, so the mixed Arabic and number text keeps its order.
-            objER.ReadingOrder = -5004; objER.HorizontalAlignment = Excel.XlHAlign.xlHAlignRight;
+            objER.ReadingOrder = (int)Excel.Constants.xlRTL; objER.HorizontalAlignment = Excel.XlHAlign.xlHAlignRight;
             // The page's pupil count is passed as text to be written out in words beside the
             // figure given on the line above.
             sLine = " (بالحرف) " + cls_Static.sGet_TifkitYearA(piPageCount.ToString()) + " و على مسؤوليتي الشخصية بان هذه النتائج مطايقة";
