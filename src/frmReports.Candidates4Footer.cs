@@ -55,37 +55,37 @@ namespace BelvaVia
             Range01 = (Range)pwsh.Cells[piR, 3];
             Range01.Font.Size = 12;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            // -5004 is the right-to-left reading order, so the Arabic text runs from the right
+            // xlRTL is the right-to-left reading order, so the Arabic text runs from the right
             // edge of the cell.
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             String sNote = " عند ادخال معلومات السطر الاول التابع لأي من الخانات التالية: الشهادة,المنطقة,القضاء,اسم المدرسة,قطاع التعليم,رقم المدرسة واللغة سيتم تعبئة الاسطر";
             Range01.set_Item(1, 1, sNote);
             piR = piR + 1;
             Range01 = (Range)pwsh.Cells[piR, 3];
             Range01.Font.Size = 12;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             sNote = " لتعديل او تصحيح اي من الاسطر التابعة للخانات المذكورة اعلاه يجب تعديل السطر الاول فقط ليتم التعديل التلقائي لباقي الاسطر التابعة لهم في اللائحة";
             Range01.set_Item(1, 1, sNote);
             piR = piR + 1;
             Range01 = (Range)pwsh.Cells[piR, 3];
             Range01.Font.Size = 12;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             sNote = " عند الضغط في اي مربع تابع للخانات المذكورة اعلاه ستظهر علامة السهم التي من خلال الضغط عليها يمكن اختيار المعلومة المناسبة";
             Range01.set_Item(1, 1, sNote);
             piR = piR + 1;
             Range01 = (Range)pwsh.Cells[piR, 3];
             Range01.Font.Size = 12;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             sNote = " يجب عدم ورود اكثر من شهادة على لائحة واحدة";
             Range01.set_Item(1, 1, sNote);
             piR = piR + 1;
             Range01 = (Range)pwsh.Cells[piR, 3];
             Range01.Font.Size = 12;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             sNote = " يجب عدم ورود اكثر من لغة على لائحة واحدة";
             Range01.set_Item(1, 1, sNote);
             // Only the first two characters of this note are red and bold. The count covers the
@@ -151,57 +151,57 @@ namespace BelvaVia
             Range01 = (Range)pwsh.Cells[piR, 3];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "1-  ذكر");
             Range01 = (Range)pwsh.Cells[piR, 6];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "1-  رسمي");
             Range01 = (Range)pwsh.Cells[piR, 9];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "1-   فرنسي");
             Range01 = (Range)pwsh.Cells[piR, 10];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "1-   لبناني");
             Range01 = (Range)pwsh.Cells[piR, 14];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "1-   مبرر");
             piR = piR + 1;
             Range01 = (Range)pwsh.Cells[piR, 3];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "2-  انثى");
             Range01 = (Range)pwsh.Cells[piR, 6];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "2-  خاص");
             Range01 = (Range)pwsh.Cells[piR, 9];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "2-   انكليزي");
             Range01 = (Range)pwsh.Cells[piR, 10];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "2-   سوري");
             Range01 = (Range)pwsh.Cells[piR, 14];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "2- غير مبرر");
             Range01 = (Range)pwsh.Cells[piR, 19];
             Range01.Font.Underline = true;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "اسم وتوقيع المدير :");
             // Only the nationality column has a third code. This row writes nothing in the other
             // legend columns.
@@ -209,7 +209,7 @@ namespace BelvaVia
             Range01 = (Range)pwsh.Cells[piR, 10];
             Range01.Font.Size = 11;
             Range01.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            Range01.ReadingOrder = -5004;
+            Range01.ReadingOrder = (int)Constants.xlRTL;
             Range01.set_Item(1, 1, "3-   غيره");
             // piR ends two rows below the last legend line, ready for whatever the caller writes
             // next.
@@ -280,8 +280,8 @@ namespace BelvaVia
             cmd.CommandText = sSQL;
             // A null static value is sent as an empty string. A null value would leave the
             // parameter without a value to send.
-            cmd.Parameters.AddWithValue("@BANUMB", (object)cls_Static.sBANUMB ?? "");
-            cmd.Parameters.AddWithValue("@CACODE", (object)cls_Static.sCACODE ?? "");
+            cmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
+            cmd.Parameters.AddWithValue("@CACODE", cls_Static.sCACODE ?? "");
             SqlDataAdapter dad = new SqlDataAdapter(cmd);
             System.Data.DataTable dt = new System.Data.DataTable();
             dad.Fill(dt);
