@@ -470,7 +470,7 @@ namespace BelvaVia
             CN00.Dispose();
             Show_Data01(DT.Rows.Count > 0 ? DT.Rows[0] : null);
         }
-        private static string sV(DataRow pRow, string psCol)
+        private static string sRowValue(DataRow pRow, string psCol)
         {
             return pRow == null ? "" : pRow[psCol].ToString().Trim();
         }
@@ -490,100 +490,100 @@ namespace BelvaVia
         private void Show_Data01(DataRow R)
         {
             bNACT00 = true;
-            txtADNAME01.Text = sV(R, "ADNAME");
-            txtADFATH01.Text = sV(R, "ADFATH");
-            txtADLAST01.Text = sV(R, "ADLAST");
-            mskADTELE01.Text = sV(R, "ADTELE");
-            mskADCELU01.Text = sV(R, "ADCELU");
-            txtADEMAI01.Text = sV(R, "ADEMAI");
-            chkADGEND01.Checked = sV(R, "ADGEND").Length > 0;
-            sBExADGEND01.Checked = sV(R, "ADGEND") == sBExADGEND01.ValueON;
+            txtADNAME01.Text = sRowValue(R, "ADNAME");
+            txtADFATH01.Text = sRowValue(R, "ADFATH");
+            txtADLAST01.Text = sRowValue(R, "ADLAST");
+            mskADTELE01.Text = sRowValue(R, "ADTELE");
+            mskADCELU01.Text = sRowValue(R, "ADCELU");
+            txtADEMAI01.Text = sRowValue(R, "ADEMAI");
+            chkADGEND01.Checked = sRowValue(R, "ADGEND").Length > 0;
+            sBExADGEND01.Checked = sRowValue(R, "ADGEND") == sBExADGEND01.ValueON;
 
-            sAANUMB01_Old = sV(R, "ADAANB");
-            sABNUMB01_Old = sV(R, "ADABNB");
+            sAANUMB01_Old = sRowValue(R, "ADAANB");
+            sABNUMB01_Old = sRowValue(R, "ADABNB");
             Set_Index(combAANUMBs01, sAANUMB01_Old);
             txtADCLAS01.Text = combAANUMBs01.Text;
             Fill_ABNUMBs01(sAANUMB01_Old);
             Set_Index(combABNUMBs01, sABNUMB01_Old);
-            txtExADCNUM01.Text = sV(R, "ADCNUM");
-            txtExADBNUM01.Text = sV(R, "ADBNUM");
-            txtADTARB01.Text = sV(R, "ADTARB");
-            sbADCACD01.Checked = (R == null ? cls_Static.sCACODE : sV(R, "ADCACD")) == sbADCACD01.ValueON;
+            txtExADCNUM01.Text = sRowValue(R, "ADCNUM");
+            txtExADBNUM01.Text = sRowValue(R, "ADBNUM");
+            txtADTARB01.Text = sRowValue(R, "ADTARB");
+            sbADCACD01.Checked = (R == null ? cls_Static.sCACODE : sRowValue(R, "ADCACD")) == sbADCACD01.ValueON;
 
             // identity, birth, address
-            Set_Date(chkADBDAT01, dtpADBDAT01, sV(R, "ADBDAT"));
-            txtExADBPLA01.Text = sV(R, "ADBPLA");
-            txtExADIDNB01.Text = sV(R, "ADIDNB");
-            txtExADFMNB01.Text = sV(R, "ADFMNB");
-            txtExADADPR01.Text = sV(R, "ADADPR");
-            txtExADADDR01.Text = sV(R, "ADADDR");
-            txtExADCADR01.Text = sV(R, "ADCADR");
-            txtExADRELI01.Text = sV(R, "ADRELI");
+            Set_Date(chkADBDAT01, dtpADBDAT01, sRowValue(R, "ADBDAT"));
+            txtExADBPLA01.Text = sRowValue(R, "ADBPLA");
+            txtExADIDNB01.Text = sRowValue(R, "ADIDNB");
+            txtExADFMNB01.Text = sRowValue(R, "ADFMNB");
+            txtExADADPR01.Text = sRowValue(R, "ADADPR");
+            txtExADADDR01.Text = sRowValue(R, "ADADDR");
+            txtExADCADR01.Text = sRowValue(R, "ADCADR");
+            txtExADRELI01.Text = sRowValue(R, "ADRELI");
             Fill_BI("");
             Fill_BH("");
-            Set_Pair(combBJNUMBs01, sV(R, "ADBJNB"), sV(R, "ADBJNM"));
-            if (sV(R, "ADBJNB").Length > 0) Fill_BI(sV(R, "ADBJNB"));
-            Set_Pair(combBINUMBs01, sV(R, "ADBINB"), sV(R, "ADBINM"));
-            if (sV(R, "ADBINB").Length > 0) Fill_BH(sV(R, "ADBINB"));
-            Set_Pair(combBHNUMBs01, sV(R, "ADBHNB"), sV(R, "ADBHNM"));
-            sBExADNLEB01.Checked = sV(R, "ADNLEB") == "Y";
-            Set_Pair(combBGNUMBs01, sV(R, "ADBGNB"), sV(R, "ADNATI"));
-            sbADMOUBs01.Checked = sV(R, "ADMOUB") == "Y";
+            Set_Pair(combBJNUMBs01, sRowValue(R, "ADBJNB"), sRowValue(R, "ADBJNM"));
+            if (sRowValue(R, "ADBJNB").Length > 0) Fill_BI(sRowValue(R, "ADBJNB"));
+            Set_Pair(combBINUMBs01, sRowValue(R, "ADBINB"), sRowValue(R, "ADBINM"));
+            if (sRowValue(R, "ADBINB").Length > 0) Fill_BH(sRowValue(R, "ADBINB"));
+            Set_Pair(combBHNUMBs01, sRowValue(R, "ADBHNB"), sRowValue(R, "ADBHNM"));
+            sBExADNLEB01.Checked = sRowValue(R, "ADNLEB") == "Y";
+            Set_Pair(combBGNUMBs01, sRowValue(R, "ADBGNB"), sRowValue(R, "ADNATI"));
+            sbADMOUBs01.Checked = sRowValue(R, "ADMOUB") == "Y";
 
             // school status, receipt, exemption, incoming, special status, social-affairs card
-            sBExADNEWB01.Checked = R == null || sV(R, "ADNEWB") == "Y";
-            sBExADNPAS01.Checked = sV(R, "ADNPAS") == "Y";
-            chkADWARD01.Checked = sV(R, "ADWARD") == "Y";
-            sBoxExADRECN01.Text = sV(R, "ADRECN");
-            Set_Date(chkADRECD01, dtpADRECD01, sV(R, "ADRECD"));
-            txtADRECV01.Text = sV(R, "ADRECV").Length > 0 ? cls_Static.sDecDispValue(cls_Static.decValue(sV(R, "ADRECV"))) : "";
-            chkADNTRE01.Checked = sV(R, "ADNTRE") == "Y";
-            Set_Index(combExADBNNB01, sV(R, "ADBNNB"));
-            txtADWARN01.Text = sV(R, "ADWARN");
-            txtADWARS01.Text = sV(R, "ADWARS");
-            chkADWAKH01.Checked = sV(R, "ADWAKH") == "Y";
-            txtADWATP01.Text = sV(R, "ADWATP");
-            chkADSHOU.Checked = sV(R, "ADSHOU").Length > 0;
-            txtExADSHOU.Text = sV(R, "ADSHOU");
-            txtADFARD01.Text = sV(R, "ADFARD");
-            Set_Date(chkADSHON, dtpADSHON, sV(R, "ADSHON"));
+            sBExADNEWB01.Checked = R == null || sRowValue(R, "ADNEWB") == "Y";
+            sBExADNPAS01.Checked = sRowValue(R, "ADNPAS") == "Y";
+            chkADWARD01.Checked = sRowValue(R, "ADWARD") == "Y";
+            sBoxExADRECN01.Text = sRowValue(R, "ADRECN");
+            Set_Date(chkADRECD01, dtpADRECD01, sRowValue(R, "ADRECD"));
+            txtADRECV01.Text = sRowValue(R, "ADRECV").Length > 0 ? cls_Static.sDecDispValue(cls_Static.decValue(sRowValue(R, "ADRECV"))) : "";
+            chkADNTRE01.Checked = sRowValue(R, "ADNTRE") == "Y";
+            Set_Index(combExADBNNB01, sRowValue(R, "ADBNNB"));
+            txtADWARN01.Text = sRowValue(R, "ADWARN");
+            txtADWARS01.Text = sRowValue(R, "ADWARS");
+            chkADWAKH01.Checked = sRowValue(R, "ADWAKH") == "Y";
+            txtADWATP01.Text = sRowValue(R, "ADWATP");
+            chkADSHOU.Checked = sRowValue(R, "ADSHOU").Length > 0;
+            txtExADSHOU.Text = sRowValue(R, "ADSHOU");
+            txtADFARD01.Text = sRowValue(R, "ADFARD");
+            Set_Date(chkADSHON, dtpADSHON, sRowValue(R, "ADSHON"));
 
             // guardian and mother
-            txtExADDENM01.Text = sV(R, "ADDENM");
-            txtExADDERE01.Text = sV(R, "ADDERE");
-            Set_Pair(combBKNUMBs01, sV(R, "ADBKNB"), sV(R, "ADBKNM"));
-            mskADDEAD01.Text = sV(R, "ADDEAD");
-            txtExADDEED01.Text = sV(R, "ADDEED");
-            txtExADMONM01.Text = sV(R, "ADMONM");
-            Set_Pair(combBKNUMBs01_M, sV(R, "ADBKN2"), sV(R, "ADBKM2"));
-            txtExADMOED01.Text = sV(R, "ADMOED");
-            mskADMOTE01.Text = sV(R, "ADMOTE");
-            if (sV(R, "ADDERE") == "الأب") rbADFATH01.Checked = true;
-            else if (sV(R, "ADDERE") == "الأم") rbADMONM01.Checked = true;
+            txtExADDENM01.Text = sRowValue(R, "ADDENM");
+            txtExADDERE01.Text = sRowValue(R, "ADDERE");
+            Set_Pair(combBKNUMBs01, sRowValue(R, "ADBKNB"), sRowValue(R, "ADBKNM"));
+            mskADDEAD01.Text = sRowValue(R, "ADDEAD");
+            txtExADDEED01.Text = sRowValue(R, "ADDEED");
+            txtExADMONM01.Text = sRowValue(R, "ADMONM");
+            Set_Pair(combBKNUMBs01_M, sRowValue(R, "ADBKN2"), sRowValue(R, "ADBKM2"));
+            txtExADMOED01.Text = sRowValue(R, "ADMOED");
+            mskADMOTE01.Text = sRowValue(R, "ADMOTE");
+            if (sRowValue(R, "ADDERE") == "الأب") rbADFATH01.Checked = true;
+            else if (sRowValue(R, "ADDERE") == "الأم") rbADMONM01.Checked = true;
             else rbDepOther.Checked = true;
 
             // previous school
-            txtExADLNUM01.Text = sV(R, "ADLNUM");
-            combADLCLS01.Text = sV(R, "ADLCLS");
-            txtExADLFAV01.Text = sV(R, "ADLFAV");
-            txtExADLRES01.Text = sV(R, "ADLRES");
-            Set_Index(combBLNUMBs01, sV(R, "ADBLNB"));
-            if (combBLNUMBs01.SelectedIndex < 0) combBLNUMBs01.Text = sV(R, "ADBLNM");
-            txtExADBLNU01.Text = sV(R, "ADBLNU");
-            txtADBLAD01.Text = sV(R, "ADBLAD");
-            rbADSCHT01_02.Checked = sV(R, "ADSCHT") == "2";
-            rbADSCHT01_03.Checked = sV(R, "ADSCHT") == "3";
+            txtExADLNUM01.Text = sRowValue(R, "ADLNUM");
+            combADLCLS01.Text = sRowValue(R, "ADLCLS");
+            txtExADLFAV01.Text = sRowValue(R, "ADLFAV");
+            txtExADLRES01.Text = sRowValue(R, "ADLRES");
+            Set_Index(combBLNUMBs01, sRowValue(R, "ADBLNB"));
+            if (combBLNUMBs01.SelectedIndex < 0) combBLNUMBs01.Text = sRowValue(R, "ADBLNM");
+            txtExADBLNU01.Text = sRowValue(R, "ADBLNU");
+            txtADBLAD01.Text = sRowValue(R, "ADBLAD");
+            rbADSCHT01_02.Checked = sRowValue(R, "ADSCHT") == "2";
+            rbADSCHT01_03.Checked = sRowValue(R, "ADSCHT") == "3";
             rbADSCHT01_01.Checked = !rbADSCHT01_02.Checked && !rbADSCHT01_03.Checked;
 
             // certificates, nomination, leaving
-            txtADCENU01.Text = sV(R, "ADCENU"); txtADCEYR01.Text = sV(R, "ADCEYR"); txtADCEDA01.Text = sV(R, "ADCEDA"); txtADSHAM01.Text = sV(R, "ADSHAM");
-            txtADCEN201.Text = sV(R, "ADCEN2"); txtADCYY201.Text = sV(R, "ADCYY2"); txtADCED201.Text = sV(R, "ADCED2"); txtADSHA201.Text = sV(R, "ADSHA2");
-            txtADCEHN01.Text = sV(R, "ADCEHN"); txtADCEHY01.Text = sV(R, "ADCEHY"); txtADCEHD01.Text = sV(R, "ADCEHD"); combADCEHR01.Text = sV(R, "ADCEHR"); txtADCEHM01.Text = sV(R, "ADCEHM");
-            txtADCHN201.Text = sV(R, "ADCHN2"); txtADCHY201.Text = sV(R, "ADCHY2"); txtADCHD201.Text = sV(R, "ADCHD2"); combADCHR201.Text = sV(R, "ADCHR2"); txtADCHM201.Text = sV(R, "ADCHM2");
-            txtExADCETA01.Text = sV(R, "ADCETA"); txtExADCEY201.Text = sV(R, "ADCEY2"); txtExADCEY301.Text = sV(R, "ADCEY3");
-            txtExADIFAN01.Text = sV(R, "ADIFAN"); txtExADIFAY01.Text = sV(R, "ADIFAY"); txtExADTNUM01.Text = sV(R, "ADTNUM");
-            chkADQUIT01.Checked = sV(R, "ADQUIT") == "Y";
-            Set_Date(chkADQDAT01, dtpADQDAT01, sV(R, "ADQDAT"));
+            txtADCENU01.Text = sRowValue(R, "ADCENU"); txtADCEYR01.Text = sRowValue(R, "ADCEYR"); txtADCEDA01.Text = sRowValue(R, "ADCEDA"); txtADSHAM01.Text = sRowValue(R, "ADSHAM");
+            txtADCEN201.Text = sRowValue(R, "ADCEN2"); txtADCYY201.Text = sRowValue(R, "ADCYY2"); txtADCED201.Text = sRowValue(R, "ADCED2"); txtADSHA201.Text = sRowValue(R, "ADSHA2");
+            txtADCEHN01.Text = sRowValue(R, "ADCEHN"); txtADCEHY01.Text = sRowValue(R, "ADCEHY"); txtADCEHD01.Text = sRowValue(R, "ADCEHD"); combADCEHR01.Text = sRowValue(R, "ADCEHR"); txtADCEHM01.Text = sRowValue(R, "ADCEHM");
+            txtADCHN201.Text = sRowValue(R, "ADCHN2"); txtADCHY201.Text = sRowValue(R, "ADCHY2"); txtADCHD201.Text = sRowValue(R, "ADCHD2"); combADCHR201.Text = sRowValue(R, "ADCHR2"); txtADCHM201.Text = sRowValue(R, "ADCHM2");
+            txtExADCETA01.Text = sRowValue(R, "ADCETA"); txtExADCEY201.Text = sRowValue(R, "ADCEY2"); txtExADCEY301.Text = sRowValue(R, "ADCEY3");
+            txtExADIFAN01.Text = sRowValue(R, "ADIFAN"); txtExADIFAY01.Text = sRowValue(R, "ADIFAY"); txtExADTNUM01.Text = sRowValue(R, "ADTNUM");
+            chkADQUIT01.Checked = sRowValue(R, "ADQUIT") == "Y";
+            Set_Date(chkADQDAT01, dtpADQDAT01, sRowValue(R, "ADQDAT"));
             bNACT00 = false;
 
             // the parts each box turns on or off
@@ -605,53 +605,53 @@ namespace BelvaVia
         private List<KeyValuePair<string, string>> lGet_Values01()
         {
             List<KeyValuePair<string, string>> l = new List<KeyValuePair<string, string>>();
-            void A(string c, string v) { l.Add(new KeyValuePair<string, string>(c, (v ?? "").Trim())); }
+            void Add(string c, string v) { l.Add(new KeyValuePair<string, string>(c, (v ?? "").Trim())); }
             string sNB, sNM;
 
-            A("ADCACD", cls_Static.bCANUMBs ? (sbADCACD01.Checked ? cls_Static.sCACODE_2 : (cls_Static.sCACODE_1 ?? "")) : cls_Static.sCACODE);
-            A("ADNAME", txtADNAME01.Text); A("ADFATH", txtADFATH01.Text); A("ADLAST", txtADLAST01.Text);
-            A("ADGEND", chkADGEND01.Checked ? (sBExADGEND01.Checked ? sBExADGEND01.ValueON : sBExADGEND01.ValueOFF) : "");
-            A("ADTELE", mskADTELE01.Text); A("ADCELU", mskADCELU01.Text); A("ADEMAI", txtADEMAI01.Text);
-            A("ADAANB", sValue(combAANUMBs01)); A("ADABNB", sValue(combABNUMBs01)); A("ADTARB", txtADTARB01.Text);
+            Add("ADCACD", cls_Static.bCANUMBs ? (sbADCACD01.Checked ? cls_Static.sCACODE_2 : (cls_Static.sCACODE_1 ?? "")) : cls_Static.sCACODE);
+            Add("ADNAME", txtADNAME01.Text); Add("ADFATH", txtADFATH01.Text); Add("ADLAST", txtADLAST01.Text);
+            Add("ADGEND", chkADGEND01.Checked ? (sBExADGEND01.Checked ? sBExADGEND01.ValueON : sBExADGEND01.ValueOFF) : "");
+            Add("ADTELE", mskADTELE01.Text); Add("ADCELU", mskADCELU01.Text); Add("ADEMAI", txtADEMAI01.Text);
+            Add("ADAANB", sValue(combAANUMBs01)); Add("ADABNB", sValue(combABNUMBs01)); Add("ADTARB", txtADTARB01.Text);
 
-            A("ADBDAT", sGet_Date(chkADBDAT01, dtpADBDAT01));
-            A("ADBPLA", txtExADBPLA01.Text); A("ADIDNB", txtExADIDNB01.Text); A("ADFMNB", txtExADFMNB01.Text);
-            A("ADADPR", txtExADADPR01.Text); A("ADADDR", txtExADADDR01.Text); A("ADCADR", txtExADCADR01.Text); A("ADRELI", txtExADRELI01.Text);
-            Get_Pair(combBJNUMBs01, out sNB, out sNM); A("ADBJNB", sNB); A("ADBJNM", sNM);
-            Get_Pair(combBINUMBs01, out sNB, out sNM); A("ADBINB", sNB); A("ADBINM", sNM);
-            Get_Pair(combBHNUMBs01, out sNB, out sNM); A("ADBHNB", sNB); A("ADBHNM", sNM);
-            A("ADNLEB", sBExADNLEB01.Checked ? "Y" : "");
+            Add("ADBDAT", sGet_Date(chkADBDAT01, dtpADBDAT01));
+            Add("ADBPLA", txtExADBPLA01.Text); Add("ADIDNB", txtExADIDNB01.Text); Add("ADFMNB", txtExADFMNB01.Text);
+            Add("ADADPR", txtExADADPR01.Text); Add("ADADDR", txtExADADDR01.Text); Add("ADCADR", txtExADCADR01.Text); Add("ADRELI", txtExADRELI01.Text);
+            Get_Pair(combBJNUMBs01, out sNB, out sNM); Add("ADBJNB", sNB); Add("ADBJNM", sNM);
+            Get_Pair(combBINUMBs01, out sNB, out sNM); Add("ADBINB", sNB); Add("ADBINM", sNM);
+            Get_Pair(combBHNUMBs01, out sNB, out sNM); Add("ADBHNB", sNB); Add("ADBHNM", sNM);
+            Add("ADNLEB", sBExADNLEB01.Checked ? "Y" : "");
             if (sBExADNLEB01.Checked) Get_Pair(combBGNUMBs01, out sNB, out sNM); else sNB = sNM = "";
-            A("ADBGNB", sNB); A("ADNATI", sNM);
-            A("ADMOUB", sBExADNLEB01.Checked && sbADMOUBs01.Checked ? "Y" : "");
+            Add("ADBGNB", sNB); Add("ADNATI", sNM);
+            Add("ADMOUB", sBExADNLEB01.Checked && sbADMOUBs01.Checked ? "Y" : "");
 
-            A("ADNEWB", sBExADNEWB01.Checked ? "Y" : ""); A("ADNPAS", sBExADNPAS01.Checked ? "Y" : "");
-            A("ADWARD", chkADWARD01.Checked ? "Y" : "");
-            A("ADRECN", sBoxExADRECN01.Text); A("ADRECD", sGet_Date(chkADRECD01, dtpADRECD01));
-            A("ADRECV", cls_Static.sDecStoredValue(txtADRECV01.Text));
-            A("ADNTRE", chkADNTRE01.Checked ? "Y" : ""); A("ADBNNB", chkADNTRE01.Checked ? sValue(combExADBNNB01) : "");
-            A("ADWARN", txtADWARN01.Text); A("ADWARS", txtADWARS01.Text);
-            A("ADWAKH", chkADWAKH01.Checked ? "Y" : ""); A("ADWATP", chkADWAKH01.Checked ? txtADWATP01.Text : "");
-            A("ADSHOU", chkADSHOU.Checked ? txtExADSHOU.Text : ""); A("ADFARD", chkADSHOU.Checked ? txtADFARD01.Text : "");
-            A("ADSHON", chkADSHOU.Checked ? sGet_Date(chkADSHON, dtpADSHON) : "");
+            Add("ADNEWB", sBExADNEWB01.Checked ? "Y" : ""); Add("ADNPAS", sBExADNPAS01.Checked ? "Y" : "");
+            Add("ADWARD", chkADWARD01.Checked ? "Y" : "");
+            Add("ADRECN", sBoxExADRECN01.Text); Add("ADRECD", sGet_Date(chkADRECD01, dtpADRECD01));
+            Add("ADRECV", cls_Static.sDecStoredValue(txtADRECV01.Text));
+            Add("ADNTRE", chkADNTRE01.Checked ? "Y" : ""); Add("ADBNNB", chkADNTRE01.Checked ? sValue(combExADBNNB01) : "");
+            Add("ADWARN", txtADWARN01.Text); Add("ADWARS", txtADWARS01.Text);
+            Add("ADWAKH", chkADWAKH01.Checked ? "Y" : ""); Add("ADWATP", chkADWAKH01.Checked ? txtADWATP01.Text : "");
+            Add("ADSHOU", chkADSHOU.Checked ? txtExADSHOU.Text : ""); Add("ADFARD", chkADSHOU.Checked ? txtADFARD01.Text : "");
+            Add("ADSHON", chkADSHOU.Checked ? sGet_Date(chkADSHON, dtpADSHON) : "");
 
-            A("ADDENM", txtExADDENM01.Text); A("ADDERE", txtExADDERE01.Text);
-            Get_Pair(combBKNUMBs01, out sNB, out sNM); A("ADBKNB", sNB); A("ADBKNM", sNM);
-            A("ADDEAD", mskADDEAD01.Text); A("ADDEED", txtExADDEED01.Text); A("ADMONM", txtExADMONM01.Text);
-            Get_Pair(combBKNUMBs01_M, out sNB, out sNM); A("ADBKN2", sNB); A("ADBKM2", sNM);
-            A("ADMOED", txtExADMOED01.Text); A("ADMOTE", mskADMOTE01.Text);
+            Add("ADDENM", txtExADDENM01.Text); Add("ADDERE", txtExADDERE01.Text);
+            Get_Pair(combBKNUMBs01, out sNB, out sNM); Add("ADBKNB", sNB); Add("ADBKNM", sNM);
+            Add("ADDEAD", mskADDEAD01.Text); Add("ADDEED", txtExADDEED01.Text); Add("ADMONM", txtExADMONM01.Text);
+            Get_Pair(combBKNUMBs01_M, out sNB, out sNM); Add("ADBKN2", sNB); Add("ADBKM2", sNM);
+            Add("ADMOED", txtExADMOED01.Text); Add("ADMOTE", mskADMOTE01.Text);
 
-            A("ADLNUM", txtExADLNUM01.Text); A("ADLCLS", combADLCLS01.Text); A("ADLFAV", txtExADLFAV01.Text); A("ADLRES", txtExADLRES01.Text);
-            A("ADBLNB", sValue(combBLNUMBs01)); A("ADBLNM", combBLNUMBs01.Text); A("ADBLNU", txtExADBLNU01.Text); A("ADBLAD", txtADBLAD01.Text);
-            A("ADSCHT", rbADSCHT01_03.Checked ? "3" : rbADSCHT01_02.Checked ? "2" : "1");
+            Add("ADLNUM", txtExADLNUM01.Text); Add("ADLCLS", combADLCLS01.Text); Add("ADLFAV", txtExADLFAV01.Text); Add("ADLRES", txtExADLRES01.Text);
+            Add("ADBLNB", sValue(combBLNUMBs01)); Add("ADBLNM", combBLNUMBs01.Text); Add("ADBLNU", txtExADBLNU01.Text); Add("ADBLAD", txtADBLAD01.Text);
+            Add("ADSCHT", rbADSCHT01_03.Checked ? "3" : rbADSCHT01_02.Checked ? "2" : "1");
 
-            A("ADCENU", txtADCENU01.Text); A("ADCEYR", txtADCEYR01.Text); A("ADCEDA", txtADCEDA01.Text); A("ADSHAM", txtADSHAM01.Text);
-            A("ADCEN2", txtADCEN201.Text); A("ADCYY2", txtADCYY201.Text); A("ADCED2", txtADCED201.Text); A("ADSHA2", txtADSHA201.Text);
-            A("ADCEHN", txtADCEHN01.Text); A("ADCEHY", txtADCEHY01.Text); A("ADCEHD", txtADCEHD01.Text); A("ADCEHR", combADCEHR01.Text); A("ADCEHM", txtADCEHM01.Text);
-            A("ADCHN2", txtADCHN201.Text); A("ADCHY2", txtADCHY201.Text); A("ADCHD2", txtADCHD201.Text); A("ADCHR2", combADCHR201.Text); A("ADCHM2", txtADCHM201.Text);
-            A("ADCETA", txtExADCETA01.Text); A("ADCEY2", txtExADCEY201.Text); A("ADCEY3", txtExADCEY301.Text);
-            A("ADIFAN", txtExADIFAN01.Text); A("ADIFAY", txtExADIFAY01.Text); A("ADTNUM", txtExADTNUM01.Text);
-            A("ADQUIT", chkADQUIT01.Checked ? "Y" : ""); A("ADQDAT", chkADQUIT01.Checked ? sGet_Date(chkADQDAT01, dtpADQDAT01) : "");
+            Add("ADCENU", txtADCENU01.Text); Add("ADCEYR", txtADCEYR01.Text); Add("ADCEDA", txtADCEDA01.Text); Add("ADSHAM", txtADSHAM01.Text);
+            Add("ADCEN2", txtADCEN201.Text); Add("ADCYY2", txtADCYY201.Text); Add("ADCED2", txtADCED201.Text); Add("ADSHA2", txtADSHA201.Text);
+            Add("ADCEHN", txtADCEHN01.Text); Add("ADCEHY", txtADCEHY01.Text); Add("ADCEHD", txtADCEHD01.Text); Add("ADCEHR", combADCEHR01.Text); Add("ADCEHM", txtADCEHM01.Text);
+            Add("ADCHN2", txtADCHN201.Text); Add("ADCHY2", txtADCHY201.Text); Add("ADCHD2", txtADCHD201.Text); Add("ADCHR2", combADCHR201.Text); Add("ADCHM2", txtADCHM201.Text);
+            Add("ADCETA", txtExADCETA01.Text); Add("ADCEY2", txtExADCEY201.Text); Add("ADCEY3", txtExADCEY301.Text);
+            Add("ADIFAN", txtExADIFAN01.Text); Add("ADIFAY", txtExADIFAY01.Text); Add("ADTNUM", txtExADTNUM01.Text);
+            Add("ADQUIT", chkADQUIT01.Checked ? "Y" : ""); Add("ADQDAT", chkADQUIT01.Checked ? sGet_Date(chkADQDAT01, dtpADQDAT01) : "");
             return l;
         }
 
@@ -1289,29 +1289,29 @@ namespace BelvaVia
             cls_Records_Sub oRecSub = new cls_Records_Sub();
             foreach (DataRow DR in DTS.Rows)
             {
-                string sADNUMB = sV(DR, "ADNUMB"), sGrp = sV(DR, "ADABNB"), sBDAT = sV(DR, "ADBDAT");
+                string sADNUMB = sRowValue(DR, "ADNUMB"), sGrp = sRowValue(DR, "ADABNB"), sBDAT = sRowValue(DR, "ADBDAT");
                 if (!dRanks.ContainsKey(sGrp)) dRanks[sGrp] = cls_Static.cGet_Students_Rank(sAANUMB, sGrp, "AGS12A");
                 oRec.Add(new cls_Records_H { sADNUMB = sADNUMB });
 
                 cls_Records_H_Sub H = new cls_Records_H_Sub();
                 H.sADNUMB = sADNUMB;
-                H.sADCNUM = sV(DR, "ADCNUM");
-                H.sADNAME = (sV(DR, "ADNAME") + " " + sV(DR, "ADFATH") + " " + sV(DR, "ADLAST")).Replace("  ", " ").Trim();
-                H.sADBNUM = sV(DR, "ADBNUM");
+                H.sADCNUM = sRowValue(DR, "ADCNUM");
+                H.sADNAME = (sRowValue(DR, "ADNAME") + " " + sRowValue(DR, "ADFATH") + " " + sRowValue(DR, "ADLAST")).Replace("  ", " ").Trim();
+                H.sADBNUM = sRowValue(DR, "ADBNUM");
                 H.sADBDATE = sBDAT.Length == 8 ? sBDAT.Substring(0, 4) + "/" + sBDAT.Substring(4, 2) + "/" + sBDAT.Substring(6, 2) : "";
-                H.sH_00 = sV(DR, "AANAMA") + (rdID_Format01_00.Checked ? " - " + sV(DR, "ABNAME") : "");
+                H.sH_00 = sRowValue(DR, "AANAMA") + (rdID_Format01_00.Checked ? " - " + sRowValue(DR, "ABNAME") : "");
                 H.sH_01 = cls_Static.sSchool_Year;
                 for (int k = 0; k < DTC.Rows.Count && k < 22; k++)
                 {
-                    DataRow[] aDR = DTM.Select("AGADNB='" + sADNUMB + "' AND AGAENB='" + sV(DTC.Rows[k], "AFAENB") + "'");
+                    DataRow[] aDR = DTM.Select("AGADNB='" + sADNUMB + "' AND AGAENB='" + sRowValue(DTC.Rows[k], "AFAENB") + "'");
                     string sMark = aDR.Length > 0 ? cls_Static.sMarkPrintValue(aDR[0]["AGS12A"].ToString()) : "";
                     typeof(cls_Records_H_Sub).GetProperty("sM_" + k.ToString("00")).SetValue(H, sMark, null);
                     typeof(cls_Records_H_Sub).GetProperty("sM_" + k.ToString("00") + "_C")
-                        .SetValue(H, cls_Static.sGet_MarkBackColor(sMark, sV(DTC.Rows[k], "AFMXMA")), null);
+                        .SetValue(H, cls_Static.sGet_MarkBackColor(sMark, sRowValue(DTC.Rows[k], "AFMXMA")), null);
                 }
                 H.sAvr20 = cls_Static.sGet_AGXXXX_FAV(cls_Static.sBANUMB, sADNUMB, "AGS12A");
-                H.sRank = dRanks[sGrp].sGet_Student_Rank(sADNUMB, sV(DR, "ADGEND"));
-                H.sResult = cls_Static.sGet_Result(H.sAvr20, sV(DR, "ADGEND"), sPass);
+                H.sRank = dRanks[sGrp].sGet_Student_Rank(sADNUMB, sRowValue(DR, "ADGEND"));
+                H.sResult = cls_Static.sGet_Result(H.sAvr20, sRowValue(DR, "ADGEND"), sPass);
                 oRecSub.Add(H);
             }
 
@@ -1322,7 +1322,7 @@ namespace BelvaVia
             lParams.Add(new ReportParameter("pb2StudentsOn1Page", cls_Static.bEn_Rec_2StudentsOn1Page.ToString()));
             lParams.Add(new ReportParameter("pbCoursesClassification", cls_Static.bPri_Rec_CoursesClassification.ToString()));
             for (int k = 0; k < 22; k++)
-                lParams.Add(new ReportParameter("psM_" + k.ToString("00"), k < DTC.Rows.Count ? sV(DTC.Rows[k], "AENAME") : ""));
+                lParams.Add(new ReportParameter("psM_" + k.ToString("00"), k < DTC.Rows.Count ? sRowValue(DTC.Rows[k], "AENAME") : ""));
             frmReport frmRep = new frmReport("DataSet1", "DataSet2", "BelvaVia.rptRecordID.rdlc", oRec, oRecSub, lParams.ToArray(), false);
             frmRep.Text = butRecordID00.Text;
             this.Cursor = Cursors.Default;
