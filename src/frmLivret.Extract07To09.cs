@@ -4,13 +4,12 @@ namespace BelvaVia
     {
         private void Extract00_07_09(string psAANUMB, string psAANAMA, string psABNUMB, string psABNAME, string psAGXXXX)
         {
-            string sXX = "";
-            string sX1, sX2, sX3;
-            sX2 = sXX; sX1 = sXX; sX3 = sXX;
-            cls_Static.Get_AAPMXX(psAANUMB, ref sX1, ref sX2, ref sX3);
-            int iX1 = cls_Static.iValue(sX3);
-            if (iX1 == 0) iX1 = 20;
-            cls_Students_Rank cX2 = cls_Static.cGet_Students_Rank(psAANUMB, psABNUMB,psAGXXXX); // Get Ranks
+            string sAAPMBB, sAAFPMB, sX3;
+            sAAFPMB = ""; sAAPMBB = ""; sX3 = "";
+            cls_Static.Get_AAPMXX(psAANUMB, ref sAAPMBB, ref sAAFPMB, ref sX3);
+            int iAAPMOV = cls_Static.iValue(sX3);
+            if (iAAPMOV == 0) iAAPMOV = 20;
+            cls_Students_Rank cRanks = cls_Static.cGet_Students_Rank(psAANUMB, psABNUMB,psAGXXXX); // Get Ranks
 
             System.Data.DataTable DT00 = new System.Data.DataTable(); // Select Data from CSAFPT+CSAEPT
             System.Data.SqlClient.SqlConnection cnCon = new System.Data.SqlClient.SqlConnection(cls_Static.sConStr);
@@ -168,7 +167,7 @@ namespace BelvaVia
             int iRow00 = 0, iMarkRow = 0;
             int iCount02;
             if (chkOrderAlphatic_Exc.Checked) iCount02 = DT00_ADNUMBs.Rows.Count;
-            else iCount02 = cX2.iGet_RanksCount();
+            else iCount02 = cRanks.iGet_RanksCount();
             for (int i = 0; i < iCount02; i++)
             {
                 string sADNUMB; int iIndX;
@@ -191,7 +190,7 @@ namespace BelvaVia
                 }
                 else
                 {
-                    sADNUMB = cX2.sGet_ADNUMB(i);
+                    sADNUMB = cRanks.sGet_ADNUMB(i);
                     iIndX = -1;
                     for (int j = 0; j < DT00_ADNUMBs.Rows.Count; j++)
                     {
@@ -458,7 +457,7 @@ namespace BelvaVia
                     drDR.Close();
                 }
 
-                string sR10, sR12, sR13 = sXX;
+                string sR10, sR12, sR13 = "";
                 iIndX = 0; int iCount07 = 0, iCount09 = 0;
                 int iTotMark = iIndX, iTotMrk11 = iIndX, iTotMrk22 = iIndX, iTotMrk12 = iIndX;
                 decimal decTotSaey11, decTotSaey21, decTotSaey12 = decTotSaey11 = decTotSaey21 = 0;
@@ -595,12 +594,12 @@ namespace BelvaVia
                 cmCom.Parameters.Clear();
                 decTotSaey12 = cls_Static.dDecFinalValue(cmCom, sADNUMB, decTotSaey12);
 
-                string sResult1, sResult2 = sXX; sGR00 = sXX; sX3 = sXX; sR13 = sXX;
-                if (iTotMrk11 > 0) sR13 = cls_Static.sMarkDispValue(decTotSaey11 * iX1 / iTotMrk11);
-                if (iTotMrk22 > 0) sX3 = cls_Static.sMarkDispValue(decTotSaey21 * iX1 / iTotMrk22);
-                if (iTotMrk12 > 0) sGR00 = cls_Static.sMarkDispValue(decTotSaey12 * iX1 / iTotMrk12);
-                sResult1 = cls_Static.sGet_Result(sR13, sADGEND, sX1);
-                sResult2 = cls_Static.sGet_Result(sGR00, sADGEND, sX2);
+                string sResult1, sResult2 = ""; sGR00 = ""; sX3 = ""; sR13 = "";
+                if (iTotMrk11 > 0) sR13 = cls_Static.sMarkDispValue(decTotSaey11 * iAAPMOV / iTotMrk11);
+                if (iTotMrk22 > 0) sX3 = cls_Static.sMarkDispValue(decTotSaey21 * iAAPMOV / iTotMrk22);
+                if (iTotMrk12 > 0) sGR00 = cls_Static.sMarkDispValue(decTotSaey12 * iAAPMOV / iTotMrk12);
+                sResult1 = cls_Static.sGet_Result(sR13, sADGEND, sAAPMBB);
+                sResult2 = cls_Static.sGet_Result(sGR00, sADGEND, sAAFPMB);
 
                 iRow00++;
                 rn00 = ws00.get_Range(ws00.Cells[iRow00, 2], ws00.Cells[iRow00, 3]);
