@@ -65,54 +65,53 @@ namespace BelvaVia
             dt.Columns.Add("AFEXCL");
             dt.Columns.Add("AFREXC");
 
-            // x and y are filled by reference on each sGet_AFMXMA call and copied into the row by
+            // sAFEXCL and sAFREXC are filled by reference on each sGet_AFMXMA call and copied into the row by
             // ADD_DR. Inside the loop they are reused to hold the current subject's AFEXCL and
             // AFREXC.
-            string x, y;
-            x = y = "";
-            string t2 = "";
-            // t2 receives the subject's maximum mark, which ADD_DR stores alongside the two flags.
+            string sAFEXCL, sAFREXC;
+            sAFEXCL = sAFREXC = "";
+            // sAFMXMA receives the subject's maximum mark, which ADD_DR stores alongside the two flags.
             // All eleven calls use the same class number, so the table describes one class.
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sARABIC, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            string sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sARABIC, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
             // The psAFMXMA parameters are sent empty. Only some subjects get one, numbered after
             // their row position: 01 to 05, then 08 and 11.
             RptParams[2] = new Microsoft.Reporting.WinForms.ReportParameter("psAFMXMA01", "");
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sFRENCH, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sFRENCH, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
             RptParams[3] = new Microsoft.Reporting.WinForms.ReportParameter("psAFMXMA02", "");
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sMATH, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sMATH, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
             RptParams[4] = new Microsoft.Reporting.WinForms.ReportParameter("psAFMXMA03", "");
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sSCIENCE, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sSCIENCE, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
             RptParams[5] = new Microsoft.Reporting.WinForms.ReportParameter("psAFMXMA04", "");
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sGEOGRAPHIC, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sGEOGRAPHIC, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
             RptParams[6] = new Microsoft.Reporting.WinForms.ReportParameter("psAFMXMA05", "");
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sTARBIA, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sTARBIA, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sHISTORY, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sHISTORY, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sART, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sART, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
             RptParams[7] = new Microsoft.Reporting.WinForms.ReportParameter("psAFMXMA08", "");
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sMUSIC, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sMUSIC, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sTHEATRE, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sTHEATRE, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
 
-            t2 = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sSPORT, ref x, ref y);
-            ADD_DR(dt, t2, x, y);
+            sAFMXMA = cls_Static.sGet_AFMXMA(psAANUMB, cls_Static.sSPORT, ref sAFEXCL, ref sAFREXC);
+            ADD_DR(dt, sAFMXMA, sAFEXCL, sAFREXC);
             RptParams[8] = new Microsoft.Reporting.WinForms.ReportParameter("psAFMXMA11", "");
 
             // The rank source column follows the term. Term "2" ranks on AGS12A and any other
@@ -351,22 +350,22 @@ namespace BelvaVia
                             cOH.sAGSxAV_01 = cls_Static.sDisplayedAlphaValue(sAGS1AV);
                         }
 
-                        // Row 0 is Arabic's entry in dt. x is the exclude flag: "Y" keeps this
+                        // Row 0 is Arabic's entry in dt. sAFEXCL is the exclude flag: "Y" keeps this
                         // subject out of every total and count.
                         iAFMXMA = (int)dt.Rows[0]["AFMXMA"];
-                        x = dt.Rows[0]["AFEXCL"].ToString();
-                        y = dt.Rows[0]["AFREXC"].ToString();
+                        sAFEXCL = dt.Rows[0]["AFEXCL"].ToString();
+                        sAFREXC = dt.Rows[0]["AFREXC"].ToString();
                         // The term-1 period average adds to the X1 totals and the term-1 overall
                         // average adds to the X2 totals. Both use this subject's maximum mark and
                         // flags.
-                        upd_TTLs_Alpha(cOH.sAGDsAV_01, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
-                        upd_TTLs_Alpha(cOH.sAGSxAV_01, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
+                        upd_TTLs_Alpha(cOH.sAGDsAV_01, sAFEXCL, sAFREXC, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
+                        upd_TTLs_Alpha(cOH.sAGSxAV_01, sAFEXCL, sAFREXC, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
                         // The count grows only for a non-empty average. A blank subject then does
                         // not lower the mean by adding to the divisor with nothing added to the
                         // sum.
-                        if (cOH.sAGDsAV_01.Length > 0 && x != "Y")
+                        if (cOH.sAGDsAV_01.Length > 0 && sAFEXCL != "Y")
                             iX6_S1_1++;
-                        if (cOH.sAGSxAV_01.Length > 0 && x != "Y")
+                        if (cOH.sAGSxAV_01.Length > 0 && sAFEXCL != "Y")
                             iX7_S1_1++;
 
                         // The second-term columns reuse the term-1 scratch variables, so the
@@ -402,13 +401,13 @@ namespace BelvaVia
 
                             // A blank cOH field, which happens when bCheckExam is false, is passed
                             // on as is. The count lines below then skip it.
-                            upd_TTLs_Alpha(cOH.sAGDsS2AV_01, x, y, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS2AV_01, x, y, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS12A_01, x, y, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
+                            upd_TTLs_Alpha(cOH.sAGDsS2AV_01, sAFEXCL, sAFREXC, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS2AV_01, sAFEXCL, sAFREXC, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS12A_01, sAFEXCL, sAFREXC, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
 
-                            if (cOH.sAGDsS2AV_01.Length > 0 && x != "Y") iX8_S2_1++;
-                            if (cOH.sAGS2AV_01.Length > 0 && x != "Y") iX9_S2_1++;
-                            if (cOH.sAGS12A_01.Length > 0 && x != "Y") iX10_S12_1++;
+                            if (cOH.sAGDsS2AV_01.Length > 0 && sAFEXCL != "Y") iX8_S2_1++;
+                            if (cOH.sAGS2AV_01.Length > 0 && sAFEXCL != "Y") iX9_S2_1++;
+                            if (cOH.sAGS12A_01.Length > 0 && sAFEXCL != "Y") iX10_S12_1++;
                         }
 
                         continue;
@@ -437,13 +436,13 @@ namespace BelvaVia
 
                         // Row 1 of dt is French.
                         iAFMXMA = (int)dt.Rows[1]["AFMXMA"];
-                        x = dt.Rows[1]["AFEXCL"].ToString();
-                        y = dt.Rows[1]["AFREXC"].ToString();
-                        upd_TTLs_Alpha(cOH.sAGDsAV_02, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
-                        upd_TTLs_Alpha(cOH.sAGSxAV_02, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
-                        if (cOH.sAGDsAV_02.Length > 0 && x != "Y")
+                        sAFEXCL = dt.Rows[1]["AFEXCL"].ToString();
+                        sAFREXC = dt.Rows[1]["AFREXC"].ToString();
+                        upd_TTLs_Alpha(cOH.sAGDsAV_02, sAFEXCL, sAFREXC, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
+                        upd_TTLs_Alpha(cOH.sAGSxAV_02, sAFEXCL, sAFREXC, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
+                        if (cOH.sAGDsAV_02.Length > 0 && sAFEXCL != "Y")
                             iX6_S1_1++;
-                        if (cOH.sAGSxAV_02.Length > 0 && x != "Y")
+                        if (cOH.sAGSxAV_02.Length > 0 && sAFEXCL != "Y")
                             iX7_S1_1++;
 
                         if (psSem == "2")
@@ -471,13 +470,13 @@ namespace BelvaVia
                                 cOH.sAGS12A_02 = cls_Static.sDisplayedAlphaValue(sAGS1E1);
                             }
 
-                            upd_TTLs_Alpha(cOH.sAGDsS2AV_02, x, y, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS2AV_02, x, y, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS12A_02, x, y, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
+                            upd_TTLs_Alpha(cOH.sAGDsS2AV_02, sAFEXCL, sAFREXC, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS2AV_02, sAFEXCL, sAFREXC, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS12A_02, sAFEXCL, sAFREXC, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
 
-                            if (cOH.sAGDsS2AV_02.Length > 0 && x != "Y") iX8_S2_1++;
-                            if (cOH.sAGS2AV_02.Length > 0 && x != "Y") iX9_S2_1++;
-                            if (cOH.sAGS12A_02.Length > 0 && x != "Y") iX10_S12_1++;
+                            if (cOH.sAGDsS2AV_02.Length > 0 && sAFEXCL != "Y") iX8_S2_1++;
+                            if (cOH.sAGS2AV_02.Length > 0 && sAFEXCL != "Y") iX9_S2_1++;
+                            if (cOH.sAGS12A_02.Length > 0 && sAFEXCL != "Y") iX10_S12_1++;
                         }
 
                         continue;
@@ -510,13 +509,13 @@ namespace BelvaVia
 
                         // Row 2 of dt is math.
                         iAFMXMA = (int)dt.Rows[2]["AFMXMA"];
-                        x = dt.Rows[2]["AFEXCL"].ToString();
-                        y = dt.Rows[2]["AFREXC"].ToString();
-                        upd_TTLs_Alpha(cOH.sAGDsAV_03, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
-                        upd_TTLs_Alpha(cOH.sAGSxAV_03, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
-                        if (cOH.sAGDsAV_03.Length > 0 && x != "Y")
+                        sAFEXCL = dt.Rows[2]["AFEXCL"].ToString();
+                        sAFREXC = dt.Rows[2]["AFREXC"].ToString();
+                        upd_TTLs_Alpha(cOH.sAGDsAV_03, sAFEXCL, sAFREXC, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
+                        upd_TTLs_Alpha(cOH.sAGSxAV_03, sAFEXCL, sAFREXC, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
+                        if (cOH.sAGDsAV_03.Length > 0 && sAFEXCL != "Y")
                             iX6_S1_1++;
-                        if (cOH.sAGSxAV_03.Length > 0 && x != "Y")
+                        if (cOH.sAGSxAV_03.Length > 0 && sAFEXCL != "Y")
                             iX7_S1_1++;
 
                         if (psSem == "2")
@@ -548,13 +547,13 @@ namespace BelvaVia
                                 cOH.sAGS12A_03 = cls_Static.sDisplayedAlphaValue(sAGS1E1);
                             }
 
-                            upd_TTLs_Alpha(cOH.sAGDsS2AV_03, x, y, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS2AV_03, x, y, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS12A_03, x, y, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
+                            upd_TTLs_Alpha(cOH.sAGDsS2AV_03, sAFEXCL, sAFREXC, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS2AV_03, sAFEXCL, sAFREXC, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS12A_03, sAFEXCL, sAFREXC, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
 
-                            if (cOH.sAGDsS2AV_03.Length > 0 && x != "Y") iX8_S2_1++;
-                            if (cOH.sAGS2AV_03.Length > 0 && x != "Y") iX9_S2_1++;
-                            if (cOH.sAGS12A_03.Length > 0 && x != "Y") iX10_S12_1++;
+                            if (cOH.sAGDsS2AV_03.Length > 0 && sAFEXCL != "Y") iX8_S2_1++;
+                            if (cOH.sAGS2AV_03.Length > 0 && sAFEXCL != "Y") iX9_S2_1++;
+                            if (cOH.sAGS12A_03.Length > 0 && sAFEXCL != "Y") iX10_S12_1++;
                         }
 
                         continue;
@@ -592,13 +591,13 @@ namespace BelvaVia
                         // Row 3 of dt is science, the only block using all four period pairs in
                         // both terms.
                         iAFMXMA = (int)dt.Rows[3]["AFMXMA"];
-                        x = dt.Rows[3]["AFEXCL"].ToString();
-                        y = dt.Rows[3]["AFREXC"].ToString();
-                        upd_TTLs_Alpha(cOH.sAGDsAV_04, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
-                        upd_TTLs_Alpha(cOH.sAGSxAV_04, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
-                        if (cOH.sAGDsAV_04.Length > 0 && x != "Y")
+                        sAFEXCL = dt.Rows[3]["AFEXCL"].ToString();
+                        sAFREXC = dt.Rows[3]["AFREXC"].ToString();
+                        upd_TTLs_Alpha(cOH.sAGDsAV_04, sAFEXCL, sAFREXC, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
+                        upd_TTLs_Alpha(cOH.sAGSxAV_04, sAFEXCL, sAFREXC, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
+                        if (cOH.sAGDsAV_04.Length > 0 && sAFEXCL != "Y")
                             iX6_S1_1++;
-                        if (cOH.sAGSxAV_04.Length > 0 && x != "Y")
+                        if (cOH.sAGSxAV_04.Length > 0 && sAFEXCL != "Y")
                             iX7_S1_1++;
 
                         if (psSem == "2")
@@ -634,13 +633,13 @@ namespace BelvaVia
                                 cOH.sAGS12A_04 = cls_Static.sDisplayedAlphaValue(sAGS1E1);
                             }
 
-                            upd_TTLs_Alpha(cOH.sAGDsS2AV_04, x, y, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS2AV_04, x, y, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS12A_04, x, y, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
+                            upd_TTLs_Alpha(cOH.sAGDsS2AV_04, sAFEXCL, sAFREXC, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS2AV_04, sAFEXCL, sAFREXC, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS12A_04, sAFEXCL, sAFREXC, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
 
-                            if (cOH.sAGDsS2AV_04.Length > 0 && x != "Y") iX8_S2_1++;
-                            if (cOH.sAGS2AV_04.Length > 0 && x != "Y") iX9_S2_1++;
-                            if (cOH.sAGS12A_04.Length > 0 && x != "Y") iX10_S12_1++;
+                            if (cOH.sAGDsS2AV_04.Length > 0 && sAFEXCL != "Y") iX8_S2_1++;
+                            if (cOH.sAGS2AV_04.Length > 0 && sAFEXCL != "Y") iX9_S2_1++;
+                            if (cOH.sAGS12A_04.Length > 0 && sAFEXCL != "Y") iX10_S12_1++;
                         }
 
                         continue;
@@ -837,13 +836,13 @@ namespace BelvaVia
 
                         // Row 7 of dt is art.
                         iAFMXMA = (int)dt.Rows[7]["AFMXMA"];
-                        x = dt.Rows[7]["AFEXCL"].ToString();
-                        y = dt.Rows[7]["AFREXC"].ToString();
-                        upd_TTLs_Alpha(cOH.sAGDsAV_08, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
-                        upd_TTLs_Alpha(cOH.sAGSxAV_08, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
-                        if (cOH.sAGDsAV_08.Length > 0 && x != "Y")
+                        sAFEXCL = dt.Rows[7]["AFEXCL"].ToString();
+                        sAFREXC = dt.Rows[7]["AFREXC"].ToString();
+                        upd_TTLs_Alpha(cOH.sAGDsAV_08, sAFEXCL, sAFREXC, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
+                        upd_TTLs_Alpha(cOH.sAGSxAV_08, sAFEXCL, sAFREXC, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
+                        if (cOH.sAGDsAV_08.Length > 0 && sAFEXCL != "Y")
                             iX6_S1_1++;
-                        if (cOH.sAGSxAV_08.Length > 0 && x != "Y")
+                        if (cOH.sAGSxAV_08.Length > 0 && sAFEXCL != "Y")
                             iX7_S1_1++;
 
                         if (psSem == "2")
@@ -879,13 +878,13 @@ namespace BelvaVia
                                 cOH.sAGS12A_08 = cls_Static.sDisplayedAlphaValue(sAGS1E1);
                             }
 
-                            upd_TTLs_Alpha(cOH.sAGDsS2AV_08, x, y, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS2AV_08, x, y, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS12A_08, x, y, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
+                            upd_TTLs_Alpha(cOH.sAGDsS2AV_08, sAFEXCL, sAFREXC, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS2AV_08, sAFEXCL, sAFREXC, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS12A_08, sAFEXCL, sAFREXC, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
 
-                            if (cOH.sAGDsS2AV_08.Length > 0 && x != "Y") iX8_S2_1++;
-                            if (cOH.sAGS2AV_08.Length > 0 && x != "Y") iX9_S2_1++;
-                            if (cOH.sAGS12A_08.Length > 0 && x != "Y") iX10_S12_1++;
+                            if (cOH.sAGDsS2AV_08.Length > 0 && sAFEXCL != "Y") iX8_S2_1++;
+                            if (cOH.sAGS2AV_08.Length > 0 && sAFEXCL != "Y") iX9_S2_1++;
+                            if (cOH.sAGS12A_08.Length > 0 && sAFEXCL != "Y") iX10_S12_1++;
                         }
 
                         continue;
@@ -922,13 +921,13 @@ namespace BelvaVia
 
                         // Row 8 of dt is music.
                         iAFMXMA = (int)dt.Rows[8]["AFMXMA"];
-                        x = dt.Rows[8]["AFEXCL"].ToString();
-                        y = dt.Rows[8]["AFREXC"].ToString();
-                        upd_TTLs_Alpha(cOH.sAGDsAV_09, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
-                        upd_TTLs_Alpha(cOH.sAGSxAV_09, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
-                        if (cOH.sAGDsAV_09.Length > 0 && x != "Y")
+                        sAFEXCL = dt.Rows[8]["AFEXCL"].ToString();
+                        sAFREXC = dt.Rows[8]["AFREXC"].ToString();
+                        upd_TTLs_Alpha(cOH.sAGDsAV_09, sAFEXCL, sAFREXC, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
+                        upd_TTLs_Alpha(cOH.sAGSxAV_09, sAFEXCL, sAFREXC, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
+                        if (cOH.sAGDsAV_09.Length > 0 && sAFEXCL != "Y")
                             iX6_S1_1++;
-                        if (cOH.sAGSxAV_09.Length > 0 && x != "Y")
+                        if (cOH.sAGSxAV_09.Length > 0 && sAFEXCL != "Y")
                             iX7_S1_1++;
 
                         if (psSem == "2")
@@ -964,13 +963,13 @@ namespace BelvaVia
                                 cOH.sAGS12A_09 = cls_Static.sDisplayedAlphaValue(sAGS1E1);
                             }
 
-                            upd_TTLs_Alpha(cOH.sAGDsS2AV_09, x, y, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS2AV_09, x, y, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS12A_09, x, y, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
+                            upd_TTLs_Alpha(cOH.sAGDsS2AV_09, sAFEXCL, sAFREXC, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS2AV_09, sAFEXCL, sAFREXC, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS12A_09, sAFEXCL, sAFREXC, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
 
-                            if (cOH.sAGDsS2AV_09.Length > 0 && x != "Y") iX8_S2_1++;
-                            if (cOH.sAGS2AV_09.Length > 0 && x != "Y") iX9_S2_1++;
-                            if (cOH.sAGS12A_09.Length > 0 && x != "Y") iX10_S12_1++;
+                            if (cOH.sAGDsS2AV_09.Length > 0 && sAFEXCL != "Y") iX8_S2_1++;
+                            if (cOH.sAGS2AV_09.Length > 0 && sAFEXCL != "Y") iX9_S2_1++;
+                            if (cOH.sAGS12A_09.Length > 0 && sAFEXCL != "Y") iX10_S12_1++;
                         }
 
                         continue;
@@ -1003,13 +1002,13 @@ namespace BelvaVia
 
                         // Row 9 of dt is theatre.
                         iAFMXMA = (int)dt.Rows[9]["AFMXMA"];
-                        x = dt.Rows[9]["AFEXCL"].ToString();
-                        y = dt.Rows[9]["AFREXC"].ToString();
-                        upd_TTLs_Alpha(cOH.sAGDsAV_10, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
-                        upd_TTLs_Alpha(cOH.sAGSxAV_10, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
-                        if (cOH.sAGDsAV_10.Length > 0 && x != "Y")
+                        sAFEXCL = dt.Rows[9]["AFEXCL"].ToString();
+                        sAFREXC = dt.Rows[9]["AFREXC"].ToString();
+                        upd_TTLs_Alpha(cOH.sAGDsAV_10, sAFEXCL, sAFREXC, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
+                        upd_TTLs_Alpha(cOH.sAGSxAV_10, sAFEXCL, sAFREXC, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
+                        if (cOH.sAGDsAV_10.Length > 0 && sAFEXCL != "Y")
                             iX6_S1_1++;
-                        if (cOH.sAGSxAV_10.Length > 0 && x != "Y")
+                        if (cOH.sAGSxAV_10.Length > 0 && sAFEXCL != "Y")
                             iX7_S1_1++;
 
                         if (psSem == "2")
@@ -1040,13 +1039,13 @@ namespace BelvaVia
                                 cOH.sAGS12A_10 = cls_Static.sDisplayedAlphaValue(sAGS1E1);
                             }
 
-                            upd_TTLs_Alpha(cOH.sAGDsS2AV_10, x, y, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS2AV_10, x, y, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS12A_10, x, y, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
+                            upd_TTLs_Alpha(cOH.sAGDsS2AV_10, sAFEXCL, sAFREXC, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS2AV_10, sAFEXCL, sAFREXC, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS12A_10, sAFEXCL, sAFREXC, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
 
-                            if (cOH.sAGDsS2AV_10.Length > 0 && x != "Y") iX8_S2_1++;
-                            if (cOH.sAGS2AV_10.Length > 0 && x != "Y") iX9_S2_1++;
-                            if (cOH.sAGS12A_10.Length > 0 && x != "Y") iX10_S12_1++;
+                            if (cOH.sAGDsS2AV_10.Length > 0 && sAFEXCL != "Y") iX8_S2_1++;
+                            if (cOH.sAGS2AV_10.Length > 0 && sAFEXCL != "Y") iX9_S2_1++;
+                            if (cOH.sAGS12A_10.Length > 0 && sAFEXCL != "Y") iX10_S12_1++;
                         }
 
                         continue;
@@ -1071,13 +1070,13 @@ namespace BelvaVia
 
                         // Row 10 of dt is sport, the last row added.
                         iAFMXMA = (int)dt.Rows[10]["AFMXMA"];
-                        x = dt.Rows[10]["AFEXCL"].ToString();
-                        y = dt.Rows[10]["AFREXC"].ToString();
-                        upd_TTLs_Alpha(cOH.sAGDsAV_11, x, y, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
-                        upd_TTLs_Alpha(cOH.sAGSxAV_11, x, y, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
-                        if (cOH.sAGDsAV_11.Length > 0 && x != "Y")
+                        sAFEXCL = dt.Rows[10]["AFEXCL"].ToString();
+                        sAFREXC = dt.Rows[10]["AFREXC"].ToString();
+                        upd_TTLs_Alpha(cOH.sAGDsAV_11, sAFEXCL, sAFREXC, iAFMXMA, ref dX1_S1_1, ref iX1_S1_1, ref dX1_S1_2, ref iX1_S1_2);
+                        upd_TTLs_Alpha(cOH.sAGSxAV_11, sAFEXCL, sAFREXC, iAFMXMA, ref dX2_S1_1, ref iX2_S1_1, ref dX2_S1_2, ref iX2_S1_2);
+                        if (cOH.sAGDsAV_11.Length > 0 && sAFEXCL != "Y")
                             iX6_S1_1++;
-                        if (cOH.sAGSxAV_11.Length > 0 && x != "Y")
+                        if (cOH.sAGSxAV_11.Length > 0 && sAFEXCL != "Y")
                             iX7_S1_1++;
 
                         if (psSem == "2")
@@ -1100,13 +1099,13 @@ namespace BelvaVia
                                 cOH.sAGS12A_11 = cls_Static.sDisplayedAlphaValue(sAGS1E1);
                             }
 
-                            upd_TTLs_Alpha(cOH.sAGDsS2AV_11, x, y, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS2AV_11, x, y, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
-                            upd_TTLs_Alpha(cOH.sAGS12A_11, x, y, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
+                            upd_TTLs_Alpha(cOH.sAGDsS2AV_11, sAFEXCL, sAFREXC, iAFMXMA, ref dX3_S2_1, ref iX3_S2_1, ref dX3_S2_2, ref iX3_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS2AV_11, sAFEXCL, sAFREXC, iAFMXMA, ref dX4_S2_1, ref iX4_S2_1, ref dX4_S2_2, ref iX4_S2_2);
+                            upd_TTLs_Alpha(cOH.sAGS12A_11, sAFEXCL, sAFREXC, iAFMXMA, ref dX5_S12_1, ref iX5_S12_1, ref dX5_S12_2, ref iX5_S12_2);
 
-                            if (cOH.sAGDsS2AV_11.Length > 0 && x != "Y") iX8_S2_1++;
-                            if (cOH.sAGS2AV_11.Length > 0 && x != "Y") iX9_S2_1++;
-                            if (cOH.sAGS12A_11.Length > 0 && x != "Y") iX10_S12_1++;
+                            if (cOH.sAGDsS2AV_11.Length > 0 && sAFEXCL != "Y") iX8_S2_1++;
+                            if (cOH.sAGS2AV_11.Length > 0 && sAFEXCL != "Y") iX9_S2_1++;
+                            if (cOH.sAGS12A_11.Length > 0 && sAFEXCL != "Y") iX10_S12_1++;
                         }
 
                         continue;
@@ -1119,7 +1118,7 @@ namespace BelvaVia
                 // When geography is marked "Y", all three subjects drop out even if tarbia or
                 // history are not excluded.
                 iAFMXMA = (int)dt.Rows[4]["AFMXMA"];
-                x = dt.Rows[4]["AFEXCL"].ToString();
+                sAFEXCL = dt.Rows[4]["AFEXCL"].ToString();
                 int iCntr = 0;
                 decimal dTemp = 0;
 
@@ -1128,19 +1127,19 @@ namespace BelvaVia
                 // The group period average is the plain mean of the non-empty members. For
                 // example, 14 and 12 with history blank give iCntr 2, dTemp 26 and 13. With all
                 // three blank the cell stays unset.
-                if (sAGD12A_05.Length > 0 && x != "Y")
+                if (sAGD12A_05.Length > 0 && sAFEXCL != "Y")
                 {
                     iCntr++;
                     dTemp += cls_Static.decValue(sAGD12A_05);
                 }
 
-                if (sAGD12A_06.Length > 0 && x != "Y")
+                if (sAGD12A_06.Length > 0 && sAFEXCL != "Y")
                 {
                     iCntr++;
                     dTemp += cls_Static.decValue(sAGD12A_06);
                 }
 
-                if (sAGD12A_07.Length > 0 && x != "Y")
+                if (sAGD12A_07.Length > 0 && sAFEXCL != "Y")
                 {
                     iCntr++;
                     dTemp += cls_Static.decValue(sAGD12A_07);
@@ -1151,19 +1150,19 @@ namespace BelvaVia
 
                 iCntr = 0;
                 dTemp = 0;
-                if (sAGS1E1_05.Length > 0 && x != "Y")
+                if (sAGS1E1_05.Length > 0 && sAFEXCL != "Y")
                 {
                     iCntr++;
                     dTemp += cls_Static.decValue(sAGS1E1_05);
                 }
 
-                if (sAGS1E1_06.Length > 0 && x != "Y")
+                if (sAGS1E1_06.Length > 0 && sAFEXCL != "Y")
                 {
                     iCntr++;
                     dTemp += cls_Static.decValue(sAGS1E1_06);
                 }
 
-                if (sAGS1E1_07.Length > 0 && x != "Y")
+                if (sAGS1E1_07.Length > 0 && sAFEXCL != "Y")
                 {
                     iCntr++;
                     dTemp += cls_Static.decValue(sAGS1E1_07);
@@ -1174,19 +1173,19 @@ namespace BelvaVia
 
                 iCntr = 0;
                 dTemp = 0;
-                if (sAGS1AV_05.Length > 0 && x != "Y")
+                if (sAGS1AV_05.Length > 0 && sAFEXCL != "Y")
                 {
                     iCntr++;
                     dTemp += cls_Static.decValue(sAGS1AV_05);
                 }
 
-                if (sAGS1AV_06.Length > 0 && x != "Y")
+                if (sAGS1AV_06.Length > 0 && sAFEXCL != "Y")
                 {
                     iCntr++;
                     dTemp += cls_Static.decValue(sAGS1AV_06);
                 }
 
-                if (sAGS1AV_07.Length > 0 && x != "Y")
+                if (sAGS1AV_07.Length > 0 && sAFEXCL != "Y")
                 {
                     iCntr++;
                     dTemp += cls_Static.decValue(sAGS1AV_07);
@@ -1202,7 +1201,7 @@ namespace BelvaVia
 
                 // The group enters the term totals once, weighted like one subject, with
                 // geography's maximum mark. It adds 1 to each subject count.
-                if (cOH.sAGDsAV_05x.Length > 0 && x != "Y")
+                if (cOH.sAGDsAV_05x.Length > 0 && sAFEXCL != "Y")
                 {
                     dX1_S1_1 += cls_Static.dStoredAlpha(cOH.sAGDsAV_05x);
                     iX1_S1_1 += iAFMXMA;
@@ -1211,7 +1210,7 @@ namespace BelvaVia
                     iX6_S1_1++;
                 }
 
-                if (cOH.sAGSxAV_05x.Length > 0 && x != "Y")
+                if (cOH.sAGSxAV_05x.Length > 0 && sAFEXCL != "Y")
                 {
                     dX2_S1_1 += cls_Static.dStoredAlpha(cOH.sAGSxAV_05x);
                     iX2_S1_1 += iAFMXMA;
@@ -1230,19 +1229,19 @@ namespace BelvaVia
 
                     iCntr = 0;
                     dTemp = 0;
-                    if (sAGD34A_05.Length > 0 && x != "Y")
+                    if (sAGD34A_05.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGD34A_05);
                     }
 
-                    if (sAGD34A_06.Length > 0 && x != "Y")
+                    if (sAGD34A_06.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGD34A_06);
                     }
 
-                    if (sAGD34A_07.Length > 0 && x != "Y")
+                    if (sAGD34A_07.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGD34A_07);
@@ -1253,19 +1252,19 @@ namespace BelvaVia
 
                     iCntr = 0;
                     dTemp = 0;
-                    if (sAGS2E2_05.Length > 0 && x != "Y")
+                    if (sAGS2E2_05.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGS2E2_05);
                     }
 
-                    if (sAGS2E2_06.Length > 0 && x != "Y")
+                    if (sAGS2E2_06.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGS2E2_06);
                     }
 
-                    if (sAGS2E2_07.Length > 0 && x != "Y")
+                    if (sAGS2E2_07.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGS2E2_07);
@@ -1276,19 +1275,19 @@ namespace BelvaVia
 
                     iCntr = 0;
                     dTemp = 0;
-                    if (sAGS2AV_05.Length > 0 && x != "Y")
+                    if (sAGS2AV_05.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGS2AV_05);
                     }
 
-                    if (sAGS2AV_06.Length > 0 && x != "Y")
+                    if (sAGS2AV_06.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGS2AV_06);
                     }
 
-                    if (sAGS2AV_07.Length > 0 && x != "Y")
+                    if (sAGS2AV_07.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGS2AV_07);
@@ -1300,19 +1299,19 @@ namespace BelvaVia
 
                     iCntr = 0;
                     dTemp = 0;
-                    if (sAGS12A_05.Length > 0 && x != "Y")
+                    if (sAGS12A_05.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGS12A_05);
                     }
 
-                    if (sAGS12A_06.Length > 0 && x != "Y")
+                    if (sAGS12A_06.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGS12A_06);
                     }
 
-                    if (sAGS12A_07.Length > 0 && x != "Y")
+                    if (sAGS12A_07.Length > 0 && sAFEXCL != "Y")
                     {
                         iCntr++;
                         dTemp += cls_Static.decValue(sAGS12A_07);
@@ -1324,7 +1323,7 @@ namespace BelvaVia
                         cOH.sAGS12A_05x = cls_Static.sDisplayedAlphaValue((cls_Static.dStoredAlpha(cOH.sAGSxAV_05x) +
                             cls_Static.dStoredAlpha(cOH.sAGS2AV_05x)) / 2);
 
-                    if (cOH.sAGDsS2AV_05x.Length > 0 && x != "Y")
+                    if (cOH.sAGDsS2AV_05x.Length > 0 && sAFEXCL != "Y")
                     {
                         dX3_S2_1 += cls_Static.dStoredAlpha(cOH.sAGDsS2AV_05x);
                         iX3_S2_1 += iAFMXMA;
@@ -1333,7 +1332,7 @@ namespace BelvaVia
                         iX8_S2_1++;
                     }
 
-                    if (cOH.sAGS2AV_05x.Length > 0 && x != "Y")
+                    if (cOH.sAGS2AV_05x.Length > 0 && sAFEXCL != "Y")
                     {
                         dX4_S2_1 += cls_Static.dStoredAlpha(cOH.sAGS2AV_05x);
                         iX4_S2_1 += iAFMXMA;
@@ -1343,7 +1342,7 @@ namespace BelvaVia
                         iX9_S2_1++;
                     }
 
-                    if (cOH.sAGS12A_05x.Length > 0 && x != "Y")
+                    if (cOH.sAGS12A_05x.Length > 0 && sAFEXCL != "Y")
                     {
                         dX5_S12_1 += cls_Static.dStoredAlpha(cOH.sAGS12A_05x);
                         iX5_S12_1 += iAFMXMA;
