@@ -22,13 +22,13 @@ namespace BelvaVia
             pBarEx.Value = 0;
             Application.DoEvents();
 
-            string sExcelFileLocation = "", sResult = "", sRepeat = "";
-            cls_Static.Get_AAPMXX(psAANUMB, ref sExcelFileLocation, ref sResult, ref sRepeat);
+            string sAAPMBB = "", sAAFPMB = "", sAAPMOV = "";
+            cls_Static.Get_AAPMXX(psAANUMB, ref sAAPMBB, ref sAAFPMB, ref sAAPMOV);
 
-            // sRepeat comes back from Get_AAPMXX as text. A blank or non-numeric value gives 0, so
+            // sAAPMOV comes back from Get_AAPMXX as text. A blank or non-numeric value gives 0, so
             // the default of 20 is used. This is only a starting value, because every subject
             // block below overwrites iAFMXMA from dt.
-            int iAFMXMA = cls_Static.iValue(sRepeat);
+            int iAFMXMA = cls_Static.iValue(sAAPMOV);
             if (iAFMXMA == 0)
                 iAFMXMA = 20;
 
@@ -1369,8 +1369,8 @@ namespace BelvaVia
                     {
                         s2 = cOH.sTTLS1DsAvr;
                         // The result wording depends on the displayed average, the gender and the
-                        // location read by Get_AAPMXX.
-                        cOH.sRsltS1DsAvr = cls_Static.sGet_ResultAlpha(s2, sGEND, sExcelFileLocation);
+                        // term pass mark read by Get_AAPMXX.
+                        cOH.sRsltS1DsAvr = cls_Static.sGet_ResultAlpha(s2, sGEND, sAAPMBB);
                     }
                 }
 
@@ -1381,7 +1381,7 @@ namespace BelvaVia
                     if (iX2_S1_2 > 0)
                     {
                         s2 = cOH.sTTLS1Avr;
-                        cOH.sRsltS1Avr = cls_Static.sGet_ResultAlpha(s2, sGEND, sExcelFileLocation);
+                        cOH.sRsltS1Avr = cls_Static.sGet_ResultAlpha(s2, sGEND, sAAPMBB);
                     }
                 }
 
@@ -1392,7 +1392,7 @@ namespace BelvaVia
                     if (iX3_S2_2 > 0)
                     {
                         s2 = cOH.sTTLS2DsAvr;
-                        cOH.sRsltS2DsAvr = cls_Static.sGet_ResultAlpha(s2, sGEND, sExcelFileLocation);
+                        cOH.sRsltS2DsAvr = cls_Static.sGet_ResultAlpha(s2, sGEND, sAAPMBB);
                     }
                 }
 
@@ -1403,7 +1403,7 @@ namespace BelvaVia
                     if (iX4_S2_2 > 0)
                     {
                         s2 = cOH.sTTLS2Avr;
-                        cOH.sRsltS2Avr = cls_Static.sGet_ResultAlpha(s2, sGEND, sExcelFileLocation);
+                        cOH.sRsltS2Avr = cls_Static.sGet_ResultAlpha(s2, sGEND, sAAPMBB);
                     }
                 }
 
@@ -1418,9 +1418,9 @@ namespace BelvaVia
                     if (iX5_S12_2 > 0)
                     {
                         s2 = cOH.sTTLSem12;
-                        // Only the yearly result uses sResult from Get_AAPMXX. The term results
-                        // pass sExcelFileLocation instead.
-                        cOH.sResult = cls_Static.sGet_ResultAlpha(s2, sGEND, sResult);
+                        // Only the yearly result uses sAAFPMB from Get_AAPMXX. The term results
+                        // pass sAAPMBB instead.
+                        cOH.sResult = cls_Static.sGet_ResultAlpha(s2, sGEND, sAAFPMB);
                     }
                 }
                 #endregion
