@@ -7,7 +7,7 @@ namespace BelvaVia
 	{
 	    private void InitializeComponentPart8()
         {
-            System.ComponentModel.ComponentResourceManager i = new System.ComponentModel.ComponentResourceManager(typeof(frmIfadat));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmIfadat));
 
             label118.Text = "وهي مؤسسة تعليم رسمية ";
             lblManer14.Anchor = System.Windows.Forms.AnchorStyles.Top
@@ -520,7 +520,7 @@ namespace BelvaVia
             this.Controls.Add(this.butPrint00);
             this.Controls.Add(this.panel8);
             this.Controls.Add(this.pnlBottom);
-            this.Icon = ((System.Drawing.Icon)(i.GetObject("$this.Icon")));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "frmIfadat";
             this.Padding = new System.Windows.Forms.Padding(16, 10, 16, 0);
