@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using cs_UserControls;
 using CSSControls;
 using Microsoft.Reporting.WinForms;
-using MdiChild = System.Windows.Forms.Form;
 using TabControl = System.Windows.Forms.TabControl;
 using Timer = System.Windows.Forms.Timer;
 
@@ -17,7 +16,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace BelvaVia
 {
-    public partial class frmIfadat : MdiChild
+    public partial class frmIfadat : Form
     {
         /// <summary>
         /// Lays out later certificate tabs; the children grid binds columns F00–F06, with F06
