@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace BelvaVia
 {
     /// <summary>
-    /// Main form.
+    /// A form nothing opens: the English-classes programme box with the student's research-centre
+    /// numbers. The main window is mdiMain.
     /// </summary>
     public class Form1 : Form
     {
