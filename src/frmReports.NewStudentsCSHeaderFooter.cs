@@ -78,11 +78,11 @@ namespace BelvaVia
 			oRange.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
 			// Inside vertical borders split the merged-looking strip into separate digit boxes
 			// from column 3 to 7.
-			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlInsideVertical].LineStyle = 1;
+			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
 
 			oRange = pwsh.get_Range(pwsh.Cells[piR + 3, 9], pwsh.Cells[piR + 3, 10]);
 			oRange.MergeCells = true;
@@ -100,20 +100,20 @@ namespace BelvaVia
 			oRange.set_Item(1, 1, cls_Static.sSchool_Name);
 
 			oRange = (Microsoft.Office.Interop.Excel.Range)pwsh.Cells[piR + 4, 9]; oRange.ColumnWidth = 5.86; oRange.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
-			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
+			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
 			// Only the exact codes "FR" and "EN" tick a box. Any other value leaves both boxes
 			// empty.
 			if (cls_Static.sCASYMB == "FR")
 				oRange.set_Item(1, 1, "X");
 			oRange = (Microsoft.Office.Interop.Excel.Range)pwsh.Cells[piR + 4, 10]; oRange.ColumnWidth = 5.86; oRange.set_Item(1, 1, "فرنسي");
 			oRange = (Microsoft.Office.Interop.Excel.Range)pwsh.Cells[piR + 4, 11]; oRange.ColumnWidth = 5.86; oRange.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
-			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
+			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
 			if (cls_Static.sCASYMB == "EN")
 				oRange.set_Item(1, 1, "X");
 			oRange = (Microsoft.Office.Interop.Excel.Range)pwsh.Cells[piR + 4, 12]; oRange.ColumnWidth = 5.86; oRange.set_Item(1, 1, "انكليزي");
@@ -228,12 +228,12 @@ namespace BelvaVia
 			oRange.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
 			oRange.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
 
-			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlInsideVertical].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = 1;
+			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
 		}
 		/// <summary>
 		/// Pads the pupil list to a multiple of 25 rows, borders the block from piTR to the last
@@ -269,12 +269,12 @@ namespace BelvaVia
 			oRange.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
 			oRange.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
 
-			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlInsideVertical].LineStyle = 1;
-			oRange.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = 1;
+			oRange.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
+			oRange.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
 
 			// An empty class name skips the attestation entirely. piR then stays on the last
 			// padded row.

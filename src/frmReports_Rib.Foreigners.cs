@@ -57,12 +57,12 @@ namespace BelvaVia
             xlRange.Font.Bold = true;
             xlRange.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
             xlRange.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
-            xlRange.Borders[Excel.XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlEdgeRight].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlEdgeTop].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlInsideHorizontal].LineStyle = 1;
+            xlRange.Borders[Excel.XlBordersIndex.xlEdgeLeft].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlEdgeRight].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlEdgeBottom].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlEdgeTop].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlInsideHorizontal].LineStyle = Excel.XlLineStyle.xlContinuous;
             SqlConnection conn = new SqlConnection(cls_Static.sConStr);
             conn.Open();
             SqlCommand cmd = conn.CreateCommand();
@@ -124,12 +124,12 @@ namespace BelvaVia
             xlRange.VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
             xlRange = xlWorkSheet.get_Range(xlWorkSheet.Cells[5, 1], xlWorkSheet.Cells[y, 4]);
             xlRange.WrapText = true;
-            xlRange.Borders[Excel.XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlEdgeRight].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlEdgeTop].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = 1;
-            xlRange.Borders[Excel.XlBordersIndex.xlInsideHorizontal].LineStyle = 1;
+            xlRange.Borders[Excel.XlBordersIndex.xlEdgeLeft].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlEdgeRight].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlEdgeBottom].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlEdgeTop].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlInsideVertical].LineStyle = Excel.XlLineStyle.xlContinuous;
+            xlRange.Borders[Excel.XlBordersIndex.xlInsideHorizontal].LineStyle = Excel.XlLineStyle.xlContinuous;
             xlRange = (Excel.Range)xlWorkSheet.Cells[1, 1];
             xlRange.Select();
         }

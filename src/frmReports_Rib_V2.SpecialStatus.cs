@@ -31,10 +31,10 @@ namespace BelvaVia
             // Column 9 of the programme row sits beside the merged title and is boxed on its own,
             // with no value written.
             rng = ((Microsoft.Office.Interop.Excel.Range)pwsh.Cells[piR, 9]);
-            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
+            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
 
             // piR has already moved to the second title row, so piR - 1 reaches back to include
             // the year row.
@@ -105,12 +105,12 @@ namespace BelvaVia
             rng = pwsh.get_Range(pwsh.Cells[piR - 3, 1], pwsh.Cells[piR, 9]);
             rng.VerticalAlignment = Microsoft.Office.Interop.Excel.Constants.xlCenter;
             rng.RowHeight = 15;
-            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = 1;
+            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
             piR = piR + 1;
 
             rng = ((Microsoft.Office.Interop.Excel.Range)pwsh.Cells[piR, 1]);
@@ -137,12 +137,12 @@ namespace BelvaVia
             rng.RowHeight = 30;
             rng.HorizontalAlignment = Microsoft.Office.Interop.Excel.Constants.xlCenter;
             rng.VerticalAlignment = Microsoft.Office.Interop.Excel.Constants.xlCenter;
-            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = 1;
+            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
         }
 
         /// <summary>
@@ -177,12 +177,12 @@ namespace BelvaVia
             // is =SUM(R[-25]C:R[-1]C), which adds up column 9 over rows 10 to 34.
             rng.set_Item(1, 1, "=SUM(R[" + (piTR - piR).ToString() + "]C:R[-1]C)");
             rng = pwsh.get_Range(pwsh.Cells[piR, 8], pwsh.Cells[piR, 9]);
-            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = 1;
+            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
 
             ++piR;
             rng = pwsh.get_Range(pwsh.Cells[piR, 2], pwsh.Cells[piR, 7]);
@@ -193,12 +193,12 @@ namespace BelvaVia
             // its own border on columns 8–9.
             rng = pwsh.get_Range(pwsh.Cells[piTR, 1], pwsh.Cells[piR - 2, 9]);
             rng.RowHeight = 17;
-            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = 1;
+            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
             rng = pwsh.get_Range(pwsh.Cells[piTR, 1], pwsh.Cells[piR - 2, 1]);
             rng.HorizontalAlignment = Microsoft.Office.Interop.Excel.Constants.xlCenter;
             // Columns 5 to 9 hold the fee amounts and are formatted as numbers.
@@ -385,12 +385,12 @@ namespace BelvaVia
             rng.Font.Size = 11;
             rng.Font.Bold = true;
             rng.RowHeight = 47;
-            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = 1;
-            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = 1;
+            rng.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeTop].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlContinuous;
+            rng.Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
         }
     }
 }
