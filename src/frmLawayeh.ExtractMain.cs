@@ -132,7 +132,7 @@ namespace BelvaVia
                 usedRange.RowHeight = 16.5;
                 // Sets a ReadingOrder code directly so this combined 6-7 line is laid out
                 // right-to-left and aligned right, unlike the centered single markers.
-                usedRange.ReadingOrder = -5004;
+                usedRange.ReadingOrder = (int)XlReadingOrder.xlRTL;
                 usedRange.HorizontalAlignment = XlHAlign.xlHAlignRight;
                 usedRange[1, 1] = "   6-7- يدون رقم الشهادة المتوسطة مع ذكر السنة والدورة  للتلميذ النظامي ";
                 piR = piR + 1;

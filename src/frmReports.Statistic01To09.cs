@@ -33,7 +33,7 @@ namespace BelvaVia
             rng = xlWorkSheet.get_Range(xlWorkSheet.Cells[1, 2], xlWorkSheet.Cells[1, 6]);
             rng.MergeCells = true;
             rng.Font.Bold = true;
-            rng.ReadingOrder = -5004;
+            rng.ReadingOrder = (int)Excel.XlReadingOrder.xlRTL;
             rng.HorizontalAlignment = Excel.XlHAlign.xlHAlignRight;
             // The heading shows the combo box text. When nothing is selected, a fixed label is
             // used instead, so the title is never left with empty parentheses.

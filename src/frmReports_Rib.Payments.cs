@@ -68,9 +68,9 @@ namespace BelvaVia
             piR = piR + 1;
             range1 = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 7]);
             range1.MergeCells = true;
-            // -5004 is Excel's right-to-left reading order. Without it the Arabic text mixed with
+            // xlRTL is Excel's right-to-left reading order. Without it the Arabic text mixed with
             // the count and class name would not read right-to-left.
-            range1.ReadingOrder = -5004;
+            range1.ReadingOrder = (int)Excel.XlReadingOrder.xlRTL;
             range1.HorizontalAlignment = Excel.XlHAlign.xlHAlignRight;
             lsValue = " (بالحرف) " + cls_Static.sGet_TifkitYearA(piPageCount.ToString()) + " تلميذاً  قد انهوا في مدرستي دراسة الصف " + psAANAMA;
             range1.set_Item(1, 1, "   "+ lsValue);                 

@@ -39,35 +39,35 @@ namespace BelvaVia
             oRng = pwsh.Cells[piR, 3];
             oRng.Font.Size = 12;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             string lsm = " عند ادخال معلومات السطر الاول التابع لأي من الخانات التالية: الشهادة,المنطقة,القضاء,اسم المدرسة,قطاع التعليم,رقم المدرسة واللغة سيتم تعبئة الاسطر";
             oRng[1, 1] = lsm;
             piR = piR + 1;
             oRng = pwsh.Cells[piR, 3];
             oRng.Font.Size = 12;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             lsm = " لتعديل او تصحيح اي من الاسطر التابعة للخانات المذكورة اعلاه يجب تعديل السطر الاول فقط ليتم التعديل التلقائي لباقي الاسطر التابعة لهم في اللائحة";
             oRng[1, 1] = lsm;
             piR = piR + 1;
             oRng = pwsh.Cells[piR, 3];
             oRng.Font.Size = 12;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             lsm = " عند الضغط في اي مربع تابع للخانات المذكورة اعلاه ستظهر علامة السهم التي من خلال الضغط عليها يمكن اختيار المعلومة المناسبة";
             oRng[1, 1] = lsm;
             piR = piR + 1;
             oRng = pwsh.Cells[piR, 3];
             oRng.Font.Size = 12;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             lsm = " يجب عدم ورود اكثر من شهادة على لائحة واحدة";
             oRng[1, 1] = lsm;
             piR = piR + 1;
             oRng = pwsh.Cells[piR, 3];
             oRng.Font.Size = 12;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             lsm = " يجب عدم ورود اكثر من لغة على لائحة واحدة";
             oRng[1, 1] = lsm;
             oRng.Characters[1, 2].Font.Color = 255; oRng.Characters[1, 2].Font.Bold = true;
@@ -117,67 +117,67 @@ namespace BelvaVia
             oRng = pwsh.Cells[piR, 3];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "1-  ذكر";
 
             oRng = pwsh.Cells[piR, 6];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "1-  رسمي";
 
             oRng = pwsh.Cells[piR, 9];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "1-   فرنسي";
 
             oRng = pwsh.Cells[piR, 10];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "1-   لبناني";
 
             oRng = pwsh.Cells[piR, 14];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "1-   مبرر";
 
             piR = piR + 1;
             oRng = pwsh.Cells[piR, 3];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "2-  انثى";
 
             oRng = pwsh.Cells[piR, 6];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "2-  خاص";
 
             oRng = pwsh.Cells[piR, 9];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "2-   انكليزي";
 
             oRng = pwsh.Cells[piR, 10];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "2-   سوري";
 
             oRng = pwsh.Cells[piR, 14];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "2- غير مبرر";
 
             oRng = pwsh.Cells[piR, 19];
             oRng.Font.Underline = true;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "اسم وتوقيع المدير :";
 
 
@@ -185,7 +185,7 @@ namespace BelvaVia
             oRng = pwsh.Cells[piR, 10];
             oRng.Font.Size = 11;
             oRng.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
-            oRng.ReadingOrder = -5004;
+            oRng.ReadingOrder = (int)Microsoft.Office.Interop.Excel.XlReadingOrder.xlRTL;
             oRng[1, 1] = "3-   غيره";
             piR = piR + 1;
             piR = piR + 1;

@@ -345,7 +345,7 @@ namespace BelvaVia
             piR = piR + 1;
             excelCells = pwsh.get_Range(pwsh.Cells[piR, 1], pwsh.Cells[piR, 13]);
             excelCells.MergeCells = true;
-            excelCells.ReadingOrder = -5004;// -5004=RtoL, -5003=LtR
+            excelCells.ReadingOrder = (int)XlReadingOrder.xlRTL;
             excelCells.HorizontalAlignment = XlHAlign.xlHAlignRight;
             // The same page count, passed as text to sGet_TifkitYearA, follows the label for the
             // figure in words.
