@@ -233,7 +233,7 @@ namespace BelvaVia
             str = "UPDATE CSBCPT SET BCSEM1='" + BCSEM1 + "',BCD1P1='" + BCD1P1 + "',BCD1P2='" + BCD1P2 + "',BCD1P3='" + BCD1P3 + "',BCD1P4='" + BCD1P4 + "',BCD1AV='" + BCD1AV + "',BCD2P1='" + BCD2P1 + "',BCD2P2='" + BCD2P2 + "',BCD2P3='" + BCD2P3 + "',BCD2P4='" + BCD2P4 + "',BCD2AV='" + BCD2AV + "',BCS1E1='" + BCS1E1 + "',BCSEM2='" + BCSEM2 + "',BCD3P1='" + BCD3P1 + "',BCD3P2='" + BCD3P2 + "',BCD3P3='" + BCD3P3 + "',BCD3P4='" + BCD3P4 + "',BCD3AV='" + BCD3AV + "',BCD4P1='" + BCD4P1 + "',BCD4P2='" + BCD4P2 + "',BCD4P3='" + BCD4P3 + "',BCD4P4='" + BCD4P4 + "',BCD4AV='" + BCD4AV + "',BCS2E2='" + BCS2E2 + "',BCUPDU=@BCUPDU,BCUPDD='" + System.DateTime.Now.ToString("yyyyMMdd") + "' WHERE BCNUMB='0000000001'";
             cmd.CommandText = str;
             // A null current user is stored as an empty string instead of DBNull.
-            cmd.Parameters.AddWithValue("@BCUPDU", (object)cls_Static.sBBUSER ?? "");
+            cmd.Parameters.AddWithValue("@BCUPDU", cls_Static.sBBUSER ?? "");
             cmd.ExecuteNonQuery();
             cmd.Dispose();
             conn.Dispose();
