@@ -1,968 +1,1008 @@
-namespace  BelvaVia
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+
+namespace BelvaVia
 {
-    using System.ComponentModel;
-    using System.Drawing;
-    using System.Drawing.Printing;
-    using System.Windows.Forms;
-    
-    using System;
-    
-    using Excel = Microsoft.Office.Interop.Excel;
-
-
-
-    using Microsoft.Reporting.WinForms;
-    using Microsoft.SqlServer.Server;
-
-    public partial class frmIfadat : Form
+    /// <summary>
+    /// The certificates screen: the control fields of the layout parts, the constructor and the
+    /// handlers. The first tab picks a student (grade, section, search boxes); each certificate
+    /// button fills its tab from the student's record, the school settings and the marks, and
+    /// Print sends the selected tab's fields to frmReport.
+    /// </summary>
+    public partial class frmIfadat
     {
-        /// <summary>
-        /// Controls must already be created before this runs; background images are looked up in
-        /// the form's resources by control name.
-        /// </summary>
-        private void InitializeComponentPart2()
-        {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmIfadat));
-            this.butNamouzaj200.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.butNamouzaj200.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.butNamouzaj200.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.butNamouzaj200.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            this.butNamouzaj200.ForeColor = System.Drawing.SystemColors.Window;
-            this.butNamouzaj200.Location = new System.Drawing.Point(704, 3);
-            this.butNamouzaj200.Margin = new System.Windows.Forms.Padding(1);
-            this.butNamouzaj200.Name = "butNamouzaj200";
-            this.butNamouzaj200.Size = new System.Drawing.Size(87, 71);
-            this.butNamouzaj200.TabIndex = 440;
-            this.butNamouzaj200.Text = "نموذج رقم 2";
-            this.butNamouzaj200.UseVisualStyleBackColor = false;
-            this.butNamouzaj200.Click += new System.EventHandler(this.butNamouzaj200_Click);
-            // 
-            // butArmy_G
-            // 
-            this.butArmy_G.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.butArmy_G.BackColor = System.Drawing.Color.Transparent;
-            this.butArmy_G.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("butArmy_G.BackgroundImage")));
-            this.butArmy_G.Cursor = System.Windows.Forms.Cursors.Default;
-            this.butArmy_G.FlatAppearance.BorderSize = 0;
-            this.butArmy_G.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.butArmy_G.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.butArmy_G.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.butArmy_G.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            this.butArmy_G.ForeColor = System.Drawing.SystemColors.Window;
-            this.butArmy_G.Location = new System.Drawing.Point(615, 3);
-            this.butArmy_G.Margin = new System.Windows.Forms.Padding(1);
-            this.butArmy_G.Name = "butArmy_G";
-            this.butArmy_G.Size = new System.Drawing.Size(87, 71);
-            this.butArmy_G.TabIndex = 441;
-            this.butArmy_G.Text = "إفادة الجيش";
-            this.butArmy_G.UseVisualStyleBackColor = false;
-            this.butArmy_G.Click += new System.EventHandler(this.butArmy_G_Click);
-            // 
-            // butPolice_Z
-            // 
-            this.butPolice_Z.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.butPolice_Z.BackColor = System.Drawing.Color.Transparent;
-            this.butPolice_Z.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("butPolice_Z.BackgroundImage")));
-            this.butPolice_Z.FlatAppearance.BorderSize = 0;
-            this.butPolice_Z.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.butPolice_Z.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.butPolice_Z.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.butPolice_Z.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            this.butPolice_Z.ForeColor = System.Drawing.SystemColors.Window;
-            this.butPolice_Z.Location = new System.Drawing.Point(526, 3);
-            this.butPolice_Z.Margin = new System.Windows.Forms.Padding(1);
-            this.butPolice_Z.Name = "butPolice_Z";
-            this.butPolice_Z.Size = new System.Drawing.Size(87, 71);
-            this.butPolice_Z.TabIndex = 442;
-            this.butPolice_Z.Text = "إفادة الدرك\r\nملحق ز";
-            this.butPolice_Z.UseVisualStyleBackColor = false;
-            this.butPolice_Z.Click += new System.EventHandler(this.butPolice_Z_Click);
-            // 
-            // butMoulhak04
-            // 
-            this.butMoulhak04.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.butMoulhak04.BackColor = System.Drawing.Color.Transparent;
-            this.butMoulhak04.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("butMoulhak04.BackgroundImage")));
-            this.butMoulhak04.FlatAppearance.BorderSize = 0;
-            this.butMoulhak04.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.butMoulhak04.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.butMoulhak04.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.butMoulhak04.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            this.butMoulhak04.ForeColor = System.Drawing.SystemColors.Window;
-            this.butMoulhak04.Location = new System.Drawing.Point(437, 3);
-            this.butMoulhak04.Margin = new System.Windows.Forms.Padding(1);
-            this.butMoulhak04.Name = "butMoulhak04";
-            this.butMoulhak04.Size = new System.Drawing.Size(87, 71);
-            this.butMoulhak04.TabIndex = 443;
-            this.butMoulhak04.Text = "ملحق 4";
-            this.butMoulhak04.UseVisualStyleBackColor = false;
-            this.butMoulhak04.Click += new System.EventHandler(this.butMoulhak04_Click);
-            // 
-            // butTa3awouniya
-            // 
-            this.butTa3awouniya.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.butTa3awouniya.BackColor = System.Drawing.Color.White;
-            this.butTa3awouniya.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("butTa3awouniya.BackgroundImage")));
-            this.butTa3awouniya.Cursor = System.Windows.Forms.Cursors.Default;
-            this.butTa3awouniya.FlatAppearance.BorderSize = 0;
-            this.butTa3awouniya.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.butTa3awouniya.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.butTa3awouniya.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.butTa3awouniya.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            this.butTa3awouniya.ForeColor = System.Drawing.SystemColors.Window;
-            this.butTa3awouniya.Location = new System.Drawing.Point(342, 3);
-            this.butTa3awouniya.Margin = new System.Windows.Forms.Padding(1);
-            this.butTa3awouniya.Name = "butTa3awouniya";
-            this.butTa3awouniya.Size = new System.Drawing.Size(93, 71);
-            this.butTa3awouniya.TabIndex = 444;
-            this.butTa3awouniya.Text = "التعاونية";
-            this.butTa3awouniya.UseVisualStyleBackColor = false;
-            this.butTa3awouniya.Click += new System.EventHandler(this.butTa3awouniya_Click);
-            // 
-            // butTasjil_Moutaba3a
-            // 
-            this.butTasjil_Moutaba3a.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.butTasjil_Moutaba3a.BackColor = System.Drawing.Color.White;
-            this.butTasjil_Moutaba3a.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("butTasjil_Moutaba3a.BackgroundImage")));
-            this.butTasjil_Moutaba3a.Cursor = System.Windows.Forms.Cursors.Default;
-            this.butTasjil_Moutaba3a.FlatAppearance.BorderSize = 0;
-            this.butTasjil_Moutaba3a.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.butTasjil_Moutaba3a.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.butTasjil_Moutaba3a.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.butTasjil_Moutaba3a.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            this.butTasjil_Moutaba3a.ForeColor = System.Drawing.SystemColors.Window;
-            this.butTasjil_Moutaba3a.Location = new System.Drawing.Point(247, 3);
-            this.butTasjil_Moutaba3a.Margin = new System.Windows.Forms.Padding(1);
-            this.butTasjil_Moutaba3a.Name = "butTasjil_Moutaba3a";
-            this.butTasjil_Moutaba3a.Size = new System.Drawing.Size(93, 71);
-            this.butTasjil_Moutaba3a.TabIndex = 445;
-            this.butTasjil_Moutaba3a.Text = "تسجيل ومتابعة";
-            this.butTasjil_Moutaba3a.UseVisualStyleBackColor = false;
-            this.butTasjil_Moutaba3a.Click += new System.EventHandler(this.butTasjil_Moutaba3a_Click);
-            // 
-            // combABNUMBs00
-            // 
-            this.combABNUMBs00.FormattingEnabled = true;
-            this.combABNUMBs00.Location = new System.Drawing.Point(28, 79);
-            this.combABNUMBs00.Margin = new System.Windows.Forms.Padding(4);
-            this.combABNUMBs00.MaxDropDownItems = 16;
-            this.combABNUMBs00.Name = "combABNUMBs00";
-            this.combABNUMBs00.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.combABNUMBs00.Size = new System.Drawing.Size(156, 25);
-            this.combABNUMBs00.TabIndex = 52;
-            this.combABNUMBs00.DropDown += new System.EventHandler(this.combClas00_DropDown);
-            this.combABNUMBs00.DropDownClosed += new System.EventHandler(this.combClas00_DropDownClosed);
-            this.combABNUMBs00.SelectedValueChanged += new System.EventHandler(this.combABNUMBs00_SelectedValueChanged);
-            // 
-            // combAANUMBs00
-            // 
-            this.combAANUMBs00.FormattingEnabled = true;
-            this.combAANUMBs00.Location = new System.Drawing.Point(313, 79);
-            this.combAANUMBs00.Margin = new System.Windows.Forms.Padding(4);
-            this.combAANUMBs00.MaxDropDownItems = 16;
-            this.combAANUMBs00.Name = "combAANUMBs00";
-            this.combAANUMBs00.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.combAANUMBs00.Size = new System.Drawing.Size(152, 25);
-            this.combAANUMBs00.TabIndex = 51;
-            this.combAANUMBs00.DropDown += new System.EventHandler(this.combClas00_DropDown);
-            this.combAANUMBs00.DropDownClosed += new System.EventHandler(this.combClas00_DropDownClosed);
-            this.combAANUMBs00.SelectedValueChanged += new System.EventHandler(this.combAANUMBs00_SelectedValueChanged);
-            // 
-            // tbc01
-            // 
-            this.tbc01.BackColor = System.Drawing.Color.White;
-            this.tbc01.Controls.Add(this.gBoxEx01);
-            this.tbc01.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc01.Location = new System.Drawing.Point(4, 24);
-            this.tbc01.Margin = new System.Windows.Forms.Padding(0);
-            this.tbc01.Name = "tbc01";
-            this.tbc01.Padding = new System.Windows.Forms.Padding(0, 31, 133, 43);
-            this.tbc01.Size = new System.Drawing.Size(1549, 586);
-            this.tbc01.TabIndex = 1;
-            this.tbc01.Text = "إنهاء السنة";
-            // 
-            // gBoxEx01
-            // 
-            this.gBoxEx01.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.gBoxEx01.BackgroundColor = System.Drawing.Color.White;
-            this.gBoxEx01.BackgroundGradientColor = System.Drawing.Color.Beige;
-            this.gBoxEx01.BackgroundGradientMode = cs_UserControls.GroupBoxEx.GroupBoxGradientMode.Vertical;
-            this.gBoxEx01.BorderColor = System.Drawing.Color.SteelBlue;
-            this.gBoxEx01.BorderThickness = 1F;
-            this.gBoxEx01.Controls.Add(this.txtMarkazTarbawiNumb01);
-            this.gBoxEx01.Controls.Add(this.label126);
-            this.gBoxEx01.Controls.Add(this.txtADTARB01);
-            this.gBoxEx01.Controls.Add(this.label125);
-            this.gBoxEx01.Controls.Add(this.pnlRakemSader01);
-            this.gBoxEx01.Controls.Add(this.txtExADCEDA01);
-            this.gBoxEx01.Controls.Add(this.label3);
-            this.gBoxEx01.Controls.Add(this.txtExManerD01);
-            this.gBoxEx01.Controls.Add(this.txtExS12ResultD01);
-            this.gBoxEx01.Controls.Add(this.txtExManer01);
-            this.gBoxEx01.Controls.Add(this.txtExS12Result01);
-            this.gBoxEx01.Controls.Add(this.txtExSchoolYear01_Tifkit);
-            this.gBoxEx01.Controls.Add(this.txtExADBDAT01_Tifkit);
-            this.gBoxEx01.Controls.Add(this.txtExABNAME01);
-            this.gBoxEx01.Controls.Add(this.txtExADBDAT01);
-            this.gBoxEx01.Controls.Add(this.txtExAANAMA01);
-            this.gBoxEx01.Controls.Add(this.txtExSchoolYear01);
-            this.gBoxEx01.Controls.Add(this.txtExADBPLA01);
-            this.gBoxEx01.Controls.Add(this.txtExADCENU01);
-            this.gBoxEx01.Controls.Add(this.txtExStudName01);
-            this.gBoxEx01.Controls.Add(this.txtExSchoolName01);
-            this.gBoxEx01.Controls.Add(this.txtExADNPAS01);
-            this.gBoxEx01.Controls.Add(this.label100);
-            this.gBoxEx01.Controls.Add(this.lineSeparator2);
-            this.gBoxEx01.Controls.Add(this.label21);
-            this.gBoxEx01.Controls.Add(this.label98);
-            this.gBoxEx01.Controls.Add(this.lineSeparator1);
-            this.gBoxEx01.Controls.Add(this.lblManer01);
-            this.gBoxEx01.Controls.Add(this.lblKan01);
-            this.gBoxEx01.Controls.Add(this.lbl01L0403);
-            this.gBoxEx01.Controls.Add(this.lblAANAMA01);
-            this.gBoxEx01.Controls.Add(this.lbl01L0401);
-            this.gBoxEx01.Controls.Add(this.lbl01L0203);
-            this.gBoxEx01.Controls.Add(this.lblADBPLA01);
-            this.gBoxEx01.Controls.Add(this.lblStudName01);
-            this.gBoxEx01.Controls.Add(this.lblDeanD01);
-            this.gBoxEx01.CustomGroupBoxColor = System.Drawing.Color.White;
-            this.gBoxEx01.GroupImage = null;
-            this.gBoxEx01.GroupTitle = "إفادة إنهاء السنة";
-            this.gBoxEx01.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.gBoxEx01.Location = new System.Drawing.Point(309, 12);
-            this.gBoxEx01.Margin = new System.Windows.Forms.Padding(4);
-            this.gBoxEx01.Name = "gBoxEx01";
-            this.gBoxEx01.Padding = new System.Windows.Forms.Padding(4);
-            this.gBoxEx01.PaintGroupBox = false;
-            this.gBoxEx01.RoundCorners = 10;
-            this.gBoxEx01.ShadowColor = System.Drawing.Color.DarkGray;
-            this.gBoxEx01.ShadowControl = false;
-            this.gBoxEx01.ShadowThickness = 3;
-            this.gBoxEx01.Size = new System.Drawing.Size(919, 501);
-            this.gBoxEx01.TabIndex = 116;
-            this.gBoxEx01.TabStop = false;
-            this.gBoxEx01.Text = "groupBoxEx1";
-            // 
-            // txtMarkazTarbawiNumb01
-            // 
-            this.txtMarkazTarbawiNumb01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtMarkazTarbawiNumb01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtMarkazTarbawiNumb01.BackColor = System.Drawing.Color.White;
-            this.txtMarkazTarbawiNumb01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtMarkazTarbawiNumb01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtMarkazTarbawiNumb01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtMarkazTarbawiNumb01.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtMarkazTarbawiNumb01.ForeColor_Ex = System.Drawing.SystemColors.WindowText;
-            this.txtMarkazTarbawiNumb01.Location = new System.Drawing.Point(36, 95);
-            this.txtMarkazTarbawiNumb01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtMarkazTarbawiNumb01.MaxLength = 32767;
-            this.txtMarkazTarbawiNumb01.Name = "txtMarkazTarbawiNumb01";
-            this.txtMarkazTarbawiNumb01.ReadOnly = false;
-            this.txtMarkazTarbawiNumb01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtMarkazTarbawiNumb01.Size = new System.Drawing.Size(139, 27);
-            this.txtMarkazTarbawiNumb01.TabIndex = 352;
-            this.txtMarkazTarbawiNumb01.text = "";
-            this.txtMarkazTarbawiNumb01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // label126
-            // 
-            this.label126.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.label126.AutoSize = true;
-            this.label126.Location = new System.Drawing.Point(179, 98);
-            this.label126.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label126.Name = "label126";
-            this.label126.Size = new System.Drawing.Size(157, 17);
-            this.label126.TabIndex = 351;
-            this.label126.Text = "رقم المركز التربوي للبحوث";
-            this.label126.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // txtADTARB01
-            // 
-            this.txtADTARB01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtADTARB01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtADTARB01.BackColor = System.Drawing.Color.White;
-            this.txtADTARB01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtADTARB01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtADTARB01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtADTARB01.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtADTARB01.ForeColor_Ex = System.Drawing.SystemColors.WindowText;
-            this.txtADTARB01.Location = new System.Drawing.Point(36, 64);
-            this.txtADTARB01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtADTARB01.MaxLength = 32767;
-            this.txtADTARB01.Name = "txtADTARB01";
-            this.txtADTARB01.ReadOnly = false;
-            this.txtADTARB01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtADTARB01.Size = new System.Drawing.Size(139, 27);
-            this.txtADTARB01.TabIndex = 350;
-            this.txtADTARB01.text = "";
-            this.txtADTARB01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // label125
-            // 
-            this.label125.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.label125.AutoSize = true;
-            this.label125.Location = new System.Drawing.Point(179, 68);
-            this.label125.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label125.Name = "label125";
-            this.label125.Size = new System.Drawing.Size(205, 17);
-            this.label125.TabIndex = 349;
-            this.label125.Text = "رقم التلميذ بالمركز التربوي للبحوث";
-            this.label125.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // pnlRakemSader01
-            // 
-            this.pnlRakemSader01.Controls.Add(this.txtExAla01);
-            this.pnlRakemSader01.Controls.Add(this.txtExNum01);
-            this.pnlRakemSader01.Controls.Add(this.Label6);
-            this.pnlRakemSader01.Controls.Add(this.Label2);
-            this.pnlRakemSader01.Location = new System.Drawing.Point(459, 38);
-            this.pnlRakemSader01.Margin = new System.Windows.Forms.Padding(4);
-            this.pnlRakemSader01.Name = "pnlRakemSader01";
-            this.pnlRakemSader01.Size = new System.Drawing.Size(348, 63);
-            this.pnlRakemSader01.TabIndex = 137;
-            // 
-            // txtExAla01
-            // 
-            this.txtExAla01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExAla01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExAla01.BackColor = System.Drawing.Color.White;
-            this.txtExAla01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExAla01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExAla01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExAla01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExAla01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExAla01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExAla01.Location = new System.Drawing.Point(24, 21);
-            this.txtExAla01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExAla01.MaxLength = 32767;
-            this.txtExAla01.Name = "txtExAla01";
-            this.txtExAla01.ReadOnly = false;
-            this.txtExAla01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExAla01.Size = new System.Drawing.Size(67, 27);
-            this.txtExAla01.TabIndex = 1;
-            this.txtExAla01.text = "";
-            this.txtExAla01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExNum01
-            // 
-            this.txtExNum01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExNum01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExNum01.BackColor = System.Drawing.Color.White;
-            this.txtExNum01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExNum01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExNum01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExNum01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExNum01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExNum01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExNum01.Location = new System.Drawing.Point(124, 21);
-            this.txtExNum01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExNum01.MaxLength = 32767;
-            this.txtExNum01.Name = "txtExNum01";
-            this.txtExNum01.ReadOnly = false;
-            this.txtExNum01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExNum01.Size = new System.Drawing.Size(123, 27);
-            this.txtExNum01.TabIndex = 0;
-            this.txtExNum01.text = "";
-            this.txtExNum01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // Label6
-            // 
-            this.Label6.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.Label6.AutoSize = true;
-            this.Label6.BackColor = System.Drawing.Color.Transparent;
-            this.Label6.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.Label6.Location = new System.Drawing.Point(100, 23);
-            this.Label6.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.Label6.Name = "Label6";
-            this.Label6.Size = new System.Drawing.Size(17, 21);
-            this.Label6.TabIndex = 47;
-            this.Label6.Text = "/";
-            // 
-            // Label2
-            // 
-            this.Label2.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.Label2.AutoSize = true;
-            this.Label2.BackColor = System.Drawing.Color.Transparent;
-            this.Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.Label2.ForeColor = System.Drawing.SystemColors.HotTrack;
-            this.Label2.Location = new System.Drawing.Point(255, 23);
-            this.Label2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.Label2.Name = "Label2";
-            this.Label2.Size = new System.Drawing.Size(78, 20);
-            this.Label2.TabIndex = 46;
-            this.Label2.Text = "رقم الصادر:";
-            // 
-            // txtExADCEDA01
-            // 
-            this.txtExADCEDA01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExADCEDA01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExADCEDA01.BackColor = System.Drawing.Color.White;
-            this.txtExADCEDA01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExADCEDA01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExADCEDA01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExADCEDA01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExADCEDA01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExADCEDA01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExADCEDA01.Location = new System.Drawing.Point(471, 446);
-            this.txtExADCEDA01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExADCEDA01.MaxLength = 32767;
-            this.txtExADCEDA01.Name = "txtExADCEDA01";
-            this.txtExADCEDA01.ReadOnly = false;
-            this.txtExADCEDA01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExADCEDA01.Size = new System.Drawing.Size(235, 27);
-            this.txtExADCEDA01.TabIndex = 14;
-            this.txtExADCEDA01.text = "";
-            this.txtExADCEDA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // label3
-            // 
-            this.label3.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.label3.AutoSize = true;
-            this.label3.BackColor = System.Drawing.Color.Transparent;
-            this.label3.Location = new System.Drawing.Point(713, 449);
-            this.label3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(41, 17);
-            this.label3.TabIndex = 135;
-            this.label3.Text = "الدورة";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // txtExManerD01
-            // 
-            this.txtExManerD01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExManerD01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExManerD01.BackColor = System.Drawing.Color.White;
-            this.txtExManerD01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExManerD01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExManerD01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExManerD01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExManerD01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExManerD01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExManerD01.Location = new System.Drawing.Point(280, 324);
-            this.txtExManerD01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExManerD01.MaxLength = 32767;
-            this.txtExManerD01.Name = "txtExManerD01";
-            this.txtExManerD01.ReadOnly = false;
-            this.txtExManerD01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExManerD01.Size = new System.Drawing.Size(287, 27);
-            this.txtExManerD01.TabIndex = 12;
-            this.txtExManerD01.text = "";
-            this.txtExManerD01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExS12ResultD01
-            // 
-            this.txtExS12ResultD01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExS12ResultD01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExS12ResultD01.BackColor = System.Drawing.Color.White;
-            this.txtExS12ResultD01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExS12ResultD01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExS12ResultD01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExS12ResultD01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExS12ResultD01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExS12ResultD01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExS12ResultD01.Location = new System.Drawing.Point(280, 289);
-            this.txtExS12ResultD01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExS12ResultD01.MaxLength = 32767;
-            this.txtExS12ResultD01.Name = "txtExS12ResultD01";
-            this.txtExS12ResultD01.ReadOnly = false;
-            this.txtExS12ResultD01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExS12ResultD01.Size = new System.Drawing.Size(287, 27);
-            this.txtExS12ResultD01.TabIndex = 10;
-            this.txtExS12ResultD01.text = "";
-            this.txtExS12ResultD01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExManer01
-            // 
-            this.txtExManer01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExManer01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExManer01.BackColor = System.Drawing.Color.White;
-            this.txtExManer01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExManer01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExManer01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExManer01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExManer01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExManer01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExManer01.Location = new System.Drawing.Point(575, 324);
-            this.txtExManer01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExManer01.MaxLength = 32767;
-            this.txtExManer01.Name = "txtExManer01";
-            this.txtExManer01.ReadOnly = false;
-            this.txtExManer01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExManer01.Size = new System.Drawing.Size(131, 27);
-            this.txtExManer01.TabIndex = 11;
-            this.txtExManer01.text = "";
-            this.txtExManer01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExS12Result01
-            // 
-            this.txtExS12Result01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExS12Result01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExS12Result01.BackColor = System.Drawing.Color.White;
-            this.txtExS12Result01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExS12Result01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExS12Result01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExS12Result01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExS12Result01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExS12Result01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExS12Result01.Location = new System.Drawing.Point(575, 289);
-            this.txtExS12Result01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExS12Result01.MaxLength = 32767;
-            this.txtExS12Result01.Name = "txtExS12Result01";
-            this.txtExS12Result01.ReadOnly = false;
-            this.txtExS12Result01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExS12Result01.Size = new System.Drawing.Size(131, 27);
-            this.txtExS12Result01.TabIndex = 9;
-            this.txtExS12Result01.text = "";
-            this.txtExS12Result01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExSchoolYear01_Tifkit
-            // 
-            this.txtExSchoolYear01_Tifkit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExSchoolYear01_Tifkit.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExSchoolYear01_Tifkit.BackColor = System.Drawing.Color.White;
-            this.txtExSchoolYear01_Tifkit.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExSchoolYear01_Tifkit.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExSchoolYear01_Tifkit.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExSchoolYear01_Tifkit.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExSchoolYear01_Tifkit.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExSchoolYear01_Tifkit.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExSchoolYear01_Tifkit.Location = new System.Drawing.Point(36, 255);
-            this.txtExSchoolYear01_Tifkit.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExSchoolYear01_Tifkit.MaxLength = 32767;
-            this.txtExSchoolYear01_Tifkit.Name = "txtExSchoolYear01_Tifkit";
-            this.txtExSchoolYear01_Tifkit.ReadOnly = false;
-            this.txtExSchoolYear01_Tifkit.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExSchoolYear01_Tifkit.Size = new System.Drawing.Size(388, 27);
-            this.txtExSchoolYear01_Tifkit.TabIndex = 8;
-            this.txtExSchoolYear01_Tifkit.text = "";
-            this.txtExSchoolYear01_Tifkit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExADBDAT01_Tifkit
-            // 
-            this.txtExADBDAT01_Tifkit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExADBDAT01_Tifkit.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExADBDAT01_Tifkit.BackColor = System.Drawing.Color.White;
-            this.txtExADBDAT01_Tifkit.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExADBDAT01_Tifkit.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExADBDAT01_Tifkit.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExADBDAT01_Tifkit.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExADBDAT01_Tifkit.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExADBDAT01_Tifkit.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExADBDAT01_Tifkit.Location = new System.Drawing.Point(36, 186);
-            this.txtExADBDAT01_Tifkit.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExADBDAT01_Tifkit.MaxLength = 32767;
-            this.txtExADBDAT01_Tifkit.Name = "txtExADBDAT01_Tifkit";
-            this.txtExADBDAT01_Tifkit.ReadOnly = false;
-            this.txtExADBDAT01_Tifkit.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExADBDAT01_Tifkit.Size = new System.Drawing.Size(251, 27);
-            this.txtExADBDAT01_Tifkit.TabIndex = 4;
-            this.txtExADBDAT01_Tifkit.text = "";
-            this.txtExADBDAT01_Tifkit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExABNAME01
-            // 
-            this.txtExABNAME01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExABNAME01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExABNAME01.BackColor = System.Drawing.Color.White;
-            this.txtExABNAME01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExABNAME01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExABNAME01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExABNAME01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExABNAME01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExABNAME01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExABNAME01.Location = new System.Drawing.Point(295, 220);
-            this.txtExABNAME01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExABNAME01.MaxLength = 32767;
-            this.txtExABNAME01.Name = "txtExABNAME01";
-            this.txtExABNAME01.ReadOnly = false;
-            this.txtExABNAME01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExABNAME01.Size = new System.Drawing.Size(129, 27);
-            this.txtExABNAME01.TabIndex = 6;
-            this.txtExABNAME01.text = "";
-            this.txtExABNAME01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExADBDAT01
-            // 
-            this.txtExADBDAT01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExADBDAT01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExADBDAT01.BackColor = System.Drawing.Color.White;
-            this.txtExADBDAT01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExADBDAT01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExADBDAT01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExADBDAT01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExADBDAT01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExADBDAT01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExADBDAT01.Location = new System.Drawing.Point(295, 186);
-            this.txtExADBDAT01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExADBDAT01.MaxLength = 32767;
-            this.txtExADBDAT01.Name = "txtExADBDAT01";
-            this.txtExADBDAT01.ReadOnly = false;
-            this.txtExADBDAT01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExADBDAT01.Size = new System.Drawing.Size(129, 27);
-            this.txtExADBDAT01.TabIndex = 3;
-            this.txtExADBDAT01.text = "";
-            this.txtExADBDAT01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExAANAMA01
-            // 
-            this.txtExAANAMA01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExAANAMA01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExAANAMA01.BackColor = System.Drawing.Color.White;
-            this.txtExAANAMA01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExAANAMA01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExAANAMA01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExAANAMA01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExAANAMA01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExAANAMA01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExAANAMA01.Location = new System.Drawing.Point(483, 220);
-            this.txtExAANAMA01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExAANAMA01.MaxLength = 32767;
-            this.txtExAANAMA01.Name = "txtExAANAMA01";
-            this.txtExAANAMA01.ReadOnly = false;
-            this.txtExAANAMA01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExAANAMA01.Size = new System.Drawing.Size(223, 27);
-            this.txtExAANAMA01.TabIndex = 5;
-            this.txtExAANAMA01.text = "";
-            this.txtExAANAMA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExSchoolYear01
-            // 
-            this.txtExSchoolYear01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExSchoolYear01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExSchoolYear01.BackColor = System.Drawing.Color.White;
-            this.txtExSchoolYear01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExSchoolYear01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExSchoolYear01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExSchoolYear01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExSchoolYear01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExSchoolYear01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExSchoolYear01.Location = new System.Drawing.Point(483, 255);
-            this.txtExSchoolYear01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExSchoolYear01.MaxLength = 32767;
-            this.txtExSchoolYear01.Name = "txtExSchoolYear01";
-            this.txtExSchoolYear01.ReadOnly = false;
-            this.txtExSchoolYear01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExSchoolYear01.Size = new System.Drawing.Size(223, 27);
-            this.txtExSchoolYear01.TabIndex = 7;
-            this.txtExSchoolYear01.text = "";
-            this.txtExSchoolYear01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExADBPLA01
-            // 
-            this.txtExADBPLA01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExADBPLA01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExADBPLA01.BackColor = System.Drawing.Color.White;
-            this.txtExADBPLA01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExADBPLA01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExADBPLA01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExADBPLA01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExADBPLA01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExADBPLA01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExADBPLA01.Location = new System.Drawing.Point(483, 186);
-            this.txtExADBPLA01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExADBPLA01.MaxLength = 32767;
-            this.txtExADBPLA01.Name = "txtExADBPLA01";
-            this.txtExADBPLA01.ReadOnly = false;
-            this.txtExADBPLA01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExADBPLA01.Size = new System.Drawing.Size(223, 27);
-            this.txtExADBPLA01.TabIndex = 2;
-            this.txtExADBPLA01.text = "";
-            this.txtExADBPLA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExADCENU01
-            // 
-            this.txtExADCENU01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExADCENU01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExADCENU01.BackColor = System.Drawing.Color.White;
-            this.txtExADCENU01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExADCENU01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExADCENU01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExADCENU01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExADCENU01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExADCENU01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExADCENU01.Location = new System.Drawing.Point(471, 411);
-            this.txtExADCENU01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExADCENU01.MaxLength = 32767;
-            this.txtExADCENU01.Name = "txtExADCENU01";
-            this.txtExADCENU01.ReadOnly = false;
-            this.txtExADCENU01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExADCENU01.Size = new System.Drawing.Size(235, 27);
-            this.txtExADCENU01.TabIndex = 13;
-            this.txtExADCENU01.text = "";
-            this.txtExADCENU01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExStudName01
-            // 
-            this.txtExStudName01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExStudName01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExStudName01.BackColor = System.Drawing.Color.White;
-            this.txtExStudName01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExStudName01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExStudName01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExStudName01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExStudName01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExStudName01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExStudName01.Location = new System.Drawing.Point(36, 151);
-            this.txtExStudName01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExStudName01.MaxLength = 32767;
-            this.txtExStudName01.Name = "txtExStudName01";
-            this.txtExStudName01.ReadOnly = false;
-            this.txtExStudName01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExStudName01.Size = new System.Drawing.Size(220, 27);
-            this.txtExStudName01.TabIndex = 1;
-            this.txtExStudName01.text = "";
-            this.txtExStudName01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExSchoolName01
-            // 
-            this.txtExSchoolName01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExSchoolName01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExSchoolName01.BackColor = System.Drawing.Color.White;
-            this.txtExSchoolName01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExSchoolName01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExSchoolName01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExSchoolName01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExSchoolName01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExSchoolName01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExSchoolName01.Location = new System.Drawing.Point(483, 151);
-            this.txtExSchoolName01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExSchoolName01.MaxLength = 32767;
-            this.txtExSchoolName01.Name = "txtExSchoolName01";
-            this.txtExSchoolName01.ReadOnly = false;
-            this.txtExSchoolName01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExSchoolName01.Size = new System.Drawing.Size(223, 27);
-            this.txtExSchoolName01.TabIndex = 0;
-            this.txtExSchoolName01.text = "";
-            this.txtExSchoolName01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // txtExADNPAS01
-            // 
-            this.txtExADNPAS01.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
-            this.txtExADNPAS01.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
-            this.txtExADNPAS01.BackColor = System.Drawing.Color.White;
-            this.txtExADNPAS01.BackColor_Ex = System.Drawing.SystemColors.Window;
-            this.txtExADNPAS01.BorderColor_E = System.Drawing.Color.SteelBlue;
-            this.txtExADNPAS01.BorderColor_F = System.Drawing.Color.DarkSalmon;
-            this.txtExADNPAS01.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.txtExADNPAS01.ForeColor = System.Drawing.Color.SteelBlue;
-            this.txtExADNPAS01.ForeColor_Ex = System.Drawing.Color.SteelBlue;
-            this.txtExADNPAS01.Location = new System.Drawing.Point(36, 33);
-            this.txtExADNPAS01.Margin = new System.Windows.Forms.Padding(4);
-            this.txtExADNPAS01.MaxLength = 32767;
-            this.txtExADNPAS01.Name = "txtExADNPAS01";
-            this.txtExADNPAS01.ReadOnly = false;
-            this.txtExADNPAS01.RightToLeftEx = System.Windows.Forms.RightToLeft.Yes;
-            this.txtExADNPAS01.Size = new System.Drawing.Size(108, 27);
-            this.txtExADNPAS01.TabIndex = 120;
-            this.txtExADNPAS01.text = "";
-            this.txtExADNPAS01.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // label100
-            // 
-            this.label100.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.label100.AutoSize = true;
-            this.label100.BackColor = System.Drawing.Color.Transparent;
-            this.label100.ForeColor = System.Drawing.Color.SlateGray;
-            this.label100.Location = new System.Drawing.Point(747, 114);
-            this.label100.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label100.Name = "label100";
-            this.label100.Size = new System.Drawing.Size(121, 17);
-            this.label100.TabIndex = 119;
-            this.label100.Text = "معلومات عن التلميذ";
-            this.label100.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lineSeparator2
-            // 
-            this.lineSeparator2.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lineSeparator2.Location = new System.Drawing.Point(36, 127);
-            this.lineSeparator2.Margin = new System.Windows.Forms.Padding(4);
-            this.lineSeparator2.MaximumSize = new System.Drawing.Size(2667, 2);
-            this.lineSeparator2.MinimumSize = new System.Drawing.Size(0, 2);
-            this.lineSeparator2.Name = "lineSeparator2";
-            this.lineSeparator2.Size = new System.Drawing.Size(703, 2);
-            this.lineSeparator2.TabIndex = 118;
-            // 
-            // label21
-            // 
-            this.label21.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.label21.AutoSize = true;
-            this.label21.BackColor = System.Drawing.Color.Transparent;
-            this.label21.Location = new System.Drawing.Point(713, 415);
-            this.label21.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(80, 17);
-            this.label21.TabIndex = 12;
-            this.label21.Text = "رقم الترشيح";
-            this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label98
-            // 
-            this.label98.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.label98.AutoSize = true;
-            this.label98.BackColor = System.Drawing.Color.Transparent;
-            this.label98.ForeColor = System.Drawing.Color.SlateGray;
-            this.label98.Location = new System.Drawing.Point(747, 369);
-            this.label98.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label98.Name = "label98";
-            this.label98.Size = new System.Drawing.Size(119, 17);
-            this.label98.TabIndex = 117;
-            this.label98.Text = "الشهادة المتوسطة";
-            this.label98.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lineSeparator1
-            // 
-            this.lineSeparator1.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lineSeparator1.Location = new System.Drawing.Point(36, 382);
-            this.lineSeparator1.Margin = new System.Windows.Forms.Padding(4);
-            this.lineSeparator1.MaximumSize = new System.Drawing.Size(2667, 2);
-            this.lineSeparator1.MinimumSize = new System.Drawing.Size(0, 2);
-            this.lineSeparator1.Name = "lineSeparator1";
-            this.lineSeparator1.Size = new System.Drawing.Size(703, 2);
-            this.lineSeparator1.TabIndex = 116;
-            // 
-            // lblManer01
-            // 
-            this.lblManer01.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblManer01.AutoSize = true;
-            this.lblManer01.BackColor = System.Drawing.Color.Transparent;
-            this.lblManer01.Location = new System.Drawing.Point(709, 330);
-            this.lblManer01.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lblManer01.Name = "lblManer01";
-            this.lblManer01.Size = new System.Drawing.Size(82, 17);
-            this.lblManer01.TabIndex = 11;
-            this.lblManer01.Text = "وكانت اخلاقه";
-            this.lblManer01.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblKan01
-            // 
-            this.lblKan01.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblKan01.AutoSize = true;
-            this.lblKan01.BackColor = System.Drawing.Color.Transparent;
-            this.lblKan01.Location = new System.Drawing.Point(713, 303);
-            this.lblKan01.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lblKan01.Name = "lblKan01";
-            this.lblKan01.Size = new System.Drawing.Size(34, 17);
-            this.lblKan01.TabIndex = 16;
-            this.lblKan01.Text = "وكان";
-            this.lblKan01.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lbl01L0403
-            // 
-            this.lbl01L0403.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lbl01L0403.AutoSize = true;
-            this.lbl01L0403.BackColor = System.Drawing.Color.Transparent;
-            this.lbl01L0403.Location = new System.Drawing.Point(713, 251);
-            this.lbl01L0403.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbl01L0403.Name = "lbl01L0403";
-            this.lbl01L0403.Size = new System.Drawing.Size(91, 17);
-            this.lbl01L0403.TabIndex = 68;
-            this.lbl01L0403.Text = "للعام الدراسي";
-            // 
-            // lblAANAMA01
-            // 
-            this.lblAANAMA01.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblAANAMA01.AutoSize = true;
-            this.lblAANAMA01.BackColor = System.Drawing.Color.Transparent;
-            this.lblAANAMA01.Location = new System.Drawing.Point(713, 219);
-            this.lblAANAMA01.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lblAANAMA01.Name = "lblAANAMA01";
-            this.lblAANAMA01.Size = new System.Drawing.Size(173, 17);
-            this.lblAANAMA01.TabIndex = 64;
-            this.lblAANAMA01.Text = "انهى دراسة السنة المنهجية";
-            this.lblAANAMA01.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lbl01L0401
-            // 
-            this.lbl01L0401.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lbl01L0401.AutoSize = true;
-            this.lbl01L0401.BackColor = System.Drawing.Color.Transparent;
-            this.lbl01L0401.Location = new System.Drawing.Point(432, 219);
-            this.lbl01L0401.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbl01L0401.Name = "lbl01L0401";
-            this.lbl01L0401.Size = new System.Drawing.Size(36, 17);
-            this.lbl01L0401.TabIndex = 65;
-            this.lbl01L0401.Text = "الفرع";
-            // 
-            // lbl01L0203
-            // 
-            this.lbl01L0203.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lbl01L0203.AutoSize = true;
-            this.lbl01L0203.Location = new System.Drawing.Point(432, 187);
-            this.lbl01L0203.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lbl01L0203.Name = "lbl01L0203";
-            this.lbl01L0203.Size = new System.Drawing.Size(40, 17);
-            this.lbl01L0203.TabIndex = 55;
-            this.lbl01L0203.Text = "بتاريخ";
-            // 
-            // lblADBPLA01
-            // 
-            this.lblADBPLA01.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblADBPLA01.AutoSize = true;
-            this.lblADBPLA01.Location = new System.Drawing.Point(713, 187);
-            this.lblADBPLA01.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lblADBPLA01.Name = "lblADBPLA01";
-            this.lblADBPLA01.Size = new System.Drawing.Size(71, 17);
-            this.lblADBPLA01.TabIndex = 54;
-            this.lblADBPLA01.Text = "المولود في";
-            this.lblADBPLA01.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblStudName01
-            // 
-            this.lblStudName01.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblStudName01.AutoSize = true;
-            this.lblStudName01.Location = new System.Drawing.Point(264, 155);
-            this.lblStudName01.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lblStudName01.Name = "lblStudName01";
-            this.lblStudName01.Size = new System.Drawing.Size(177, 17);
-            this.lblStudName01.TabIndex = 50;
-            this.lblStudName01.Text = "من يهمه الامر علما ان التلميذ";
-            this.lblStudName01.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // lblDeanD01
-            // 
-            this.lblDeanD01.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblDeanD01.AutoSize = true;
-            this.lblDeanD01.Location = new System.Drawing.Point(709, 155);
-            this.lblDeanD01.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lblDeanD01.Name = "lblDeanD01";
-            this.lblDeanD01.Size = new System.Drawing.Size(70, 17);
-            this.lblDeanD01.TabIndex = 49;
-            this.lblDeanD01.Text = "تفيد ادارة :";
-            // 
-            // tbc02
-            // 
-            this.tbc02.BackColor = System.Drawing.Color.White;
-            this.tbc02.Controls.Add(this.gBoxEx02);
-            this.tbc02.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc02.Location = new System.Drawing.Point(4, 24);
-            this.tbc02.Margin = new System.Windows.Forms.Padding(0);
-            this.tbc02.Name = "tbc02";
-            this.tbc02.Size = new System.Drawing.Size(1549, 586);
-            this.tbc02.TabIndex = 2;
-            this.tbc02.Text = "شهادة رسمية";
-            // 
-            // gBoxEx02
-            // 
-            this.gBoxEx02.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.gBoxEx02.BackgroundColor = System.Drawing.Color.White;
-            this.gBoxEx02.BackgroundGradientColor = System.Drawing.Color.Moccasin;
-            this.gBoxEx02.BackgroundGradientMode = cs_UserControls.GroupBoxEx.GroupBoxGradientMode.Vertical;
-            this.gBoxEx02.BorderColor = System.Drawing.Color.SteelBlue;
-            this.gBoxEx02.BorderThickness = 1F;
-            this.gBoxEx02.Controls.Add(this.txtExADNPAS02);
-            this.gBoxEx02.Controls.Add(this.txtExAla02);
-            this.gBoxEx02.Controls.Add(this.txtManerD02);
-            this.gBoxEx02.Controls.Add(this.txtExNum02);
-            this.gBoxEx02.Controls.Add(this.txtManer02);
-            this.gBoxEx02.Controls.Add(this.label8);
-            this.gBoxEx02.Controls.Add(this.lblManer02);
-            this.gBoxEx02.Controls.Add(this.lineSeparator5);
-            this.gBoxEx02.Controls.Add(this.txtSchoolYear02_Tifkit);
-            this.gBoxEx02.Controls.Add(this.label105);
-            this.gBoxEx02.Controls.Add(this.txtSchoolYear02);
-            this.gBoxEx02.Controls.Add(this.lineSeparator6);
-            this.gBoxEx02.Controls.Add(this.label20);
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Label label1, Label2, label3, label4, label5, Label6, label7, label8, label9,
+            label10, label11, label12, label13, label14, label15, label16, label17, label18, label19, label20, label21,
+            label22, label23, label24, label25, label26, label27, label28, label29, label30, label31, label32, label33,
+            label34, label35, label36, label37, label38, label39, label40, label41, label42, label43, label44, label45,
+            label46, label47, label48, label49, label50, label51, label52, label53, label54, label55, label56, label57,
+            label58, label59, label60, label61, label62, label63, label64, label65, label66, label67, label68, label69,
+            label70, label71, label72, label73, label74, label75, label76, label77, label78, label79, label80, label81,
+            label82, label83, label84, label85, label86, label87, label88, label89, label90, label91, label92, label93,
+            label94, label95, label96, label97, label98, label99, label100, label101, label102, label103, label104,
+            label105, Label106, label107, label108, label109, label110, label111, label112, label113, label114,
+            label115, label116, label117, label118, label119, label120, label121, label122, label123, label124,
+            label125, label126, label127, label128, label129, label312, lbl01L0009, lbl01L0203, lbl01L0401, lbl01L0403,
+            lbl03L0601, lblAANAMA01, lblAANAMA02, lblAANAMA03, lblAANAMA04, lblAANAMA05, lblAANAMA06, lblAANAMA07,
+            lblAANAMA09, lblAANAMA11, lblAANAMA14, lblADBPLA01, lblADBPLA02, lblADBPLA03, lblADBPLA04, lblADBPLA05,
+            lblADBPLA06, lblADBPLA07, lblADBPLA08, lblADBPLA09, lblADBPLA10, lblADBPLA11, lblADBPLA14, lblADRECN05,
+            lblAlwared_Moulhak04, lblAna_Moulhak04, lblBoardNumb09, lblDean10, lblDean11, lblDeanD01, lblDeanD03,
+            lblDeanD04, lblDeanD05, lblDeanD06, lblDeanD07, lblDeanD08, lblDeanD09, lblDeanD14, lblDesc05,
+            lblDesc10_01, lblH06, lblHisNumb09, lblIbn_Moulhak04, lblKad_Moulhak04, lblKan01, lblManer01, lblManer02,
+            lblManer04, lblManer05, lblManer06, lblManer07, lblManer08, lblManer14, lblMarksH08, lblOusareh_Moulhak04,
+            lblReg10, lblSchoolYear09, lblSchoolYear10, lblSonOf10, lblSonOf11, lblStudCnt, lblStudName01,
+            lblStudName02, lblStudName03, lblStudName04, lblStudName05, lblStudName06, lblStudName07, lblStudName08,
+            lblStudName09, lblStudName10, lblStudName11, lblStudName14, lblTmp10;
+        private System.Windows.Forms.TextBox textBox1, txtAANAMA02, txtAANAMA04, txtAANAMA05, txtAANAMA06, txtAANAMA07,
+            txtAANAMA08, txtAANAMA08_P1, txtAANAMA08_P2, txtAANAMA09, txtAANAMA10, txtAANAMA10_02, txtAANAMA10_03,
+            txtAANAMA11, txtAANAMA14, txtABNAME02, txtABNAME03, txtABNAME04, txtABNAME05, txtABNAME06, txtABNAME07,
+            txtABNAME14, txtADBDAT02, txtADBDAT02_Tifkit, txtADBDAT03, txtADBDAT03_Tifkit, txtADBDAT04,
+            txtADBDAT04_Tifkit, txtADBDAT05, txtADBDAT05_Tifkit, txtADBDAT06, txtADBDAT06_Tifkit, txtADBDAT07,
+            txtADBDAT07_Tifkit, txtADBDAT08, txtADBDAT08_Tifkit, txtADBDAT09, txtADBDAT10, txtADBDAT11, txtADBDAT14,
+            txtADBPLA02, txtADBPLA04, txtADBPLA05, txtADBPLA06, txtADBPLA07, txtADBPLA08, txtADBPLA14,
+            txtADFATH_Moulhak04, txtADMONM10, txtADNAME08, txtADNAME08_P1, txtADNAME08_P2, txtADRECN03, txtADRECN05,
+            txtAla08, txtAla09, txtArea10, txtArea11, txtBarkiyaNumb10, txtBB09, txtBilArkam10, txtBilArkam11,
+            txtBilArkam_Tiff10, txtBilArkam_Tiff11, txtBoardNumb09, txtClassified10, txtContinue03, txtDate09,
+            txtDeanName10, txtDeanName11, txtDeanName_Moulhak04, txtFakatt09, txtFaxNumb10, txtHisNumb09, txtManer02,
+            txtManer04, txtManer05, txtManer06, txtManer07, txtManer08, txtManerD02, txtManerD04, txtManerD05,
+            txtManerD06, txtManerD07, txtMarhala10, txtMarhala10_02, txtMarhala10_03, txtMarhala11,
+            txtMarkazTarbawiNumb10, txtMarsoumDate10, txtMarsoumNumber10, txtMoulhaque_Z11, txtMourfaqua11,
+            txtMouzakaraNumb, txtMouzakaraNumb10, txtNum08, txtNum09, txtPhone10, txtPlace09, txtProv10, txtProv11,
+            txtS12Result07, txtSchoolAddr10, txtSchoolAddr11, txtSchoolName02, txtSchoolName04, txtSchoolName05,
+            txtSchoolName06, txtSchoolName07, txtSchoolName08, txtSchoolName09, txtSchoolName10, txtSchoolName11,
+            txtSchoolName14, txtSchoolName_Moulhak04, txtSchoolYear02, txtSchoolYear02_Tifkit, txtSchoolYear03_Tifkit,
+            txtSchoolYear04, txtSchoolYear04_Tifkit, txtSchoolYear05, txtSchoolYear05_Tifkit, txtSchoolYear06,
+            txtSchoolYear06_Tifkit, txtSchoolYear07, txtSchoolYear07_Tifkit, txtSchoolYear09, txtSchoolYear10_02,
+            txtSchoolYear10_03, txtSchoolYear14, txtSchoolYear14_Tifkit, txtSchoolYear_Moulhak04, txtSection09,
+            txtSonOf10, txtSonOf11, txtSpecialty10, txtSpecialty10_02, txtSpecialty10_03, txtSpecialty11,
+            txtStudName02, txtStudName03, txtStudName04, txtStudName05, txtStudName06, txtStudName07, txtStudName08,
+            txtStudName09, txtStudName10, txtStudName11, txtStudName14, txtYear08, txtYear08_P1, txtYear08_P2;
+        private cs_UserControls.TextBoxEx txtAANAMA03, txtADBPLA03, txtADTARB01, txtADTARB03, txtADTARB05,
+            txtExAANAMA01, txtExABNAME01, txtExADBDAT01, txtExADBDAT01_Tifkit, txtExADBPLA01, txtExADCEDA01,
+            txtExADCENU01, txtExADNPAS01, txtExADNPAS02, txtExADNPAS03, txtExADNPAS04, txtExADNPAS05, txtExADNPAS06,
+            txtExADNPAS07, txtExAla01, txtExAla02, txtExAla03, txtExAla04, txtExAla05, txtExAla06, txtExAla07,
+            txtExManer01, txtExManerD01, txtExNum01, txtExNum02, txtExNum03, txtExNum04, txtExNum05, txtExNum06,
+            txtExNum07, txtExS12Result01, txtExS12ResultD01, txtExSchoolName01, txtExSchoolYear01,
+            txtExSchoolYear01_Tifkit, txtExStudName01, txtMarkazTarbawiNumb01, txtMarkazTarbawiNumb03, txtSchoolName03,
+            txtSchoolYear03;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column1, Column3, Column4, Column5, Column6, Column7,
+            Column8, Column9, Column10, Column11, Column12, Column13, Column14, Column15, Column19, Column20, Column21,
+            D00C00, D00C01, D00C02, dataGridViewTextBoxColumn1, dataGridViewTextBoxColumn2, dataGridViewTextBoxColumn3,
+            dataGridViewTextBoxColumn4, dataGridViewTextBoxColumn5, dataGridViewTextBoxColumn6,
+            dataGridViewTextBoxColumn7, dataGridViewTextBoxColumn8, dataGridViewTextBoxColumn9, sADNUMBs, sADQUITs;
+        private System.Windows.Forms.Button btnClear08, btnClear08_P1, btnClear08_P2, but3Years00, butArmy_G,
+            butCancel, butCertificate00, butContinueEdu00, butFailed00, butMarks00, butMoulhak04, butNamouzaj200,
+            butPolice_Z, butPrint00, butRegister00, butSearch08, butSearch08_P1, butSearch08_P2, butStopEdu00,
+            butTa3awouniya, butTasjil_Moutaba3a, butYearEnd00;
+        private cs_UserControls.LineSeparator lineSeparator1, lineSeparator2, lineSeparator3, lineSeparator4,
+            lineSeparator5, lineSeparator6, lineSeparator7, lineSeparator8, lineSeparator9, lineSeparator10,
+            lineSeparator11, lineSeparator12, lineSeparator13, lineSeparator14, lineSeparator15, lineSeparator16,
+            lineSeparator17;
+        private System.Windows.Forms.TabPage tbc00, tbc01, tbc02, tbc03, tbc04, tbc05, tbc06, tbc07, tbc08, tbc09,
+            tbc_Army_G, tbc_Moulhak04, tbc_Police_Z, tbc_Ta3awouniya, tbc_Tasjil_Moutaba3a;
+        private System.Windows.Forms.Panel pan08_T, panel2, panel3, panel4, panel5, panel6, panel7, panel8, pnl_dtp,
+            pnl_Top00, pnlADRECN03, pnlBottom, pnlFR_EN, pnlRakemSader01, pnlRakemSader03;
+        private System.Windows.Forms.ToolStripMenuItem cMenu3Years00, cMenu_Moulhak04_Remove, cMenu_YearEnd00,
+            cMenuArmy_G, cMenuCertificate00, cMenuContinueEdu00, cMenueMarks00, cMenuFailed00, cMenuMoulhak04,
+            cMenuNamouzaj200, cMenuPolice_Z, cMenuRegister00, cMenuStopEdu00;
+        private cs_UserControls.GroupBoxEx gBoxEx01, gBoxEx02, gBoxEx03, groupBoxEx1, groupBoxEx2, groupBoxEx3,
+            groupBoxEx4, groupBoxEx5, groupBoxEx6, groupBoxEx7, grpBoxMain;
+        private System.Windows.Forms.CheckBox chk0901, chk0902, chk0903, chkADRECD03, chkADRECD05, chkDate01,
+            chkDateUntil04, chkReg10;
+        private System.Windows.Forms.DateTimePicker dtpADRECD03, dtpADRECD05, dtpDate01, dtpDateUntil04, dtpReg10;
+        private cs_UserControls.SearchBoxEx SBoxExADFATH00, SBoxExADLAST00, SBoxExADNAME00;
+        private System.Windows.Forms.GroupBox grpSC08, grpSC08_P1, grpSC08_P2;
+        private System.Windows.Forms.DataGridView DGV00, DGV08;
+        private CSSControls.ComboBoxN combAANUMBs00, combABNUMBs00;
+        private CSSControls.DGVN DGV07, DGV_Moulhak04;
+        private System.Windows.Forms.ComboBox combSchoolYear10, combSchoolYear11;
+        private CSSControls.DGVN.ColumnNAny Column22, Column23;
+        private System.Windows.Forms.RadioButton rbContinue, rdFinish;
+        private System.Windows.Forms.ContextMenuStrip cMenu00, cMenu_Moulhak04;
+        private System.Windows.Forms.PictureBox pictureBox1, pictureBox2;
+        private System.Windows.Forms.TabControl tbc;
+        private System.Windows.Forms.FlowLayoutPanel flp00;
+        private cs_UserControls.ComboBoxEx combExMoudkk00;
 
+        private bool bNACT00, bDropDown00;
+        private object oDropDownValue00;
+        private DataTable DT00_AANUMBs, DT00_ABNUMBs, DT00, DT08, DT_Moulhak04;
+        // The student picked last on the first tab, and the one the cooperative tab was filled for.
+        private DataRow drStud00, drStud_Ta3;
+        // Tabs that hold a certificate ready to print.
+        private List<TabPage> lstFilled00 = new List<TabPage>();
+        // The three groups of the 3-years tab: base, P1, P2 (student number, year number, BAYEA1+BAYEA2).
+        private string[] asADNUMB08 = new string[3], asBANUMB08 = new string[3], asYear12_08 = new string[3];
+        private int iMRow_Moulhak04 = -1;
+
+        // Words of the student's texts as (male, female): the labels follow the student's gender.
+        private static readonly string[,] asGend00 = {
+            { "التلميذ", "التلميذة" }, { "الطالب", "الطالبة" }, { "المولود", "المولودة" }, { "انهى", "انهت" },
+            { "أنهى", "أنهت" }, { "تابع", "تابعت" }, { "تسجل", "تسجلت" }, { "والمسجل", "والمسجلة" },
+            { "اخلاقه", "اخلاقها" }, { "سلوكه", "سلوكها" }, { "ينل", "تنل" }, { "فاعتبر", "فاعتبرت" },
+            { "راسبا", "راسبة" }, { "له", "لها" }, { "امضى", "امضت" }, { "رقمه", "رقمها" }, { "إبن", "إبنة" },
+            { "وهو", "وهي" }, { "يتابع", "تتابع" }, { "دراسته", "دراستها" }, { "مسجل", "مسجلة" }, { "ونال", "ونالت" },
+            { "المذكور", "المذكورة" } };
+        // The same for the dean's labels, after the dean's gender.
+        private static readonly string[,] asGendDean00 = {
+            { "يفيد", "تفيد" }, { "مدير", "مديرة" }, { "الموقع", "الموقعة" }, { "المسؤول", "المسؤولة" } };
+        private static readonly string[] asMonths00 = { "كانون الثاني", "شباط", "آذار", "نيسان", "أيار", "حزيران",
+            "تموز", "آب", "أيلول", "تشرين الأول", "تشرين الثاني", "كانون الأول" };
+
+        public frmIfadat()
+        {
+            InitializeComponent();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void frmIfadat_Load(object sender, EventArgs e)
+        {
+            bNACT00 = true;
+            grpBoxMain.GroupTitle = cls_Static.bCANUMBs ? cls_Static.sCANAME : "";
+            butPrint00.Image = Properties.Resources.printer_icon;
+            butCancel.Image = Properties.Resources.icon_Del;
+            lblStudCnt.Text = "";
+            dtpDate01.Value = DateTime.Today;
+            DGV00.AutoGenerateColumns = DGV08.AutoGenerateColumns = DGV_Moulhak04.AutoGenerateColumns = false;
+
+            // Certificates the school does not issue lose their button, menu item and tab.
+            Show_Ifadat(cls_Static.bVis_Ifa_Certificate, butCertificate00, cMenuCertificate00, tbc02);
+            Show_Ifadat(cls_Static.bVis_Ifa_StopEdu, butStopEdu00, cMenuStopEdu00, tbc04);
+            Show_Ifadat(cls_Static.bVis_Ifa_Register, butRegister00, cMenuRegister00, tbc05);
+            Show_Ifadat(cls_Static.bVis_Ifa_Failed, butFailed00, cMenuFailed00, tbc06);
+            Show_Ifadat(cls_Static.bVis_Ifa_Marks, butMarks00, cMenueMarks00, tbc07);
+            Show_Ifadat(cls_Static.bVis_Ifa_3Years, but3Years00, cMenu3Years00, tbc08);
+            Show_Ifadat(cls_Static.bVis_Ifa_Namouzaj2, butNamouzaj200, cMenuNamouzaj200, tbc09);
+            Show_Ifadat(cls_Static.bVis_Ifa_Army_G, butArmy_G, cMenuArmy_G, tbc_Army_G);
+            Show_Ifadat(cls_Static.bVis_Ifa_Police_Z, butPolice_Z, cMenuPolice_Z, tbc_Police_Z);
+            Show_Ifadat(cls_Static.bVis_Ifa_Moulhak04, butMoulhak04, cMenuMoulhak04, tbc_Moulhak04);
+            Show_Ifadat(cls_Static.bVis_Ifa_Ta3awouniya, butTa3awouniya, null, tbc_Ta3awouniya);
+            Show_Ifadat(cls_Static.bVis_Ifa_Tasjil_Moutaba3a, butTasjil_Moutaba3a, null, tbc_Tasjil_Moutaba3a);
+
+            // The dean's labels follow the dean's gender.
+            Set_Gend(tbc, cls_Static.sSchool_Dean_Gender == "F", true);
+
+            DT00 = new DataTable();
+            DT00_ABNUMBs = new DataTable();
+            DT08 = new DataTable();
+            for (int i = 0; i <= 12; i++) DT08.Columns.Add("F" + i.ToString("00"));
+            DGV08.DataSource = DT08;
+            DT_Moulhak04 = new DataTable();
+            for (int i = 0; i <= 7; i++) DT_Moulhak04.Columns.Add("F" + i.ToString("00"));
+            DGV_Moulhak04.DataSource = DT_Moulhak04;
+
+            SqlConnection sqlCon = new SqlConnection(cls_Static.sConStr);
+            sqlCon.Open();
+            SqlCommand sqlCmd = sqlCon.CreateCommand();
+            sqlCmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
+            sqlCmd.Parameters.AddWithValue("@CACODE", cls_Static.sCACODE ?? "");
+            sqlCmd.Parameters.AddWithValue("@BBNUMB", cls_Static.sBBNUMB ?? "");
+            string sSQL = "SELECT DISTINCT ' '+LTRIM(STR(DENSE_RANK() OVER (ORDER BY AAPRIO)))+' - '+RTRIM(AANAMA) AS F00,RTRIM(ACAANB) AS F01,AAPRIO "
+                        + "FROM CSACPT LEFT JOIN CSAAPT ON ACBANB=AABANB AND ACAANB=AANUMB WHERE ACBANB=@BANUMB AND ACCACD=@CACODE";
+            if (cls_Static.sBBADMI != "Y")
+                sSQL += " AND ACAANB IN (SELECT BQAANB FROM CSBQPT WHERE BQBBNB=@BBNUMB AND BQCACD=@CACODE)";
+            sqlCmd.CommandText = sSQL + " ORDER BY AAPRIO";
+            SqlDataAdapter sqlDA = new SqlDataAdapter(sqlCmd);
+            DT00_AANUMBs = new DataTable();
+            sqlDA.Fill(DT00_AANUMBs);
+            // A blank first grade lists the students of all grades.
+            DataRow dr = DT00_AANUMBs.NewRow();
+            dr[0] = dr[1] = "";
+            DT00_AANUMBs.Rows.InsertAt(dr, 0);
+            combAANUMBs00.DataSource = DT00_AANUMBs;
+            combAANUMBs00.DisplayMember = "F00";
+            combAANUMBs00.ValueMember = "F01";
+
+            // School years for the army and gendarmerie certificates.
+            sqlCmd.CommandText = "SELECT BAYEA1+'-'+BAYEA2 FROM CSBAPT ORDER BY BAYEA1 DESC";
+            SqlDataReader sqlRead = sqlCmd.ExecuteReader();
+            while (sqlRead.Read())
+            {
+                combSchoolYear10.Items.Add(sqlRead.GetValue(0).ToString().Trim());
+                combSchoolYear11.Items.Add(sqlRead.GetValue(0).ToString().Trim());
+            }
+            sqlRead.Close();
+            sqlDA.Dispose();
+            sqlCmd.Dispose();
+            sqlCon.Dispose();
+
+            bNACT00 = false;
+            combAANUMBs00_SelectedValueChanged(null, null);
+            tbc_SelectedIndexChanged(null, null);
+        }
+
+        private void Show_Ifadat(bool pbVisible, Button pBut, ToolStripMenuItem pMenu, TabPage pTab)
+        {
+            if (pbVisible) return;
+            pBut.Visible = false;
+            if (pMenu != null) pMenu.Visible = false;
+            tbc.TabPages.Remove(pTab);
+        }
+
+        private void frmIfadat_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.Cursor = Cursors.Default;
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void pnl_Top00_Paint(object sender, PaintEventArgs e)
+        {
+            Rectangle LGB = pnl_Top00.ClientRectangle;
+            if (LGB.Width == 0 || LGB.Height == 0) return;
+            using (System.Drawing.Drawing2D.LinearGradientBrush lgb = new System.Drawing.Drawing2D.LinearGradientBrush(LGB,
+                       Color.White, Color.LightSteelBlue, System.Drawing.Drawing2D.LinearGradientMode.Vertical))
+            {
+                e.Graphics.FillRectangle(lgb, LGB);
+            }
+        }
+
+        #region Grade, section and student
+
+        private string sGet_ComboValue(ComboBox pComb)
+        {
+            DataRowView oRwVw = (DataRowView)pComb.SelectedItem;
+            if (oRwVw == null) return "";
+            return oRwVw[pComb.ValueMember].ToString();
+        }
+
+        private void combAANUMBs00_SelectedValueChanged(object sender, EventArgs e)
+        {
+            if (bNACT00 || bDropDown00) return;
+            string sAANUMB = sGet_ComboValue(combAANUMBs00);
+            bNACT00 = true;
+            DT00_ABNUMBs = new DataTable();
+            DT00_ABNUMBs.Columns.Add("F00");
+            DT00_ABNUMBs.Columns.Add("F01");
+            if (sAANUMB.Length > 0)
+            {
+                SqlConnection sqlCon = new SqlConnection(cls_Static.sConStr);
+                sqlCon.Open();
+                SqlCommand sqlCmd = sqlCon.CreateCommand();
+                sqlCmd.CommandText = "SELECT ACABNB AS F00,RTRIM(ABNAME) AS F01 FROM CSACPT LEFT JOIN CSABPT ON ACBANB=ABBANB AND ACABNB=ABNUMB "
+                                   + "WHERE ACBANB=@BANUMB AND ACCACD=@CACODE AND ACAANB=@AANUMB ORDER BY ACABNB";
+                sqlCmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
+                sqlCmd.Parameters.AddWithValue("@CACODE", cls_Static.sCACODE ?? "");
+                sqlCmd.Parameters.AddWithValue("@AANUMB", sAANUMB);
+                SqlDataAdapter sqlDA = new SqlDataAdapter(sqlCmd);
+                sqlDA.Fill(DT00_ABNUMBs);
+                sqlDA.Dispose();
+                sqlCmd.Dispose();
+                sqlCon.Dispose();
+            }
+            // A blank first section lists all sections of the grade.
+            DataRow dr = DT00_ABNUMBs.NewRow();
+            dr[0] = dr[1] = "";
+            DT00_ABNUMBs.Rows.InsertAt(dr, 0);
+            combABNUMBs00.DataSource = DT00_ABNUMBs;
+            combABNUMBs00.DisplayMember = "F01";
+            combABNUMBs00.ValueMember = "F00";
+            combABNUMBs00.SelectedIndex = 0;
+            bNACT00 = false;
+            Fill_Data00();
+        }
+
+        private void combABNUMBs00_SelectedValueChanged(object sender, EventArgs e)
+        {
+            if (bNACT00 || bDropDown00) return;
+            Fill_Data00();
+        }
+
+        // While a list is open, moving through it does not reload; closing it does, once, if the choice changed.
+        private void combClas00_DropDown(object sender, EventArgs e)
+        {
+            bDropDown00 = true;
+            oDropDownValue00 = ((ComboBox)sender).SelectedValue;
+        }
+
+        private void combClas00_DropDownClosed(object sender, EventArgs e)
+        {
+            bDropDown00 = false;
+            if (Equals(oDropDownValue00, ((ComboBox)sender).SelectedValue)) return;
+            if (sender == combAANUMBs00) combAANUMBs00_SelectedValueChanged(sender, e);
+            else combABNUMBs00_SelectedValueChanged(sender, e);
+        }
+
+        private void SBoxExADNAME00_TextChanged(object sender, EventArgs e)
+        {
+            if (bNACT00) return;
+            Fill_Data00();
+        }
+
+        /// <summary>The students of the chosen grade and section (all when blank), narrowed by the three search boxes.</summary>
+        private void Fill_Data00()
+        {
+            SqlConnection sqlCon = new SqlConnection(cls_Static.sConStr);
+            sqlCon.Open();
+            SqlCommand sqlCmd = sqlCon.CreateCommand();
+            string sSQL = "SELECT RTRIM(ADNAME) AS F00,RTRIM(ADFATH) AS F01,RTRIM(ADLAST) AS F02,RTRIM(AANAMA) AS F03,RTRIM(ABNAME) AS F04,"
+                        + "ADNUMB AS F05,ADAANB AS F06,ADABNB AS F07,ADQUIT AS F08 "
+                        + "FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB "
+                        + "WHERE ADBANB=@BANUMB AND ADCACD=@CACODE ";
+            sqlCmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
+            sqlCmd.Parameters.AddWithValue("@CACODE", cls_Static.sCACODE ?? "");
+            string sAANUMB = sGet_ComboValue(combAANUMBs00), sABNUMB = sGet_ComboValue(combABNUMBs00);
+            if (sAANUMB.Length > 0)
+            {
+                sSQL += "AND ADAANB=@AANUMB ";
+                sqlCmd.Parameters.AddWithValue("@AANUMB", sAANUMB);
+            }
+            else if (cls_Static.sBBADMI != "Y")
+            {
+                sSQL += "AND ADAANB IN (SELECT BQAANB FROM CSBQPT WHERE BQBBNB=@BBNUMB AND BQCACD=@CACODE) ";
+                sqlCmd.Parameters.AddWithValue("@BBNUMB", cls_Static.sBBNUMB ?? "");
+            }
+            if (sABNUMB.Length > 0)
+            {
+                sSQL += "AND ADABNB=@ABNUMB ";
+                sqlCmd.Parameters.AddWithValue("@ABNUMB", sABNUMB);
+            }
+            if (SBoxExADNAME00.Text.Trim().Length > 0)
+            {
+                sSQL += "AND ADNAME LIKE @ADNAME + '%' ";
+                sqlCmd.Parameters.AddWithValue("@ADNAME", SBoxExADNAME00.Text.Trim());
+            }
+            if (SBoxExADFATH00.Text.Trim().Length > 0)
+            {
+                sSQL += "AND ADFATH LIKE @ADFATH + '%' ";
+                sqlCmd.Parameters.AddWithValue("@ADFATH", SBoxExADFATH00.Text.Trim());
+            }
+            if (SBoxExADLAST00.Text.Trim().Length > 0)
+            {
+                sSQL += "AND ADLAST LIKE @ADLAST + '%' ";
+                sqlCmd.Parameters.AddWithValue("@ADLAST", SBoxExADLAST00.Text.Trim());
+            }
+            sqlCmd.CommandText = sSQL + "ORDER BY AAPRIO,ADABNB,RTRIM(ADNAME),RTRIM(ADFATH),RTRIM(ADLAST)";
+            SqlDataAdapter sqlDA = new SqlDataAdapter(sqlCmd);
+            DT00.Rows.Clear();
+            sqlDA.Fill(DT00);
+            DGV00.DataSource = DT00;
+            sqlDA.Dispose();
+            sqlCmd.Dispose();
+            sqlCon.Dispose();
+            lblStudCnt.Text = DT00.Rows.Count.ToString();
+        }
+
+        private void DGV00_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right) return;
+            DataGridView.HitTestInfo hti = DGV00.HitTest(e.X, e.Y);
+            if (hti.RowIndex < 0) return;
+            DGV00.CurrentCell = DGV00.Rows[hti.RowIndex].Cells[0];
+            cMenu00.Show(DGV00, e.Location);
+        }
+
+        /// <summary>
+        /// Reads the record of the student of the current row into drStud00; false when no row is
+        /// chosen. With bVis_Ifa_Warning a student who has left is pointed out first.
+        /// </summary>
+        private bool bGet_Stud00(bool pbWarnQuit)
+        {
+            if (DGV00.CurrentRow == null)
+            {
+                MessageBox.Show("اختر التلميذ أولاً", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            string sADNUMB = DGV00.CurrentRow.Cells[sADNUMBs.Index].Value.ToString();
+            SqlConnection sqlCon = new SqlConnection(cls_Static.sConStr);
+            sqlCon.Open();
+            SqlCommand sqlCmd = sqlCon.CreateCommand();
+            sqlCmd.CommandText = "SELECT ADNUMB,RTRIM(ADNAME) AS ADNAME,RTRIM(ADFATH) AS ADFATH,RTRIM(ADLAST) AS ADLAST,ADGEND,ADAANB,ADABNB,"
+                               + "ADBNUM,ADBDAT,RTRIM(ADBPLA) AS ADBPLA,RTRIM(ADMONM) AS ADMONM,ADRECN,ADRECD,ADRECV,ADNPAS,ADCENU,ADCEDA,ADQUIT,ADQDAT,"
+                               + "RTRIM(AANAMA) AS AANAMA,RTRIM(ABNAME) AS ABNAME "
+                               + "FROM CSADPT LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB LEFT JOIN CSABPT ON ADBANB=ABBANB AND ADABNB=ABNUMB "
+                               + "WHERE ADBANB=@BANUMB AND ADNUMB=@ADNUMB";
+            sqlCmd.Parameters.AddWithValue("@BANUMB", cls_Static.sBANUMB ?? "");
+            sqlCmd.Parameters.AddWithValue("@ADNUMB", sADNUMB);
+            SqlDataAdapter sqlDA = new SqlDataAdapter(sqlCmd);
+            DataTable dt = new DataTable();
+            sqlDA.Fill(dt);
+            sqlDA.Dispose();
+            sqlCmd.Dispose();
+            sqlCon.Dispose();
+            if (dt.Rows.Count == 0) return false;
+            drStud00 = dt.Rows[0];
+            if (pbWarnQuit && cls_Static.bVis_Ifa_Warning && sStud00("ADQUIT") == "Y")
+                MessageBox.Show("تنبيه: " + sStudName00() + (sStud00("ADGEND") == "F" ? " قد غادرت المدرسة" : " قد غادر المدرسة"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return true;
+        }
+
+        private string sStud00(string psField)
+        {
+            if (drStud00 == null || drStud00[psField] == DBNull.Value) return "";
+            return drStud00[psField].ToString().Trim();
+        }
+
+        private string sStudName00()
+        {
+            return (sStud00("ADNAME") + " " + sStud00("ADFATH")).Trim() + (sStud00("ADLAST").Length > 0 ? " " + sStud00("ADLAST") : "");
+        }
+
+        #endregion
+
+        #region Texts
+
+        // A stored date (yyyyMMdd) as printed (dd/MM/yyyy); other texts stay as they are.
+        private static string sDate00(string psDate)
+        {
+            DateTime dt;
+            if (!DateTime.TryParseExact(psDate, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dt)) return psDate;
+            return dt.ToString("dd/MM/yyyy");
+        }
+
+        // A stored date in words: day, month name, year ("خمسة عشر آذار ألفان وعشرة").
+        private static string sDate00_Tifkit(string psDate)
+        {
+            DateTime dt;
+            if (!DateTime.TryParseExact(psDate, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dt)) return "";
+            return cls_Static.sGet_TifkitYearA(dt.Day.ToString()) + " " + asMonths00[dt.Month - 1] + " " + cls_Static.sGet_TifkitYearA(dt.Year.ToString());
+        }
+
+        private static string sYear00_Tifkit()
+        {
+            return cls_Static.sGet_TifkitYearA(cls_Static.sBAYEA1) + " - " + cls_Static.sGet_TifkitYearA(cls_Static.sBAYEA2);
+        }
+
+        // The student's yearly fee: the receipt amount, else the year's fee of the secondary (after 09) or elementary grades.
+        private string sFee00()
+        {
+            string sFee = sStud00("ADRECV");
+            if (sFee.Length == 0) sFee = sStud00("ADAANB").CompareTo("09") > 0 ? cls_Static.sBAFEES : cls_Static.sBAFEEE;
+            return sFee ?? "";
+        }
+
+        private static string sGend(string psText, bool pbF, string[,] pasPairs)
+        {
+            string[] asW = psText.Split(' ');
+            for (int i = 0; i < asW.Length; i++)
+                for (int j = 0; j <= pasPairs.GetUpperBound(0); j++)
+                    // A word after "المدرسة" tells of the school, not of the student.
+                    if ((asW[i] == pasPairs[j, 0] || asW[i] == pasPairs[j, 1]) && (i == 0 || asW[i - 1] != "المدرسة"))
+                    {
+                        asW[i] = pasPairs[j, pbF ? 1 : 0];
+                        break;
+                    }
+            return string.Join(" ", asW);
+        }
+
+        // Puts the named labels of a tab (lbl...) in the student's gender, or with pbDean the dean's labels in the dean's.
+        private void Set_Gend(Control pCtl, bool pbF, bool pbDean)
+        {
+            foreach (Control c in pCtl.Controls)
+            {
+                if (c is Label && c.Name.StartsWith("lbl"))
+                {
+                    bool bDean = c.Name.StartsWith("lblDean") || c.Name.StartsWith("lblAna");
+                    if (bDean == pbDean && !c.Text.Contains("ادارة"))
+                        c.Text = sGend(c.Text, pbF, pbDean ? asGendDean00 : asGend00);
+                }
+                else if (c is Panel || c is GroupBox || c is TabControl) Set_Gend(c, pbF, pbDean);
+            }
+        }
+
+        // Sets the text box txt<name> (or txtEx<name>) of a tab when the tab has one.
+        private static void Set_Txt(Control pCtl, string psName, string psValue)
+        {
+            Control[] ac = pCtl.Controls.Find("txt" + psName, true);
+            if (ac.Length == 0) ac = pCtl.Controls.Find("txtEx" + psName, true);
+            if (ac.Length > 0) ac[0].Text = psValue ?? "";
+        }
+
+        private static void Set_Date(CheckBox pChk, DateTimePicker pDtp, string psDate)
+        {
+            DateTime dt;
+            pChk.Checked = DateTime.TryParseExact(psDate, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dt);
+            if (pChk.Checked) pDtp.Value = dt;
+            pDtp.Visible = pChk.Checked;
+        }
+
+        #endregion
+
+        #region Certificates: filling the tabs
+
+        /// <summary>The fields most certificates share: school, student, birth, grade, year, conduct, outgoing number.</summary>
+        private void Fill_Std(TabPage pTab, string psNN)
+        {
+            bool bF = sStud00("ADGEND") == "F";
+            Set_Txt(pTab, "SchoolName" + psNN, cls_Static.sSchool_Name);
+            Set_Txt(pTab, "StudName" + psNN, sStudName00());
+            Set_Txt(pTab, "ADBPLA" + psNN, sStud00("ADBPLA"));
+            Set_Txt(pTab, "ADBDAT" + psNN, sDate00(sStud00("ADBDAT")));
+            Set_Txt(pTab, "ADBDAT" + psNN + "_Tifkit", sDate00_Tifkit(sStud00("ADBDAT")));
+            Set_Txt(pTab, "AANAMA" + psNN, sStud00("AANAMA"));
+            Set_Txt(pTab, "ABNAME" + psNN, sStud00("ABNAME"));
+            Set_Txt(pTab, "SchoolYear" + psNN, cls_Static.sSchool_Year);
+            Set_Txt(pTab, "SchoolYear" + psNN + "_Tifkit", sYear00_Tifkit());
+            Set_Txt(pTab, "Maner" + psNN, psNN == "06" ? "حسناً" : "حسنة");
+            Set_Txt(pTab, "ManerD" + psNN, bF ? "وقد أعطيت هذه الإفادة بناءً على طلبها" : "وقد أعطي هذه الإفادة بناءً على طلبه");
+            Set_Txt(pTab, "Ala" + psNN, (cls_Static.sAla ?? "") + (cls_Static.sAla_Year ?? ""));
+            Set_Txt(pTab, "ADNPAS" + psNN, sStud00("ADNPAS"));
+            Set_Gend(pTab, bF, false);
+        }
+
+        private void Show_Tab(TabPage pTab)
+        {
+            if (!lstFilled00.Contains(pTab)) lstFilled00.Add(pTab);
+            if (tbc.SelectedTab == pTab) tbc_SelectedIndexChanged(null, null);
+            else tbc.SelectedTab = pTab;
+        }
+
+        private void butYearEnd00_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Std(tbc01, "01");
+            string sFAV = cls_Static.sGet_AGXXXX_FAV(cls_Static.sBANUMB, sStud00("ADNUMB"), "AGS12A");
+            txtExS12Result01.text = cls_Static.sGet_S12Result(sStud00("ADAANB"), sStud00("ADNUMB"), sStud00("ADGEND"), sFAV);
+            txtExS12ResultD01.text = sFAV.Length > 0 ? "بمعدل عام " + sFAV + " / 20" : "";
+            lblKan01.Text = sStud00("ADGEND") == "F" ? "وكانت" : "وكان";
+            txtExADCENU01.text = sStud00("ADCENU");
+            txtExADCEDA01.text = sStud00("ADCEDA");
+            txtMarkazTarbawiNumb01.text = cls_Static.sSchool_MarkazTarbawiNumb ?? "";
+            Show_Tab(tbc01);
+        }
+
+        private void butCertificate00_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Std(tbc02, "02");
+            Show_Tab(tbc02);
+        }
+
+        private void butContinueEdu00_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Std(tbc03, "03");
+            txtContinue03.Text = sStud00("ADGEND") == "F" ? "وهي لا تزال تتابع دراستها في المدرسة حتى تاريخه" : "وهو لا يزال يتابع دراسته في المدرسة حتى تاريخه";
+            txtADRECN03.Text = sStud00("ADRECN");
+            Set_Date(chkADRECD03, dtpADRECD03, sStud00("ADRECD"));
+            txtMarkazTarbawiNumb03.text = cls_Static.sSchool_MarkazTarbawiNumb ?? "";
+            Show_Tab(tbc03);
+        }
+
+        private void butStopEdu00_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(false)) return;
+            Fill_Std(tbc04, "04");
+            Set_Date(chkDateUntil04, dtpDateUntil04, sStud00("ADQDAT"));
+            Show_Tab(tbc04);
+        }
+
+        private void butRegister00_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Std(tbc05, "05");
+            txtADRECN05.Text = sStud00("ADRECN");
+            Set_Date(chkADRECD05, dtpADRECD05, sStud00("ADRECD"));
+            Show_Tab(tbc05);
+        }
+
+        private void butFailed00_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Std(tbc06, "06");
+            Show_Tab(tbc06);
+        }
+
+        private void butMarks00_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Std(tbc07, "07");
+            txtS12Result07.Text = cls_Static.sGet_S12Result(sStud00("ADAANB"), sStud00("ADNUMB"), sStud00("ADGEND"));
+            DGV07.Rows.Clear();
+            foreach (DataRow dr in dtGet_Marks(cls_Static.sBANUMB, sStud00("ADNUMB")).Rows)
+                DGV07.Rows.Add(dr["AENAME"], dr["AFMXMA"], dr["AGS12A"], dr["AGS12A_Tifkit"]);
+            Show_Tab(tbc07);
+        }
+
+        /// <summary>
+        /// A student's final mark (AGS12A) per subject of the class in the given year, with its
+        /// maximum and the mark in words, then a row of the general average out of 20.
+        /// </summary>
+        private DataTable dtGet_Marks(string psBANUMB, string psADNUMB)
+        {
+            DataTable dt = new DataTable();
+            foreach (string s in new string[] { "AENUMB", "AENAME", "AFMXMA", "AGS12A", "AGS12A_Tifkit" }) dt.Columns.Add(s);
+            SqlConnection sqlCon = new SqlConnection(cls_Static.sConStr);
+            sqlCon.Open();
+            SqlCommand sqlCmd = sqlCon.CreateCommand();
+            sqlCmd.CommandText = "SELECT AGAENB,RTRIM(AENAME) AS AENAME,AFMXMA,AGS12A FROM CSAGPT "
+                               + "LEFT JOIN CSADPT ON AGBANB=ADBANB AND AGADNB=ADNUMB "
+                               + "LEFT JOIN CSAFPT ON AFBANB=AGBANB AND AFCACD=ADCACD AND AFAANB=ADAANB AND AFAENB=AGAENB "
+                               + "LEFT JOIN CSAEPT ON AEBANB=AGBANB AND AENUMB=AGAENB "
+                               + "WHERE AGBANB=@BANUMB AND AGADNB=@ADNUMB AND AFMXMA IS NOT NULL ORDER BY AFPRIO";
+            sqlCmd.Parameters.AddWithValue("@BANUMB", psBANUMB ?? "");
+            sqlCmd.Parameters.AddWithValue("@ADNUMB", psADNUMB ?? "");
+            SqlDataReader sqlRead = sqlCmd.ExecuteReader();
+            while (sqlRead.Read())
+            {
+                string sMark = cls_Static.sMarkDispValue(sqlRead.GetValue(3).ToString());
+                dt.Rows.Add(sqlRead.GetValue(0).ToString().Trim(), sqlRead.GetValue(1).ToString(),
+                    cls_Static.sMarkDispValue(sqlRead.GetValue(2).ToString()), sMark, cls_Static.sGet_TifkitMarkA(sMark, true));
+            }
+            sqlRead.Close();
+            sqlCmd.Dispose();
+            sqlCon.Dispose();
+            string sFAV = cls_Static.sGet_AGXXXX_FAV(psBANUMB, psADNUMB, "AGS12A");
+            if (dt.Rows.Count > 0) dt.Rows.Add("", "المعدل العام", "20", sFAV, cls_Static.sGet_TifkitMarkA(sFAV, true));
+            return dt;
+        }
+
+        private void butNamouzaj200_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Std(tbc09, "09");
+            txtBB09.Text = cls_Static.sSchool_MarsoumNumber ?? "";
+            txtDate09.Text = cls_Static.sSchool_MarsoumDate ?? "";
+            txtPlace09.Text = cls_Static.sSchool_BDPLAD ?? "";
+            txtBoardNumb09.Text = sStud00("ADBNUM");
+            string sFee = sFee00();
+            txtFakatt09.Text = sFee.Length > 0 ? cls_Static.sGet_TifkitYearA(sFee) + " ليرة لبنانية" : "";
+            Show_Tab(tbc09);
+        }
+
+        private void butTasjil_Moutaba3a_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Std(tbc_Tasjil_Moutaba3a, "14");
+            // Here the field beside "من المرحلة" holds the cycle of the grade.
+            txtABNAME14.Text = cls_Static.sGet_sHalka(sStud00("ADAANB"));
+            Show_Tab(tbc_Tasjil_Moutaba3a);
+        }
+
+        private void butTa3awouniya_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            drStud_Ta3 = drStud00;
+            bool bF = sStud00("ADGEND") == "F";
+            rbContinue.Text = sGend(rbContinue.Text, bF, asGend00);
+            rdFinish.Text = sGend(rdFinish.Text, bF, asGend00);
+            groupBoxEx6.GroupTitle = "إفادة موظفي التعاونية: " + sStudName00();
+            Show_Tab(tbc_Ta3awouniya);
+        }
+
+        /// <summary>What the army (annex G, psNN "10") and gendarmerie (annex Z, "11") certificates share.</summary>
+        private void Fill_Army_Police(TabPage pTab, string psNN, ComboBox pCombYear)
+        {
+            Set_Txt(pTab, "DeanName" + psNN, cls_Static.sSchool_Dean_Name);
+            Set_Txt(pTab, "SchoolName" + psNN, cls_Static.sSchool_Name);
+            Set_Txt(pTab, "SchoolAddr" + psNN, cls_Static.sSchool_BDPLAD);
+            Set_Txt(pTab, "Prov" + psNN, cls_Static.sSchool_BDPROV);
+            Set_Txt(pTab, "Area" + psNN, cls_Static.sSchool_BDCADA);
+            Set_Txt(pTab, "StudName" + psNN, sStudName00());
+            Set_Txt(pTab, "SonOf" + psNN, sStud00("ADFATH"));
+            Set_Txt(pTab, "ADBDAT" + psNN, (sStud00("ADBPLA") + " " + sDate00(sStud00("ADBDAT"))).Trim());
+            Set_Txt(pTab, "AANAMA" + psNN, sStud00("AANAMA"));
+            Set_Txt(pTab, "Marhala" + psNN, cls_Static.sGet_sHalka(sStud00("ADAANB")));
+            string sFee = sFee00();
+            Set_Txt(pTab, "BilArkam" + psNN, sFee.Length > 0 ? cls_Static.sDecDispValue(cls_Static.decValue(sFee)) : "");
+            Set_Txt(pTab, "BilArkam_Tiff" + psNN, cls_Static.sGet_TifkitYearA(sFee));
+            pCombYear.Text = cls_Static.sSchool_Year ?? "";
+            Set_Gend(pTab, sStud00("ADGEND") == "F", false);
+        }
+
+        private void butArmy_G_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Army_Police(tbc_Army_G, "10", combSchoolYear10);
+            txtMarkazTarbawiNumb10.Text = cls_Static.sSchool_MarkazTarbawiNumb ?? "";
+            txtMarsoumNumber10.Text = cls_Static.sSchool_MarsoumNumber ?? "";
+            txtMarsoumDate10.Text = cls_Static.sSchool_MarsoumDate ?? "";
+            txtPhone10.Text = cls_Static.sSchool_BDTELB ?? "";
+            txtADMONM10.Text = sStud00("ADMONM");
+            Set_Date(chkReg10, dtpReg10, sStud00("ADRECD"));
+            // The two years before: the same student (same name) in the two latest earlier years.
+            TextBox[,] atxt = { { txtSchoolYear10_02, txtAANAMA10_02, txtMarhala10_02, txtSpecialty10_02 },
+                                { txtSchoolYear10_03, txtAANAMA10_03, txtMarhala10_03, txtSpecialty10_03 } };
+            foreach (TextBox t in atxt) t.Text = "";
+            SqlConnection sqlCon = new SqlConnection(cls_Static.sConStr);
+            sqlCon.Open();
+            SqlCommand sqlCmd = sqlCon.CreateCommand();
+            sqlCmd.CommandText = "SELECT BAYEA1+'-'+BAYEA2,RTRIM(AANAMA),ADAANB FROM CSADPT LEFT JOIN CSBAPT ON ADBANB=BANUMB "
+                               + "LEFT JOIN CSAAPT ON ADBANB=AABANB AND ADAANB=AANUMB "
+                               + "WHERE RTRIM(ADNAME)=@ADNAME AND RTRIM(ADFATH)=@ADFATH AND RTRIM(ADLAST)=@ADLAST AND BAYEA1<@BAYEA1 ORDER BY BAYEA1 DESC";
+            sqlCmd.Parameters.AddWithValue("@ADNAME", sStud00("ADNAME"));
+            sqlCmd.Parameters.AddWithValue("@ADFATH", sStud00("ADFATH"));
+            sqlCmd.Parameters.AddWithValue("@ADLAST", sStud00("ADLAST"));
+            sqlCmd.Parameters.AddWithValue("@BAYEA1", cls_Static.sBAYEA1 ?? "");
+            SqlDataReader sqlRead = sqlCmd.ExecuteReader();
+            for (int i = 0; i < 2 && sqlRead.Read(); i++)
+            {
+                atxt[i, 0].Text = sqlRead.GetValue(0).ToString().Trim();
+                atxt[i, 1].Text = sqlRead.GetValue(1).ToString().Trim();
+                atxt[i, 2].Text = cls_Static.sGet_sHalka(sqlRead.GetValue(2).ToString().Trim());
+            }
+            sqlRead.Close();
+            sqlCmd.Dispose();
+            sqlCon.Dispose();
+            Show_Tab(tbc_Army_G);
+        }
+
+        private void butPolice_Z_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Army_Police(tbc_Police_Z, "11", combSchoolYear11);
+            Show_Tab(tbc_Police_Z);
+        }
+
+        private void chkReg10_CheckedChanged(object sender, EventArgs e)
+        {
+            dtpReg10.Visible = chkReg10.Checked;
+        }
+
+        private void chkADRECD03_CheckedChanged(object sender, EventArgs e)
+        {
+            dtpADRECD03.Visible = chkADRECD03.Checked;
+        }
+
+        private void chkADRECD05_CheckedChanged(object sender, EventArgs e)
+        {
+            dtpADRECD05.Visible = chkADRECD05.Checked;
+        }
+
+        private void chkDateUntil04_CheckedChanged(object sender, EventArgs e)
+        {
+            dtpDateUntil04.Visible = chkDateUntil04.Checked;
+        }
+
+        private void chkDate01_CheckedChanged(object sender, EventArgs e)
+        {
+            dtpDate01.Visible = chkDate01.Checked;
+        }
+
+        #endregion
+
+        #region Annex 4: the list of a father's children
+
+        private void butMoulhak04_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            string sFath = (sStud00("ADFATH") + " " + sStud00("ADLAST")).Trim();
+            // The list holds the children of one father: another father starts a new list.
+            if (txtADFATH_Moulhak04.Text != sFath) DT_Moulhak04.Rows.Clear();
+            txtADFATH_Moulhak04.Text = sFath;
+            txtDeanName_Moulhak04.Text = cls_Static.sSchool_Dean_Name ?? "";
+            txtSchoolName_Moulhak04.Text = cls_Static.sSchool_Name ?? "";
+            txtSchoolYear_Moulhak04.Text = cls_Static.sSchool_Year ?? "";
+            bool bIn = false;
+            foreach (DataRow dr in DT_Moulhak04.Rows)
+                if (dr["F07"].ToString() == sStud00("ADNUMB")) bIn = true;
+            if (!bIn)
+            {
+                string sFee = sFee00();
+                DT_Moulhak04.Rows.Add((DT_Moulhak04.Rows.Count + 1).ToString(), sStudName00(), sDate00(sStud00("ADBDAT")), sStud00("AANAMA"),
+                    txtClassified10.Text, sFee.Length > 0 ? cls_Static.sDecDispValue(cls_Static.decValue(sFee)) : "", sStud00("ADGEND"), sStud00("ADNUMB"));
+            }
+            Show_Tab(tbc_Moulhak04);
+        }
+
+        private void DGV_Moulhak04_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right) return;
+            iMRow_Moulhak04 = DGV_Moulhak04.HitTest(e.X, e.Y).RowIndex;
+            if (iMRow_Moulhak04 < 0) return;
+            DGV_Moulhak04.CurrentCell = DGV_Moulhak04.Rows[iMRow_Moulhak04].Cells[0];
+            cMenu_Moulhak04.Show(DGV_Moulhak04, e.Location);
+        }
+
+        private void cMenu_Moulhak04_Remove_Click(object sender, EventArgs e)
+        {
+            if (iMRow_Moulhak04 < 0 || iMRow_Moulhak04 >= DT_Moulhak04.Rows.Count) return;
+            DT_Moulhak04.Rows.RemoveAt(iMRow_Moulhak04);
+            for (int i = 0; i < DT_Moulhak04.Rows.Count; i++) DT_Moulhak04.Rows[i]["F00"] = (i + 1).ToString();
+            iMRow_Moulhak04 = -1;
+            if (DT_Moulhak04.Rows.Count == 0) lstFilled00.Remove(tbc_Moulhak04);
+            tbc_SelectedIndexChanged(null, null);
+        }
+
+        #endregion
+
+        #region 3 years of marks
+
+        private void but3Years00_Click(object sender, EventArgs e)
+        {
+            if (!bGet_Stud00(true)) return;
+            Fill_Std(tbc08, "08");
+            Set_Txt(tbc08, "Maner08", "حسنة");
+            lblManer08.Text = sStud00("ADGEND") == "F" ? "وكان سلوكها" : "وكان سلوكه";
+            // The base group is the student of this year; the two others are found with the search.
+            asADNUMB08[0] = sStud00("ADNUMB");
+            asBANUMB08[0] = cls_Static.sBANUMB;
+            asYear12_08[0] = cls_Static.sBAYEA1 + cls_Static.sBAYEA2;
+            txtYear08.Text = cls_Static.sBAYEA1 + " - " + cls_Static.sBAYEA2;
+            txtAANAMA08.Text = sStud00("AANAMA");
+            txtADNAME08.Text = sStudName00();
+            Clear08(1);
+            Clear08(2);
+            Fill_DGV08();
+            Show_Tab(tbc08);
+        }
+
+        private TextBox[] atxtGroup08(int piP)
+        {
+            if (piP == 1) return new TextBox[] { txtYear08_P1, txtAANAMA08_P1, txtADNAME08_P1 };
+            if (piP == 2) return new TextBox[] { txtYear08_P2, txtAANAMA08_P2, txtADNAME08_P2 };
+            return new TextBox[] { txtYear08, txtAANAMA08, txtADNAME08 };
+        }
+
+        private void Clear08(int piP)
+        {
+            asADNUMB08[piP] = asBANUMB08[piP] = asYear12_08[piP] = "";
+            foreach (TextBox t in atxtGroup08(piP)) t.Text = "";
+        }
+
+        // Picks the group's student in another year; the year of another chosen group is left out of the list.
+        private void Search08(int piP)
+        {
+            string sNot = "";
+            for (int i = 2; i >= 0; i--)
+                if (i != piP && !string.IsNullOrEmpty(asYear12_08[i]) && asBANUMB08[i] != cls_Static.sBANUMB) sNot = asYear12_08[i];
+            frmStudSearch_P fSearch = new frmStudSearch_P(sNot);
+            if (fSearch.ShowDialog() == DialogResult.OK)
+            {
+                asADNUMB08[piP] = fSearch.sADNUMB00;
+                asBANUMB08[piP] = fSearch.sBANUMB00_P;
+                asYear12_08[piP] = fSearch.sYear00.Replace(" - ", "");
+                TextBox[] atxt = atxtGroup08(piP);
+                atxt[0].Text = fSearch.sYear00;
+                atxt[1].Text = fSearch.sAANAMA00;
+                atxt[2].Text = fSearch.sStudName00;
+                Fill_DGV08();
+            }
+            fSearch.Dispose();
+        }
+
+        private void butSearch08_Click(object sender, EventArgs e) { Search08(0); }
+        private void butSearch08_P1_Click(object sender, EventArgs e) { Search08(1); }
+        private void butSearch08_P2_Click(object sender, EventArgs e) { Search08(2); }
+        private void btnClear08_Click(object sender, EventArgs e) { Clear08(0); Fill_DGV08(); }
+        private void btnClear08_P1_Click(object sender, EventArgs e) { Clear08(1); Fill_DGV08(); }
+        private void btnClear08_P2_Click(object sender, EventArgs e) { Clear08(2); Fill_DGV08(); }
+
+        /// <summary>
+        /// One row per subject over the three groups (F00 name; F01-F03 base, F04-F06 P1, F07-F09 P2:
+        /// maximum, final mark, mark in words; F10-F12 the subject's number in each group).
+        /// </summary>
+        private void Fill_DGV08()
+        {
+            DT08.Rows.Clear();
+            for (int iP = 0; iP < 3; iP++)
+            {
+                if (string.IsNullOrEmpty(asADNUMB08[iP])) continue;
+                foreach (DataRow drM in dtGet_Marks(asBANUMB08[iP], asADNUMB08[iP]).Rows)
+                {
+                    string sKey = drM["AENUMB"].ToString().Length > 0 ? drM["AENUMB"].ToString() : "FAV";
+                    DataRow drR = null;
+                    foreach (DataRow dr in DT08.Rows)
+                        if (dr["F10"].ToString() == sKey || dr["F11"].ToString() == sKey || dr["F12"].ToString() == sKey) drR = dr;
+                    if (drR == null)
+                    {
+                        drR = DT08.NewRow();
+                        drR["F00"] = drM["AENAME"];
+                        DT08.Rows.Add(drR);
+                    }
+                    drR["F" + (1 + 3 * iP).ToString("00")] = drM["AFMXMA"];
+                    drR["F" + (2 + 3 * iP).ToString("00")] = drM["AGS12A"];
+                    drR["F" + (3 + 3 * iP).ToString("00")] = drM["AGS12A_Tifkit"];
+                    drR["F" + (10 + iP).ToString("00")] = sKey;
+                }
+            }
+            // The general average stays the last row.
+            foreach (DataRow dr in DT08.Select("F10='FAV' OR F11='FAV' OR F12='FAV'"))
+            {
+                DataRow drL = DT08.NewRow();
+                drL.ItemArray = dr.ItemArray;
+                DT08.Rows.Remove(dr);
+                DT08.Rows.Add(drL);
+            }
+        }
+
+        #endregion
+
+        #region Printing
+
+        private void tbc_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            butPrint00.Enabled = lstFilled00.Contains(tbc.SelectedTab);
+        }
+
+        private void butPrint00_Click(object sender, EventArgs e)
+        {
+            TabPage tp = tbc.SelectedTab;
+            if (tp == null || !lstFilled00.Contains(tp)) return;
+            List<ReportParameter> lstP = new List<ReportParameter>();
+            lstP.Add(new ReportParameter("psSchool_Name", cls_Static.sSchool_Name ?? ""));
+            lstP.Add(new ReportParameter("psDean_Name", cls_Static.sSchool_Dean_Name ?? ""));
+            lstP.Add(new ReportParameter("psDean_Gend", cls_Static.sSchool_Dean_Gender ?? ""));
+            lstP.Add(new ReportParameter("psSchool_Year", cls_Static.sSchool_Year ?? ""));
+            lstP.Add(new ReportParameter("psDate", (chkDate01.Checked ? dtpDate01.Value : DateTime.Today).ToString("dd/MM/yyyy")));
+            lstP.Add(new ReportParameter("psMoudakek", combExMoudkk00.Text));
+            if (tp == tbc_Ta3awouniya)
+            {
+                DataRow drKeep = drStud00;
+                drStud00 = drStud_Ta3;
+                lstP.Add(new ReportParameter("psStudName", sStudName00()));
+                lstP.Add(new ReportParameter("psADGEND", sStud00("ADGEND")));
+                lstP.Add(new ReportParameter("psADBPLA", sStud00("ADBPLA")));
+                lstP.Add(new ReportParameter("psADBDAT", sDate00(sStud00("ADBDAT"))));
+                lstP.Add(new ReportParameter("psAANAMA", sStud00("AANAMA")));
+                lstP.Add(new ReportParameter("psABNAME", sStud00("ABNAME")));
+                drStud00 = drKeep;
+            }
+            Add_Params(tp, lstP);
+
+            string sDataSet = "DataSet1";
+            object oData = null;
+            if (tp == tbc07)
+            {
+                cls_Ifadat07s lst07 = new cls_Ifadat07s();
+                foreach (DataGridViewRow r in DGV07.Rows)
+                {
+                    if (r.IsNewRow) continue;
+                    cls_Ifadat07 o = new cls_Ifadat07();
+                    o.sAENAME = Convert.ToString(r.Cells[0].Value);
+                    o.sAFMXMA = Convert.ToString(r.Cells[1].Value);
+                    o.sAGS12A = Convert.ToString(r.Cells[2].Value);
+                    o.sAGS12A_Tifkit = Convert.ToString(r.Cells[3].Value);
+                    lst07.Add(o);
+                }
+                sDataSet = "IfaAllDegrees";
+                oData = lst07;
+            }
+            else if (tp == tbc08)
+            {
+                cls_Ifadat08s lst08 = new cls_Ifadat08s();
+                foreach (DataRow dr in DT08.Rows)
+                {
+                    cls_Ifadat08 o = new cls_Ifadat08();
+                    o.sAENAME = dr["F00"].ToString();
+                    o.sAFMXMA = dr["F01"].ToString(); o.sAGS12A = dr["F02"].ToString(); o.sAGS12A_Tifkit = dr["F03"].ToString();
+                    o.sAFMXMA_P1 = dr["F04"].ToString(); o.sAGS12A_P1 = dr["F05"].ToString(); o.sAGS12A_Tifkit_P1 = dr["F06"].ToString();
+                    o.sAFMXMA_P2 = dr["F07"].ToString(); o.sAGS12A_P2 = dr["F08"].ToString(); o.sAGS12A_Tifkit_P2 = dr["F09"].ToString();
+                    lst08.Add(o);
+                }
+                sDataSet = "IfaAllDegrees";
+                oData = lst08;
+            }
+            else if (tp == tbc_Moulhak04)
+                oData = DT_Moulhak04.Copy();
+
+            frmReport frmReport00 = new frmReport(sDataSet, "", "BelvaVia.rptIfadat_" + tp.Name.Replace("tbc", "").TrimStart('_') + ".rdlc",
+                oData, null, lstP.ToArray(), false);
+            frmReport00.Text = tp.Text;
+            frmReport00.Show();
+        }
+
+        // Every field of the tab goes to the report under its control's name: text boxes, lists,
+        // the named (gendered) labels, check and radio boxes (Y/N) and the dates shown (dd/MM/yyyy).
+        private void Add_Params(Control pCtl, List<ReportParameter> plstP)
+        {
+            foreach (Control c in pCtl.Controls)
+            {
+                string sVal = null;
+                if (c is TextBox || c is ComboBox) sVal = c.Text;
+                else if (c is Label && c.Name.StartsWith("lbl")) sVal = c.Text;
+                else if (c is CheckBox) sVal = ((CheckBox)c).Checked ? "Y" : "N";
+                else if (c is RadioButton) sVal = ((RadioButton)c).Checked ? "Y" : "N";
+                else if (c is DateTimePicker) sVal = c.Visible ? ((DateTimePicker)c).Value.ToString("dd/MM/yyyy") : "";
+                else if (c is Panel || c is GroupBox) Add_Params(c, plstP);
+                if (sVal != null) plstP.Add(new ReportParameter(c.Name, sVal));
+            }
+        }
+
+        #endregion
     }
 }
