@@ -1018,6 +1018,17 @@ namespace BelvaVia
             foreach (object[] ao in l) pdt.Rows.Add(ao);
         }
 
+        /// <summary>Moves the row positions kept as text in the columns psCols down by one where they lie from piFrom up to (not including) piTo, as when a row before them was removed. Empty ones stay empty.</summary>
+        public static void ShiftRowIndexes(DataTable pdt, string[] psCols, int piFrom, int piTo)
+        {
+            foreach (DataRow dr in pdt.Rows)
+                foreach (string sCol in psCols)
+                {
+                    string s = dr[sCol].ToString();
+                    if (s.Length > 0 && iValue(s) >= piFrom && iValue(s) < piTo) dr[sCol] = (iValue(s) - 1).ToString();
+                }
+        }
+
         #endregion
 
         #region Settings

@@ -300,10 +300,7 @@ namespace BelvaVia
                 {
                     DataT00_NC.Rows.RemoveAt(i);
                     // Group indexes past the removed row move up by one.
-                    foreach (DataRow DataRG in DataT02.Rows)
-                        foreach (string sCol in new string[] { "FiIndx_S", "FiIndx_E", "FiIndx" })
-                            if (DataRG[sCol].ToString().Length > 0 && cls_Static.iValue(DataRG[sCol].ToString()) > i)
-                                DataRG[sCol] = (cls_Static.iValue(DataRG[sCol].ToString()) - 1).ToString();
+                    cls_Static.ShiftRowIndexes(DataT02, new string[] { "FiIndx_S", "FiIndx_E", "FiIndx" }, i + 1, int.MaxValue);
                 }
             }
 

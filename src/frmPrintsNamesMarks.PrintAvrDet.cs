@@ -177,7 +177,7 @@ namespace BelvaVia
                         // rather than by index keeps this correct.
                         dt_CRS_RES.Rows.InsertAt(drRow,iIndx_F);
                         dt_CRS_RES.Rows.Remove(drDest);
-                        if(iIndx<iIndx_F){Shift_Indx(dt_AP_AQ,iIndx,iIndx_F);iIndx_F--;iIndx_S=cls_Static.iValue(dt_AP_AQ.Rows[i]["FiIndx_S"].ToString());}
+                        if(iIndx<iIndx_F){cls_Static.ShiftRowIndexes(dt_AP_AQ,new string[]{"FiIndx","FiIndx_S","FiIndx_E"},iIndx+1,iIndx_F);iIndx_F--;iIndx_S=cls_Static.iValue(dt_AP_AQ.Rows[i]["FiIndx_S"].ToString());}
                         dt_AP_AQ.Rows[i]["FiIndx_E"]=iIndx_F.ToString();
                     }else
                     {
@@ -289,7 +289,7 @@ namespace BelvaVia
             for(int i=dt_CRS_RES.Rows.Count-1;i>=0;i--)
             {
                 Application.DoEvents();
-                if(dt_CRS_RES.Rows[i]["FAFMERG"].ToString().Trim()=="S"){dt_CRS_RES.Rows.RemoveAt(i);Shift_Indx(dt_AP_AQ,i,int.MaxValue);}
+                if(dt_CRS_RES.Rows[i]["FAFMERG"].ToString().Trim()=="S"){dt_CRS_RES.Rows.RemoveAt(i);cls_Static.ShiftRowIndexes(dt_AP_AQ,new string[]{"FiIndx","FiIndx_S","FiIndx_E"},i+1,int.MaxValue);}
             }
 
             int iTOTAL_MARK_MAX=0;
@@ -1046,21 +1046,5 @@ namespace BelvaVia
             frmReport frmRep=new frmReport("DataSet1","",Application.StartupPath+"\\Reports\\"+"rptNamesMarks_Avr.rdlc",cls_NamesMarks_1,null,rptParams,true);
             frmRep.Text="طبع التلاميذ مع العلامات";pBarEx.Visible=false;frmRep.Show();
         }//private void Print_AvrDet()
-
-        // Moves stored group positions that lie strictly between iFrom and iTo down by one.
-        private static void Shift_Indx(DataTable dt_AP_AQ,int iFrom,int iTo)
-        {
-            string[] arrCols=new string[]{"FiIndx","FiIndx_S","FiIndx_E"};
-            for(int r=0;r<dt_AP_AQ.Rows.Count;r++)
-            {
-                foreach(string sCol in arrCols)
-                {
-                    string sVal=dt_AP_AQ.Rows[r][sCol].ToString();
-                    if(sVal.Length==0){continue;}
-                    int iVal=cls_Static.iValue(sVal);
-                    if(iVal>iFrom && iVal<iTo){dt_AP_AQ.Rows[r][sCol]=(iVal-1).ToString();}
-                }
-            }
-        }
     }//public partial class frmPrintsNamesMarks: Form
 }

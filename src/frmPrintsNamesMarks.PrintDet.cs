@@ -304,13 +304,10 @@ namespace BelvaVia
 
                 ExamTb.Rows.RemoveAt(i);
 
-                // Saved group indexes after the removed row move down by one.
-                foreach (DataRow drM in MergeTb.Rows)
-                {
-                    Shift_Index(drM, "FiIndx_S", i + 1);
-                    Shift_Index(drM, "FiIndx_E", i);
-                    Shift_Index(drM, "FiIndx", i + 1);
-                }
+                // Saved group indexes after the removed row move down by one, and a run that ended on
+                // it ends one row earlier.
+                cls_Static.ShiftRowIndexes(MergeTb, new string[] { "FiIndx_S", "FiIndx" }, i + 1, int.MaxValue);
+                cls_Static.ShiftRowIndexes(MergeTb, new string[] { "FiIndx_E" }, i, int.MaxValue);
             }
 
             // Rows with an empty FAENUMB (group columns) are skipped so that members are not
@@ -1154,12 +1151,6 @@ namespace BelvaVia
             frm.Show();
 
             #endregion
-        }
-
-        private static void Shift_Index(DataRow dr, string sField, int iFrom)
-        {
-            string sVal = dr[sField].ToString();
-            if (sVal.Length > 0 && cls_Static.iValue(sVal) >= iFrom) dr[sField] = (cls_Static.iValue(sVal) - 1).ToString();
         }
     }
 }
