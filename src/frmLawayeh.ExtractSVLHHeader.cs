@@ -266,13 +266,6 @@ namespace BelvaVia
                     rg.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
                     rg.Value = "X";
                 }
-                if (psAANUMB == "SE")
-                {
-                    rg.Font.Bold = true;
-                    rg.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
-                    rg.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
-                    rg.Value = "X";
-                }
                 rg = (Microsoft.Office.Interop.Excel.Range)pwsh.Cells[piR, 9]; //1
                 rg.BorderAround(Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous, Microsoft.Office.Interop.Excel.XlBorderWeight.xlThin, Microsoft.Office.Interop.Excel.XlColorIndex.xlColorIndexAutomatic);
                 if (cls_Static.bSchool_Day == false)
