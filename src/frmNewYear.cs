@@ -273,10 +273,12 @@ namespace BelvaVia
             catch
             {
                 Tr.Rollback();
-                Com.Dispose(); Con.Dispose();
                 throw;
             }
-            Com.Dispose(); Con.Dispose();
+            finally
+            {
+                Com.Dispose(); Con.Dispose();
+            }
         }
         //---------------------------------------------------
         protected override void Dispose(bool disposing)
