@@ -329,12 +329,12 @@ namespace BelvaVia
 
             string sABNUMB, sGroup;
             sABNUMB = sGroup = "";
-            // The group buttons are scanned in order and the scan stops at the first hidden one.
-            // The index of the checked button becomes the two-digit group code, for example 3
-            // gives "03".
+            // The group buttons are scanned in order and hidden ones are skipped, so a checked
+            // group after a missing one is found. The index of the checked button becomes the
+            // two-digit group code, for example 3 gives "03".
             for (int i = 0; i <= arbGrps.GetUpperBound(0); i++)
             {
-                if (arbGrps[i].Visible == false) break;
+                if (arbGrps[i].Visible == false) continue;
                 if (arbGrps[i].Checked)
                 {
                     sABNUMB = i.ToString("00");
@@ -398,7 +398,7 @@ namespace BelvaVia
             sABNUMB = sGroup = "";
             for (int i = 0; i <= arbGrps.GetUpperBound(0); i++)
             {
-                if (arbGrps[i].Visible == false) break;
+                if (arbGrps[i].Visible == false) continue;
                 if (arbGrps[i].Checked)
                 {
                     sABNUMB = i.ToString("00");
