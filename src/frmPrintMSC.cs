@@ -143,7 +143,7 @@ namespace BelvaVia
             // being built.
             Microsoft.Office.Interop.Excel.Application instance = new ApplicationClass();
             instance.Visible = true;
-            Microsoft.Office.Interop.Excel.Workbook workbook = instance.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook workbook = instance.Workbooks.Add(Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet worksheet;
             int iSheet = 0;
             for (int i = 0; i < dtSections.Rows.Count; ++i)

@@ -17,7 +17,7 @@ namespace BelvaVia
     {
       Microsoft.Office.Interop.Excel.Application excel = new ApplicationClass();
       excel.Visible = true;
-      Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Add("workbook");
+      Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Add(Type.Missing);
       Worksheet worksheet1 = (Worksheet) workbook.Sheets[1];
       worksheet1.DisplayRightToLeft = true;
       // set_Item(1,1) on a merged range writes to its top-left cell. The title block spans rows 1
@@ -180,7 +180,7 @@ namespace BelvaVia
       {
         Microsoft.Office.Interop.Excel.Application excel = new ApplicationClass();
         excel.Visible = true;
-        Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Add("workbook");
+        Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Add(Type.Missing);
         Worksheet worksheet = (Worksheet) workbook.Sheets[1];
         worksheet.DisplayRightToLeft = true;
         worksheet.PageSetup.Orientation = XlPageOrientation.xlLandscape;
