@@ -192,7 +192,7 @@ namespace BelvaVia
             lxlR[1] = psKadaa;
             lxlR = pwsh.Cells[piR, 4]; lxlR[1] = cls_Static.sSchool_Name;
             lsTempList.Clear();
-            // This "1,2" list is reused for columns 5, 14, 15 and 17, so those cells must be set
+            // This "1,2" list is reused for columns 5, 13, 15 and 17, so those cells must be set
             // up before the list is rebuilt for column 12.
             string[] lpsNoYs= { "1", "2" };
             for (int liInd = 0; liInd <= lpsNoYs.GetUpperBound(0); liInd++)
@@ -208,7 +208,7 @@ namespace BelvaVia
             // value.
             lxlR[1] = "1";
             lxlR = pwsh.Cells[piR, 6]; lxlR[1] = psRakam;
-            lxlR = pwsh.Cells[piR, 14];
+            lxlR = pwsh.Cells[piR, 13];
             lxlR.Validation.Add(XlDVType.xlValidateList, XlDVAlertStyle.xlValidAlertStop, XlFormatConditionOperator.xlBetween, lsGradeInrangeFormat);
             lxlR.Validation.IgnoreBlank = true;
             lxlR.Validation.InCellDropdown = true;
