@@ -586,12 +586,22 @@ namespace BelvaVia
 
         private void cMenu01Copy_Click(object sender, EventArgs e)
         {
-            Clipboard.SetDataObject(DGV01.GetClipboardContent());
+            // The copied text, in both text formats, ends with a line break, as a spreadsheet's
+            // copy does, so the paste keeps a last empty mark.
+            DataObject doCopy = DGV01.GetClipboardContent();
+            string sCopy = doCopy.GetText() + "\r\n";
+            doCopy.SetText(sCopy);
+            doCopy.SetText(sCopy, TextDataFormat.Text);
+            Clipboard.SetDataObject(doCopy);
         }
 
         private void cMenu02Copy_Click(object sender, EventArgs e)
         {
-            Clipboard.SetDataObject(DGV02.GetClipboardContent());
+            DataObject doCopy = DGV02.GetClipboardContent();
+            string sCopy = doCopy.GetText() + "\r\n";
+            doCopy.SetText(sCopy);
+            doCopy.SetText(sCopy, TextDataFormat.Text);
+            Clipboard.SetDataObject(doCopy);
         }
 
         private void cMenu01Paste_Click(object sender, EventArgs e)

@@ -241,7 +241,9 @@ namespace BelvaVia.Tests
         public void AreaMarksAreSavedWithTheTermMark()
         {
             School.Ready();
+            // a section after a missing one: grade 08 has no section 02
             Section("08", "03", new[] { MATHS }, "0000090301", "فادي", "M");
+            Sql("DELETE FROM CSACPT WHERE ACBANB=@B AND ACCACD=@C AND ACAANB='08' AND ACABNB='02'", "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE);
             Areas("08");
             Ui.Run(() =>
             {
@@ -382,11 +384,18 @@ namespace BelvaVia.Tests
                 Clipboard.SetDataObject(d);
                 RightClick(f, dgv, 13, -1);
                 Ui.Click(f, "cMenu01Paste");
+                int r1 = Row(dgv, 15, "0000090401"), r2 = Row(dgv, 15, "0000090402");
+                Assert.Equal(new[] { "12", "9" }, new[] { dgv.sGet_CellValue(r1, 13), dgv.sGet_CellValue(r2, 13) });
+                // the first test's column (14, and an empty last mark) copied from the grid onto the exam
+                RightClick(f, dgv, 2, -1);
+                Ui.Click(f, "cMenu01Copy");
+                RightClick(f, dgv, 13, -1);
+                Ui.Click(f, "cMenu01Paste");
                 Ui.Click(f, "butSave01");
                 CloseAll();
             });
-            Assert.Equal("12", Marks("0000090401", MATHS)["AGS1E1"].ToString());
-            Assert.Equal("9", Marks("0000090402", MATHS)["AGS1E1"].ToString());
+            Assert.Equal("14", Marks("0000090401", MATHS)["AGS1E1"].ToString());
+            Assert.Equal("", Marks("0000090402", MATHS)["AGS1E1"].ToString());
         }
 
         static void RightClick(Form f, DataGridView pDGV, int piCol, int piRow)
