@@ -586,18 +586,19 @@ namespace BelvaVia
 
         private void cMenu01Copy_Click(object sender, EventArgs e)
         {
-            // The copied text, in both text formats, ends with a line break, as a spreadsheet's
-            // copy does, so the paste keeps a last empty mark.
-            DataObject doCopy = DGV01.GetClipboardContent();
-            string sCopy = doCopy.GetText() + "\r\n";
-            doCopy.SetText(sCopy);
-            doCopy.SetText(sCopy, TextDataFormat.Text);
-            Clipboard.SetDataObject(doCopy);
+            Copy_Selection(DGV01);
         }
 
         private void cMenu02Copy_Click(object sender, EventArgs e)
         {
-            DataObject doCopy = DGV02.GetClipboardContent();
+            Copy_Selection(DGV02);
+        }
+
+        private static void Copy_Selection(DataGridView pDGV)
+        {
+            // The copied text, in both text formats, ends with a line break, as a spreadsheet's
+            // copy does, so the paste keeps a last empty mark.
+            DataObject doCopy = pDGV.GetClipboardContent();
             string sCopy = doCopy.GetText() + "\r\n";
             doCopy.SetText(sCopy);
             doCopy.SetText(sCopy, TextDataFormat.Text);
