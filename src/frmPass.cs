@@ -53,7 +53,8 @@ namespace BelvaVia
             }
 
             Properties.Settings.Default.userName = PassExBBUSER00.text;
-            Properties.Settings.Default.passUser = PassExBBPASW00.text;
+            // Only the user name is remembered; the password is not kept in the settings file.
+            Properties.Settings.Default.passUser = "";
 
             Properties.Settings.Default.Save();
             return true;

@@ -69,6 +69,9 @@ namespace BelvaVia.Tests
                 Assert.Equal("2025-2026", cls_Static.sSchool_Year);
                 Assert.Equal(School.sUser, cls_Static.sBBUSER);
                 Assert.Equal("Y", cls_Static.sBBADMI);
+                // the per-user settings saved at sign-in keep no password
+                System.Configuration.ApplicationSettingsBase set = (System.Configuration.ApplicationSettingsBase)typeof(frmPass).Assembly.GetType("BelvaVia.Properties.Settings").GetProperty("Default").GetValue(null);
+                Assert.NotEqual(School.sPassword, set["passUser"]);
             });
         }
 
