@@ -194,6 +194,23 @@ namespace BelvaVia.Tests
                 Assert.All(lBP, h => Assert.Equal("1", h.sPageNumb));
                 CloseAll();
             });
+
+            // With the final result asked for, a school that fills it keeps a repeating pupil's stored wording on both sheets.
+            Sql("UPDATE CSADPT SET ADLRES='معيد' WHERE ADNUMB IN ('LW0001','LW0026')");
+            int iSN = cls_Static.iSN;
+            cls_Static.iSN = 2060;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmLawayeh f = Open("LH");
+                    Ui.Get<CheckBox>(f, "chkInclFResult").Checked = true;
+                    Assert.Equal("معيد", Print(f, "butPrint00FP", "rptLawayeh_SV_LH_FP.rdlc")[0].sADLRES);
+                    Assert.Equal("معيد", Print(f, "butPrint00BP", "rptLawayeh_SV_LH_BP.rdlc")[0].sADLRES);
+                    CloseAll();
+                });
+            }
+            finally { cls_Static.iSN = iSN; }
         }
 
         [Fact]
