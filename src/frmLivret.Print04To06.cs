@@ -648,12 +648,9 @@ namespace BelvaVia
                             s00 = dtrData.GetValue(dtrData.GetOrdinal("AGD4P4")).ToString().Trim();
                             OLvRow.sAGD3P4_08 = cls_Static.sMarkPrintValue(cls_Static.sMarks_AV(sLang, s00));
                             s00 = dtrData.GetValue(dtrData.GetOrdinal("AGD34A")).ToString().Trim();
-                            // For this subject, the semester-2 average sAGDsS2AV_08 is set only
-                            // when bExWeight is on. Otherwise it keeps its initial value when it
-                            // reaches upd_TTLs below.
+                            OLvRow.sAGDsS2AV_08 = cls_Static.sMarkPrintValue(s00);
                             if (bExWeight)
                             {
-                                OLvRow.sAGDsS2AV_08 = cls_Static.sMarkPrintValue(s00);
                                 s00 = dtrData.GetValue(dtrData.GetOrdinal("AGS2E2")).ToString().Trim();
                                 OLvRow.sAGS2Ex_08 = cls_Static.sMarkPrintValue(s00);
                                 s00 = dtrData.GetValue(dtrData.GetOrdinal("AGS2AV")).ToString().Trim();

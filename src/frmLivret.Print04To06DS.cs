@@ -803,11 +803,10 @@ namespace BelvaVia
                             cLTH.sAGD3P4_08 = cls_Static.sMarkPrintValue(cls_Static.sMarks_AV(S1, S2));
 
                             S1 = oSqlRdrSB.GetValue(oSqlRdrSB.GetOrdinal("AGD34A")).ToString().Trim();
+                            cLTH.sAGDsS2AV_08 = cls_Static.sMarkPrintValue(S1);
 
                             if (bExams)
                             {
-                                cLTH.sAGDsS2AV_08 = cls_Static.sMarkPrintValue(S1);
-
                                 S1 = oSqlRdrSB.GetValue(oSqlRdrSB.GetOrdinal("AGS2E2")).ToString().Trim();
                                 cLTH.sAGS2Ex_08 = cls_Static.sMarkPrintValue(S1);
                                 S1 = oSqlRdrSB.GetValue(oSqlRdrSB.GetOrdinal("AGS2AV")).ToString().Trim();

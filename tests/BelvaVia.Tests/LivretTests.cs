@@ -377,6 +377,27 @@ namespace BelvaVia.Tests
             });
         }
 
+        [Theory]
+        [InlineData("02", "butPrint", null, "rptLivret_04_06.rdlc")]
+        [InlineData("03", "butPrint00_DS", "bPri_Liv_Original_DS", "rptLivret_04_06_DS.rdlc")]
+        public void SecondTermCardBeforeItsExamsShowsEverySubjectsTermMark(string psSection, string psButton, string psFlag, string psRdlc)
+        {
+            // term-2 marks of Arabic and of subject 11 (the eighth slot), no term-2 exam yet
+            const string SUBJECT11 = "0000000011";
+            Section("06", psSection, ARABIC, SUBJECT11);
+            string a = Student("06", psSection, "فادي", "M");
+            foreach (string s in new[] { ARABIC, SUBJECT11 })
+                Sql("INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGD34A) VALUES (@B,@N,@C,'15')", "@B", cls_Static.sBANUMB, "@N", a, "@C", s);
+            WithFlag(psFlag, () =>
+            {
+                frmLivret f = Livret("06", psSection);
+                Ui.Get<RadioButton>(f, "rbS200").Checked = true;
+                Ui.Click(f, psButton);
+                object c = Card(Report(psRdlc), "فادي");
+                Assert.Equal(new[] { "15", "15", "30" }, new[] { "sAGDsS2AV_01", "sAGDsS2AV_08", "sTTLS2DsAvr" }.Select(n => F(c, n)));
+            });
+        }
+
         [Fact]
         public void Grade04to06V2CardWeighsSportByItsOwnMaximum()
         {
