@@ -93,7 +93,12 @@ namespace BelvaVia
             var oDT_AFPT = new DataTable();
             oDA.Fill(oDT_AFPT);
 
+            // The class's subject groups that have members, in APPRIO order, with the same
+            // parameters as the subject list above.
+            sql = "SELECT APNUMB,APNAME,APPRIO,COUNT(AQAPNB),'' AS FiIndx,'' AS FiIndx_S,'' AS FiIndx_E FROM CSAPPT LEFT JOIN CSAQPT ON APBANB=AQBANB AND APCACD=AQCACD AND APNUMB=AQAPNB WHERE APBANB=@BANUMB AND APCACD=@CACODE AND APAANB=@AANUMB GROUP BY APNUMB,APNAME,APPRIO HAVING COUNT(AQAPNB)>0 ORDER BY APPRIO";
+            oCmd.CommandText = sql;
             var oDT_APPT = new DataTable();
+            oDA.Fill(oDT_APPT);
             var oDT_AQPT = new DataTable();
             DataRow oDR, oDR2;
 
@@ -158,9 +163,9 @@ namespace BelvaVia
 
                     // The subject is already in the next slot, so the end marker just moves
                     // forward without moving any rows.
+                    iIndx += 1;
                     if (iIndx == iIndx_E)
                     {
-                        iIndx += 1;
                         oDT_APPT.Rows[i]["FiIndx_E"] = iIndx.ToString();
                         continue;
                     }
@@ -173,6 +178,8 @@ namespace BelvaVia
                     oDR2.ItemArray = oDR.ItemArray;
                     oDT_AFPT.Rows.InsertAt(oDR2, iIndx);
                     oDT_AFPT.Rows.Remove(oDR);
+                    // A subject found before the block pulls the block down by one when it is removed.
+                    if (iIndx_E < iIndx) { iIndx_S--; iIndx--; oDT_APPT.Rows[i]["FiIndx_S"] = iIndx_S.ToString(); }
 
                     oDT_APPT.Rows[i]["FiIndx_E"] = iIndx.ToString();
                 }
@@ -214,6 +221,9 @@ namespace BelvaVia
             for (i = 0; i <= oDT_APPT.Rows.Count - 1; i++)
             {
                 sAPNUMB = oDT_APPT.Rows[i]["APNUMB"].ToString();
+                // A group without a sub-total row (FiIndx empty) has nothing to fill.
+                if (oDT_APPT.Rows[i]["FiIndx"].ToString().Length == 0)
+                    continue;
 
                 iIndx_S = cls_Static.iValue(oDT_APPT.Rows[i]["FiIndx_S"].ToString());
                 iIndx_E = cls_Static.iValue(oDT_APPT.Rows[i]["FiIndx_E"].ToString());
@@ -302,9 +312,15 @@ namespace BelvaVia
             }
 
             // احذف المواد المجمعة
+            // Saved group positions after a removed row move down by one, and a block that ended
+            // on it ends one row earlier.
             for (int j = oDT_AFPT.Rows.Count - 1; j >= 0; j += -1)
                 if (oDT_AFPT.Rows[j]["FAFMERG"].ToString().Trim() == "S")
+                {
                     oDT_AFPT.Rows.RemoveAt(j);
+                    cls_Static.ShiftRowIndexes(oDT_APPT, new string[] { "FiIndx_S", "FiIndx" }, j + 1, int.MaxValue);
+                    cls_Static.ShiftRowIndexes(oDT_APPT, new string[] { "FiIndx_E" }, j, int.MaxValue);
+                }
 
             // جمع الأعظمي
             int iMaxAr = 0;
@@ -689,6 +705,8 @@ namespace BelvaVia
                 for (i = 0; i <= oDT_APPT.Rows.Count - 1; i += 1)
                 {
                     sAPNUMB = oDT_APPT.Rows[i]["APNUMB"].ToString();
+                    if (oDT_APPT.Rows[i]["FiIndx"].ToString().Length == 0)
+                        continue;
                     iIndx_S = cls_Static.iValue(oDT_APPT.Rows[i]["FiIndx_S"].ToString());
                     iIndx_E = cls_Static.iValue(oDT_APPT.Rows[i]["FiIndx_E"].ToString());
                     iFiIndx = cls_Static.iValue(oDT_APPT.Rows[i]["FiIndx"].ToString());

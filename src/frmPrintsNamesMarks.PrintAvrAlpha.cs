@@ -102,7 +102,17 @@ namespace BelvaVia
 
             objDataAdapter.Fill(dtCrsList);
 
+            // The class's course parts that have members, in APPRIO order, with the same
+            // parameters as the course list above.
+            sQuery = "SELECT APNUMB,APNAME,APPRIO,COUNT(AQAPNB),'' AS FiIndx,'' AS FiIndx_S,'' AS FiIndx_E ";
+            sQuery += "FROM CSAPPT LEFT JOIN CSAQPT ON APBANB=AQBANB AND APCACD=AQCACD AND APNUMB=AQAPNB ";
+            sQuery += "WHERE APBANB=@BANB AND APCACD=@CACD AND APAANB=@AANB ";
+            sQuery += "GROUP BY APNUMB,APNAME,APPRIO HAVING COUNT(AQAPNB)>0 ";
+            sQuery += "ORDER BY APPRIO";
+            sqlCom.CommandText = sQuery;
+
             DataTable dtSubList = new DataTable();
+            objDataAdapter.Fill(dtSubList);
             DataTable dtCrsList_v2 = new DataTable();
 
             string sSub;
@@ -190,6 +200,8 @@ namespace BelvaVia
                     dtCrsList.Rows.InsertAt(dr2, iP2);
 
                     dtCrsList.Rows.Remove(dr1);
+                    // A course found before the part pulls the part down by one when it is removed.
+                    if (iN < iP2) { iP1--; iP2--; dtSubList.Rows[i]["FiIndx_S"] = iP1.ToString(); }
 
                     dtSubList.Rows[i]["FiIndx_E"] = iP2.ToString();
                 }
@@ -229,6 +241,8 @@ namespace BelvaVia
             for (int i = 0; i < dtSubList.Rows.Count; i++)
             {
                 sPartNo = dtSubList.Rows[i]["APNUMB"].ToString();
+                // A part without a subtotal row (FiIndx empty) has nothing to fill.
+                if (dtSubList.Rows[i]["FiIndx"].ToString().Length == 0) continue;
                 iP1 = cls_Static.iValue(dtSubList.Rows[i]["FiIndx_S"].ToString());
                 iP2 = cls_Static.iValue(dtSubList.Rows[i]["FiIndx_E"].ToString());
 

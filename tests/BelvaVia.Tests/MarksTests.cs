@@ -589,6 +589,82 @@ namespace BelvaVia.Tests
             Assert.Contains("0.49213in", File.ReadAllText(Path.Combine(sReports, "rptNamesMarks_Avr.rdlc")));
         }
 
+        /// <summary>A pupil with first-term exam marks in subjects 01 to 07 of a grade, in three groups: 01 and 02 side by side;
+        /// 04 and 05, with 05 set before 04; 06 (which takes 03 in as a merged subject) and 07, which is left out of the counts.</summary>
+        static void GroupedSubjects(string psGrade, string psSection, string psPupil)
+        {
+            string[] saSubjects = { "0000000001", "0000000002", "0000000003", "0000000004", "0000000005", "0000000006", "0000000007" }, saMarks = { "12", "14", "18", "15", "10", "16", "11" };
+            Section(psGrade, psSection, saSubjects, psPupil, "ليلى", "F");
+            object[] oaKeys = { "@B", cls_Static.sBANUMB, "@C", cls_Static.sCACODE, "@G", psGrade };
+            Sql("UPDATE CSAFPT SET AFPRIO=CASE AFAENB WHEN '0000000004' THEN '0000000005' WHEN '0000000005' THEN '0000000004' ELSE AFPRIO END," +
+                "AFMERG=CASE AFAENB WHEN '0000000003' THEN 'S' WHEN '0000000006' THEN 'F' ELSE '' END,AFEXCL=CASE AFAENB WHEN '0000000007' THEN 'Y' ELSE '' END WHERE AFBANB=@B AND AFAANB=@G", oaKeys);
+            Sql("INSERT INTO CSAWPT (AWBANB,AWCACD,AWAANB,AWAENB,AWAENE) VALUES (@B,@C,@G,'0000000006','0000000003')", oaKeys);
+            for (int i = 0; i < 6; i++)
+            {
+                string sGroup = (i / 2 + 1).ToString("000");
+                if (i % 2 == 0) Sql("INSERT INTO CSAPPT (APBANB,APCACD,APAANB,APNUMB,APNAME,APPRIO) VALUES (@B,@C,@G,@N,@A,@N)", oaKeys.Concat(new object[] { "@N", sGroup, "@A", "مجموعة " + sGroup }).ToArray());
+                Sql("INSERT INTO CSAQPT (AQBANB,AQCACD,AQAANB,AQAPNB,AQAENB) VALUES (@B,@C,@G,@N,@E)", oaKeys.Concat(new object[] { "@N", sGroup, "@E", saSubjects[i < 2 ? i : i + 1] }).ToArray());
+            }
+            for (int i = 0; i < saSubjects.Length; i++)
+                Sql("INSERT INTO CSAGPT (AGBANB,AGADNB,AGAENB,AGS1E1) VALUES (@B,@N,@E,@M)", "@B", cls_Static.sBANUMB, "@N", psPupil, "@E", saSubjects[i], "@M", saMarks[i]);
+        }
+
+        /// <summary>The pupil's printed cells from sAvr_00 on.</summary>
+        static string[] Cells(string psPupil, int piCount)
+        {
+            object oRow = Report("rptNamesMarks_Avr.rdlc").Cast<object>().First(o => Convert.ToString(Field(o, "sADNUMB")) == psPupil);
+            return Enumerable.Range(0, piCount).Select(i => Convert.ToString(Field(oRow, "sAvr_" + i.ToString("00")))).ToArray();
+        }
+
+        /// <summary>The value of the report's parameter psName.</summary>
+        static string Parameter(string psName)
+        {
+            return Ui.Get<ReportViewer>(Ui.Open("frmReport"), "reportViewer1").LocalReport.GetParameters().First(p => p.Name == psName).Values[0];
+        }
+
+        [Fact]
+        public void GroupedSubjectsArePrintedSideBySideWithTheirSubTotals()
+        {
+            School.Ready();
+            GroupedSubjects("PH", "00", "0000098100");
+            Ui.Run(() =>
+            {
+                frmPrintsNamesMarks f = NamesMarks("PH", "00");
+                Ui.Click(f, "butExSem1");
+                Ui.Click(f, "butS1E1");
+                // 01, 02, their group; 04, 05, their group; 06 with 03; total and average out of 20 over five subjects
+                Assert.Equal(new[] { "12", "14", "26", "15", "10", "25", "17", "68", "13.6" }, Cells("0000098100", 9));
+                Assert.Equal(new[] { "مجموعة 001", "40" }, new[] { Parameter("psAENAME02"), Parameter("psCrsMax05") });
+                CloseAll();
+            });
+        }
+
+        [Fact]
+        public void GroupedSubjectsOfALetterGradeClassArePrintedSideBySide()
+        {
+            School.Ready();
+            GroupedSubjects("02", "08", "0000098208");
+            string sReports = Path.Combine(Application.StartupPath, "Reports");
+            Directory.CreateDirectory(sReports);
+            // the prints leave the template open after reading it, so an earlier test's copy stays
+            if (!File.Exists(Path.Combine(sReports, "rptNamesMarks_AvrN.rdlc")))
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(frmPrintsNamesMarks).Assembly.Location), "Reports", "rptNamesMarks_AvrN.rdlc"), Path.Combine(sReports, "rptNamesMarks_AvrN.rdlc"));
+            Sql("UPDATE CSAAPT SET AAALPH='Y' WHERE AABANB=@B AND AANUMB='02'", "@B", cls_Static.sBANUMB);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmPrintsNamesMarks f = NamesMarks("02", "08");
+                    Ui.Click(f, "butExSem1");
+                    Ui.Click(f, "butS1E1");
+                    Assert.Equal(new[] { "ج", "ب", "", "ب", "د", "", "ا" }, Cells("0000098208", 7));
+                    Assert.Equal(new[] { "20", "مجموعة 002", "40" }, new[] { Parameter("psCrsMax00"), Parameter("psAENAME05"), Parameter("psCrsMax05") });
+                    CloseAll();
+                });
+            }
+            finally { Sql("UPDATE CSAAPT SET AAALPH='' WHERE AABANB=@B AND AANUMB='02'", "@B", cls_Static.sBANUMB); }
+        }
+
         // ================================================================ statistics
 
         static bool bStats;
