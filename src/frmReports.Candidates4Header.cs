@@ -129,8 +129,7 @@ namespace BelvaVia {
                 list1.Add(aasegs1[i]);
             }
             // Excel takes an inline list source as one comma-separated string, so no item may
-            // contain a comma. Column 3 also caps this string at 255 characters in total, so
-            // adding districts can make Validation.Add fail.
+            // contain a comma, and caps it at 255 characters in total.
             string lcList1 = string.Join(",", list1.ToArray());
             r1 = pwsh.Cells[piR, 1];
             r1.RowHeight = 21.75;
@@ -188,8 +187,13 @@ namespace BelvaVia {
             "عاليه- جبل","عاليه- ساحل","عكار","كسروان","مرجعيون"};
             for (int i = 0; i <= aasegsMantakat1.GetUpperBound(0); i++) {
                 list1.Add(aasegsMantakat1[i]);
+                if (pbFillCombo) { r1 = pwsh.Cells[i + 1, 24]; r1.set_Item(1, 1, aasegsMantakat1[i]); }
             }
-            lcList1 = string.Join(",", list1.ToArray());
+            // Joined with commas the 35 districts pass the 255 characters Excel allows for an
+            // inline list, so the first header writes them into X1:X35 and hides column X, and the
+            // drop-down of every header reads them from there.
+            if (pbFillCombo) { r1 = pwsh.Cells[1, 24]; r1.EntireColumn.Hidden = true; }
+            lcList1 = "=$X$1:$X$" + list1.Count;
             r1 = pwsh.Cells[piR, 3];
             r1.Validation.Add(XlDVType.xlValidateList, XlDVAlertStyle.xlValidAlertStop,
                 XlFormatConditionOperator.xlBetween, lcList1, Type.Missing);

@@ -247,8 +247,13 @@ namespace BelvaVia
 
 			for (int i = 0;  i <= pasKadaa.GetUpperBound(0);  i++) {
 				pasList.Add(pasKadaa[i]);
+				if (pbFillCombo) { rg = (Excel.Range)pwsh.Cells[i + 1, 24]; rg.set_Item(1, 1, pasKadaa[i]); }
 			}
-			Snetag = string.Join(",", pasList.ToArray());
+			// Joined with commas the 35 districts pass the 255 characters Excel allows for an
+			// inline list, so the first header writes them into X1:X35 and hides column X, and the
+			// drop-down of every header reads them from there.
+			if (pbFillCombo) { rg = (Excel.Range)pwsh.Cells[1, 24]; rg.EntireColumn.Hidden = true; }
+			Snetag = "=$X$1:$X$" + pasList.Count;
 			
 			rg = (Excel.Range)pwsh.Cells[piR, 3];
 			rg.Validation.Add(Type: Excel.XlDVType.xlValidateList, AlertStyle: Excel.XlDVAlertStyle.xlValidAlertStop, Operator:Excel.XlFormatConditionOperator.xlBetween, Formula1: Snetag);

@@ -182,8 +182,13 @@ namespace BelvaVia
             for (int liInd = 0; liInd <= lpsKaddas.GetUpperBound(0); liInd++)
             {
                 lsTempList.Add(lpsKaddas[liInd]);
+                if (pbFillCombo) { lxlR = pwsh.Cells[liInd + 1, 24]; lxlR[1] = lpsKaddas[liInd]; }
             }
-            lsGradeInrangeFormat = string.Join(",", lsTempList.ToArray());
+            // Joined with commas the 35 districts pass the 255 characters Excel allows for an
+            // inline list, so the first header writes them into X1:X35 and hides column X, and the
+            // drop-down of every header reads them from there.
+            if (pbFillCombo) { lxlR = pwsh.Cells[1, 24]; lxlR.EntireColumn.Hidden = true; }
+            lsGradeInrangeFormat = "=$X$1:$X$" + lsTempList.Count;
             lxlR = pwsh.Cells[piR, 3];
             lxlR.Validation.Add(XlDVType.xlValidateList, XlDVAlertStyle.xlValidAlertStop, XlFormatConditionOperator.xlBetween, lsGradeInrangeFormat);
             lxlR.Validation.IgnoreBlank = true;
