@@ -944,6 +944,10 @@ namespace BelvaVia
                 sMarhalat = "المرحلة الثانوية";
                 sSQLCmd = sSQLCmd + "AND ADAANB IN('SB','PH','PS','SV','SG','SE','LH') ";
             }
+            cmd00.Parameters.AddWithValue("@AANUMB", psAANUMB);
+            cmd00.Parameters.AddWithValue("@ABNUMB", psABNUMB);
+            sSQLCmd = sSQLCmd + "AND ADAANB=@AANUMB ";
+            if (psABNUMB.Length > 0) sSQLCmd = sSQLCmd + "AND ADABNB=@ABNUMB ";
             if (sBExADRECN00.Checked)
                 sSQLCmd = sSQLCmd + "AND ADRECN='' ";
             else

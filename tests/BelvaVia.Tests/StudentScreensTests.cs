@@ -363,8 +363,11 @@ namespace BelvaVia.Tests
         public void Fee_payment_is_entered_saved_printed_as_receipt_and_exported()
         {
             School.Ready();
-            Sections("03", 1);
+            Sections("03", 2);
+            Sections("04", 1);
             string s1 = Pupil("مساهمة", "03", "00");
+            string s2 = Pupil("رسم ثان", "03", "01"), s3 = Pupil("رسم ثالث", "04", "00");
+            Sql("UPDATE CSADPT SET ADRECN='78' WHERE ADBANB='0000000001' AND ADNUMB IN (@A,@B)", "@A", s2, "@B", s3);
             Ui.Run(() =>
             {
                 frmStudentsRegistrations f = new frmStudentsRegistrations();
@@ -388,9 +391,11 @@ namespace BelvaVia.Tests
                 cls_Registeration lst = (cls_Registeration)ReportData();
                 Assert.Contains(lst, h => h.sStudName == "مساهمة سامي حداد" && h.sADRECN == "77" && h.sADRECD == "2025/03/15");
 
+                Ui.Get<RadioButton>(f, "rdGrp00").Checked = true; Ui.Pump();   // grade 03, section 00 only
                 Ui.Click(f, "butExtract00");
                 string[] aRows = Sheet();
                 Assert.Contains(aRows, r => Has(r, "مساهمة سامي حداد", "77", "2025/03/15"));
+                Assert.DoesNotContain(aRows, r => r.Contains("رسم ثان سامي حداد") || r.Contains("رسم ثالث سامي حداد"));
                 Assert.Contains(aRows, r => r.StartsWith("فقط ") && r.EndsWith(" ليرة لبنانية لا غير") && r.Length > 25);
                 Ui.CloseAll();
             });
