@@ -163,7 +163,7 @@ namespace BelvaVia
                 "AND ADCACD=@CACODE ";
                 if (psAANUMB.Length > 0) SQL = SQL + "AND ADAANB=@AANUMB ";
                 // Ordering by AAPRIO keeps each grade's students together and in the same grade
-                // order as the combo. Distribute walks both lists in step and depends on this.
+                // order as the combo.
                 SQL = SQL + "ORDER BY AAPRIO,RTRIM(ADNAME),RTRIM(ADFATH),RTRIM(ADLAST)";
 
             Cmd.CommandText = SQL;
@@ -212,9 +212,6 @@ namespace BelvaVia
             if (psAANUMB.Length == 0)
             {
                 string sAANUMB_N;
-                // Shared across all grades. It only moves forward, so each grade resumes where the
-                // previous grade's rows ended.
-                int iAANUMB_Row = 0;
                 int iABNUMBs;
                 for (int i = 1; i < DT00_AANUMBs.Rows.Count; i++)
                 {
@@ -222,11 +219,12 @@ namespace BelvaVia
                     iABNUMBs = cls_Static.iValue(DT00_AANUMBs.Rows[i]["F03"].ToString().Trim());
 
                     int iData_Row = 0;
+                    // Each grade walks all rows and passes over the students of other grades,
+                    // also those of a grade that is not in the combo.
+                    int iAANUMB_Row = 0;
                     while (iAANUMB_Row < DT00.Rows.Count)
                     {
-                        // Stops at the first student of another grade. Rows whose grade never
-                        // appears in the combo are never reached.
-                        if (sAANUMB_N != DT00.Rows[iAANUMB_Row]["F07"].ToString()) break;
+                        if (sAANUMB_N != DT00.Rows[iAANUMB_Row]["F07"].ToString()) { iAANUMB_Row += 1; continue; }
                         // Round robin restarts at 0 for each grade. Example: 7 students over 3
                         // sections get indexes 0,1,2,0,1,2,0. A grade with 0 sections throws
                         // DivideByZeroException here.
@@ -287,8 +285,9 @@ namespace BelvaVia
             {
                 ADNUMB_N = DT00.Rows[i]["F06"].ToString();
                 AANUMB_N = DT00.Rows[i]["F07"].ToString();
-                // Before Distribute runs, F09 is an empty string and is written as such.
+                // Before Distribute runs, F09 is an empty string: the row keeps its section.
                 ABNUMB_N = DT00.Rows[i]["F09"].ToString();
+                if (ABNUMB_N.Length == 0) continue;
 
                 SQL = "UPDATE CSADPT SET ADABNB=@ABNUMB WHERE ADBANB=@BANUMB AND ADNUMB=@ADNUMB";
                 Cmd.CommandText = SQL;

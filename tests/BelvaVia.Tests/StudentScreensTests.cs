@@ -238,6 +238,34 @@ namespace BelvaVia.Tests
             finally { cls_Static.sCACODE = sCACODE; }
         }
 
+        [Fact]
+        public void Distribution_of_all_grades_passes_over_and_keeps_a_grade_not_listed()
+        {
+            School.Ready();
+            // English programme, a user given grade 07 only: the pupil of grade 04 comes first in the grid but not in the list
+            string sCACODE = cls_Static.sCACODE, sAdmin = cls_Static.sBBADMI;
+            cls_Static.sCACODE = "EN";
+            try
+            {
+                Sections("04", 1);
+                Sections("07", 2);
+                string s0 = Pupil("د توزيع", "04", "00"), s1 = Pupil("ه توزيع", "07", "00"), s2 = Pupil("و توزيع", "07", "00");
+                Sql("INSERT INTO CSBQPT (BQBBNB,BQAANB,BQABNB,BQCACD) VALUES (@U,'07','00','EN')", "@U", cls_Static.sBBNUMB);
+                cls_Static.sBBADMI = "N";
+                Ui.Run(() =>
+                {
+                    frmStudentDistribution f = new frmStudentDistribution();
+                    f.Show(); Ui.Pump();
+                    Ui.Click(f, "butDistr00");
+                    Ui.Answer(DialogResult.Yes);
+                    Ui.Click(f, "btn_Save");
+                    Ui.CloseAll();
+                });
+                Assert.Equal(new[] { "00", "00", "01" }, new[] { s0, s1, s2 }.Select(s => Field("ADABNB", s)).ToArray());
+            }
+            finally { cls_Static.sCACODE = sCACODE; cls_Static.sBBADMI = sAdmin; }
+        }
+
         // ---- the seating plan
 
         static frmDistribution Seating(string psAANUMB, int piTables, int piRows)
