@@ -50,8 +50,8 @@ namespace BelvaVia
         /// </summary>
         private DataTable DT00_AANUMBs;
         /// <summary>
-        /// Grid source. It is created once and refilled in place, so the grid binding and
-        /// CellPainting's row lookups keep pointing at the same table.
+        /// Grid source. It is created once and refilled in place, so the grid binding keeps
+        /// pointing at the same table.
         /// </summary>
         private DataTable DT00;
 
@@ -367,10 +367,10 @@ namespace BelvaVia
 
             // Phone display format. An empty value shows as N/A, and otherwise the trimmed number
             // is split 2-3-3. For example, 01234567 becomes 01-234-567. Characters after the
-            // eighth are dropped from the display but stay in the raw columns 8-10.
-            string sADTELE = "CASE WHEN RTRIM(ADTELE)='' THEN 'N/A' ELSE LEFT(RTRIM(ADTELE), 2) + '-' + SUBSTRING(RTRIM(ADTELE), 3, 3) + '-' + SUBSTRING(RTRIM(ADTELE), 6, 3) END";
-            string sADDEAD = "CASE WHEN RTRIM(ADDEAD)='' THEN 'N/A' ELSE LEFT(RTRIM(ADDEAD), 2) + '-' + SUBSTRING(RTRIM(ADDEAD), 3, 3) + '-' + SUBSTRING(RTRIM(ADDEAD), 6, 3) END";
-            string sADMOTE = "CASE WHEN RTRIM(ADMOTE)='' THEN 'N/A' ELSE LEFT(RTRIM(ADMOTE), 2) + '-' + SUBSTRING(RTRIM(ADMOTE), 3, 3) + '-' + SUBSTRING(RTRIM(ADMOTE), 6, 3) END";
+            // eighth stay in the last group, as Save writes back the digits shown.
+            string sADTELE = "CASE WHEN RTRIM(ADTELE)='' THEN 'N/A' ELSE LEFT(RTRIM(ADTELE), 2) + '-' + SUBSTRING(RTRIM(ADTELE), 3, 3) + '-' + SUBSTRING(RTRIM(ADTELE), 6, LEN(ADTELE)) END";
+            string sADDEAD = "CASE WHEN RTRIM(ADDEAD)='' THEN 'N/A' ELSE LEFT(RTRIM(ADDEAD), 2) + '-' + SUBSTRING(RTRIM(ADDEAD), 3, 3) + '-' + SUBSTRING(RTRIM(ADDEAD), 6, LEN(ADDEAD)) END";
+            string sADMOTE = "CASE WHEN RTRIM(ADMOTE)='' THEN 'N/A' ELSE LEFT(RTRIM(ADMOTE), 2) + '-' + SUBSTRING(RTRIM(ADMOTE), 3, 3) + '-' + SUBSTRING(RTRIM(ADMOTE), 6, LEN(ADMOTE)) END";
 
             string sSQLz = "SELECT RTRIM(ADNAME)+' '+RTRIM(ADFATH)+' '+RTRIM(ADLAST) AS F00, " +
                           "RTRIM(ADADDR) AS F01, " +
@@ -773,8 +773,8 @@ namespace BelvaVia
         #endregion
 
         /// <summary>
-        /// Greys out the N/A placeholders in the three phone columns. It reads DT00 by grid row
-        /// index, so it assumes the grid's row order matches the table's row order.
+        /// Greys out the N/A placeholders in the three phone columns. It reads the data row bound to
+        /// the grid row, so a sorted grid greys the right cells.
         /// </summary>
         private void DGV00_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
@@ -784,12 +784,12 @@ namespace BelvaVia
             if (e.RowIndex < 0)
                 return;
 
-            if (DT00.Rows[e.RowIndex][e.ColumnIndex] == null)
+            if (((DataRowView)DGV00.Rows[e.RowIndex].DataBoundItem)[e.ColumnIndex] == null)
                 return;
 
             DGV00.SuspendLayout();
 
-            if (DT00.Rows[e.RowIndex][e.ColumnIndex].ToString() == "N/A")
+            if (((DataRowView)DGV00.Rows[e.RowIndex].DataBoundItem)[e.ColumnIndex].ToString() == "N/A")
                 DGV00.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = Color.LightGray;
 
             DGV00.ResumeLayout();
@@ -797,8 +797,8 @@ namespace BelvaVia
 
         /// <summary>
         /// Runs after a phone cell is edited. An emptied cell is shown as N/A, and any other value
-        /// is shown through iValue with the 0#-###### pattern. For example, 1234567 becomes
-        /// 01-234567.
+        /// has its digits shown with the 0#-###### pattern. For example, 1234567 or 01-234-567
+        /// becomes 01-234567.
         /// </summary>
         private void DGV00_AfterEdit (int piRow, int piCol)
         {
@@ -808,7 +808,7 @@ namespace BelvaVia
             if (piCol < 2 && piCol > 4)
                 return;
 
-            string sTele = DT00.Rows[piRow][piCol].ToString();
+            string sTele = ((DataRowView)DGV00.Rows[piRow].DataBoundItem)[piCol].ToString();
 
             if (sTele.Length != 8 && sTele.Length != 0 && sTele == null &&
                 sTele == "N/A")
@@ -820,7 +820,7 @@ namespace BelvaVia
             }
             else
             {
-                sTele = cls_Static.iValue(sTele).ToString("0#-######");
+                sTele = cls_Static.decValue(cls_Static.Filter_NonNumeric(sTele)).ToString("0#-######");
                 DGV00.Rows[piRow].Cells[piCol].Value = sTele;
 
                 DGV00.Rows[piRow].Cells[piCol].Style.ForeColor = Color.Black;

@@ -381,8 +381,37 @@ namespace BelvaVia.Tests
 
                 Ui.Click(f, "butExcel");
                 Assert.Contains(Sheet(), r => Has(r, "هاتف سامي حداد", "01-234-567", "03-123-456"));
+
+                Type(dgv, RowOf(dgv, 5, s1), 3, "961-3-123456");    // typed with dashes and the country code
+                Ui.Click(f, "butSave00");
+                Assert.Equal("9613123456", Field("ADDEAD", s1));
                 Ui.CloseAll();
             });
+        }
+
+        [Fact]
+        public void Phone_typed_in_a_sorted_grid_is_saved_and_keeps_the_pupils_other_numbers()
+        {
+            School.Ready();
+            Sections("KG1", 1);
+            string s1 = Pupil("ترتيب أ", "KG1", "00"), s2 = Pupil("ترتيب ب", "KG1", "00");
+            Sql("UPDATE CSADPT SET ADTELE='09999999',ADDEAD='0312345678' WHERE ADBANB='0000000001' AND ADNUMB=@N", "@N", s1);    // ten digits
+            Sql("UPDATE CSADPT SET ADTELE='01111111' WHERE ADBANB='0000000001' AND ADNUMB=@N", "@N", s2);
+            Ui.Run(() =>
+            {
+                frmStudentsTel f = new frmStudentsTel();
+                f.Show(); Ui.Pump();
+                Ui.Get<ComboBox>(f, "combAANUMBs00").SelectedValue = "KG1"; Ui.Pump();
+                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV00");
+                dgv.Sort(dgv.Columns[2], System.ComponentModel.ListSortDirection.Ascending);     // a click on its header: the second pupil comes first
+                dgv.Refresh(); Ui.Pump();
+                Assert.NotEqual(Color.LightGray, dgv.Rows[RowOf(dgv, 5, s1)].Cells[3].Style.ForeColor);   // only N/A is greyed
+                Type(dgv, RowOf(dgv, 5, s1), 4, "70123456");
+                Ui.Click(f, "butSave00");
+                Ui.CloseAll();
+            });
+            Assert.Equal("70123456", Field("ADMOTE", s1));
+            Assert.Equal("0312345678", Field("ADDEAD", s1));
         }
 
         // ---- parents' fee payments
