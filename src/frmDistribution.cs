@@ -501,14 +501,14 @@ namespace BelvaVia
             else
                 cCDNUMB = cCDNUMBs00.cCDNUMBs_Get(sCACODE)[this.iCDNUMB_Indx00];
             //
-            cls_Seat cSeat00 = new cls_Seat();            
+            // A seat already at this cell is reused, so its earlier pupil is replaced (and its saved
+            // row updated); a new seat is appended only for a cell that has none.
+            cls_Seat cSeat00 = cCDNUMB.cSeats.Find(s => s.iRowNb == iRowNb && s.iColNb == iColNb);
+            if (cSeat00 == null) { cSeat00 = new cls_Seat(); cCDNUMB.cSeats.Add(cSeat00); }
             cSeat00.iColNb = iColNb;
             cSeat00.iRowNb = iRowNb;
             cSeat00.sADNUMB = sADNUMB;
             cSeat00.sADNAME = sADNAME;
-            // The seat is appended, not replaced; a cell that is already taken ends up with two
-            // seat entries, and the later one is the one shown.
-            cCDNUMB.cSeats.Add(cSeat00);
             this.Display_CDNUMBs(sCACODE);
        }
         private void butCancel_Click(object sender, EventArgs e)
@@ -829,7 +829,8 @@ namespace BelvaVia
                         continue;
                     }
                     // A saved layout with no seats left is removed from the database together with
-                    // all its seat rows, and is not written back.
+                    // all its seat rows, and is not written back; its keys go back to 0, so seats
+                    // placed again later in this session are saved as a new layout.
                     if (cCDNUMB.lCDNUMB != 0 && !cCDNUMB.bHasData()) //USER DELETED ALL SEATS    0->0							
                     {
                         sSql = "DELETE FROM CSCDPT WHERE CDNUMB=" + cCDNUMB.lCDNUMB.ToString();
@@ -839,6 +840,8 @@ namespace BelvaVia
                         sSql = "DELETE FROM CSCEPT WHERE CECDNB=" + cCDNUMB.lCDNUMB.ToString();
                         cmd00.CommandText = sSql;
                         cmd00.ExecuteNonQuery();       //DELETE CSCE
+                        cCDNUMB.lCDNUMB = 0;
+                        for (int kk = 0; kk < cCDNUMB.cSeats.Count; kk++) cCDNUMB.cSeats[kk].lCENUMB = 0;
                         continue;
                     }
                     //
@@ -887,13 +890,15 @@ namespace BelvaVia
                     {
                         cSeat00 = cCDNUMB.cSeats[kk];
                         // A seat beyond the current row count was cut off by shrinking the grid;
-                        // it is deleted if it was saved, and dropped if it was never saved.
+                        // it is deleted if it was saved, and dropped if it was never saved. A deleted
+                        // seat's key goes back to 0, so the seat is inserted again if it comes back.
                         if (cSeat00.iRowNb >= cCDNUMB.iCDNBRO)  //SEAT REMOVED
                         {
                             if (cSeat00.lCENUMB == 0) continue;
                             sSql = "DELETE FROM CSCEPT WHERE CENUMB=" + cSeat00.lCENUMB.ToString();
                             cmd00.CommandText = sSql;
                             cmd00.ExecuteNonQuery();
+                            cSeat00.lCENUMB = 0;
                             continue;
                         }
                         else if (cSeat00.iColNb >= cCDNUMB.iCDNBTA*2) //SEAT REMOVED
@@ -902,6 +907,7 @@ namespace BelvaVia
                             sSql = "DELETE FROM CSCEPT WHERE CENUMB=" + cSeat00.lCENUMB.ToString();
                             cmd00.CommandText = sSql;
                             cmd00.ExecuteNonQuery();
+                            cSeat00.lCENUMB = 0;
                             continue;
                         }
                         else if (cSeat00.sADNUMB.Length == 0) //SEAT EMPTY
@@ -910,6 +916,7 @@ namespace BelvaVia
                             sSql = "DELETE FROM CSCEPT WHERE CENUMB=" + cSeat00.lCENUMB.ToString();
                             cmd00.CommandText = sSql;
                             cmd00.ExecuteNonQuery();
+                            cSeat00.lCENUMB = 0;
                             continue;
                         }
                         else if (cSeat00.lCENUMB == 0) //NEW SEAT
@@ -967,6 +974,8 @@ namespace BelvaVia
                     //
                 }
             }
+            cmd00.Dispose();
+            cnn00.Dispose();
             //
             MessageBox.Show("Success\n\nData has been Saved...", "Success...", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

@@ -291,6 +291,15 @@ namespace BelvaVia.Tests
             Ui.Call(f, "DGV00_CCs_DragDrop", dgvSeats, new DragEventArgs(new DataObject(""), 1, p.X, p.Y, DragDropEffects.Copy, DragDropEffects.Copy));
         }
 
+        /// <summary>Removes the pupil from a seat of the plan through the seat's right-click menu.</summary>
+        static void Unseat(frmDistribution f, int piRow, int piCol)
+        {
+            DataGridView dgvSeats = Ui.Get<DataGridView>(f, "DGV00_CCs");
+            Rectangle rc = dgvSeats.GetCellDisplayRectangle(piCol, piRow, false);
+            Ui.Call(f, "DGV00_CCs_MouseDown", dgvSeats, new MouseEventArgs(MouseButtons.Right, 1, rc.X + 5, rc.Y + 5, 0));
+            Ui.Click(f, "cMMRemove");
+        }
+
         [Fact]
         public void Seating_plan_places_pupils_saves_reopens_removes_and_prints()
         {
@@ -348,6 +357,59 @@ namespace BelvaVia.Tests
                 Ui.CloseAll();
             });
             Assert.Equal(s1, Sql("SELECT CEADNB FROM CSCEPT WHERE CERONB=3 AND CECONB=1 AND CECDNB IN (SELECT CDNUMB FROM CSCDPT WHERE CDAANB='08')"));
+        }
+
+        [Fact]
+        public void Seating_plan_saves_seats_emptied_and_filled_again_in_one_session()
+        {
+            School.Ready();
+            Sections("KG1", 1);
+            string s1 = Pupil("مقعد أول", "KG1", "00"), s2 = Pupil("مقعد ثان", "KG1", "00"), s3 = Pupil("مقعد ثالث", "KG1", "00");
+            Ui.Run(() =>
+            {
+                frmDistribution f = Seating("KG1", 1, 2);
+                Seat(f, s1, 0, 0);
+                Seat(f, s2, 1, 0);
+                Ui.Click(f, "butSave00");
+                // the back row is cut off and saved, then brought back
+                Ui.Get<NumericUpDown>(f, "udRows00").Value = 1; Ui.Pump();
+                Ui.Click(f, "butSave00");
+                Ui.Get<NumericUpDown>(f, "udRows00").Value = 2; Ui.Pump();
+                Unseat(f, 0, 0);
+                Ui.Click(f, "butSave00");
+                // the emptied seat is taken again, then given to another pupil
+                Seat(f, s3, 0, 0);
+                Seat(f, s1, 0, 0);
+                Assert.Equal("مقعد أول سامي حداد", Ui.Get<DataGridView>(f, "DGV00_CCs").Rows[0].Cells[0].Value);
+                Ui.Click(f, "butSave00");
+                Ui.CloseAll();
+            });
+            object oPlan = Sql("SELECT CDNUMB FROM CSCDPT WHERE CDBANB='0000000001' AND CDAANB='KG1' AND CDABNB='00'");
+            Assert.Equal("2", Sql("SELECT COUNT(*) FROM CSCEPT WHERE CECDNB=@C", "@C", oPlan).ToString());
+            Assert.Equal(s1, Sql("SELECT CEADNB FROM CSCEPT WHERE CECDNB=@C AND CERONB=0 AND CECONB=0", "@C", oPlan));
+            Assert.Equal(s2, Sql("SELECT CEADNB FROM CSCEPT WHERE CECDNB=@C AND CERONB=1 AND CECONB=0", "@C", oPlan));
+        }
+
+        [Fact]
+        public void Seating_plan_cleared_saved_and_filled_again_is_saved_anew()
+        {
+            School.Ready();
+            Sections("KG3", 1);
+            string s1 = Pupil("مقعد مفرغ", "KG3", "00");
+            Ui.Run(() =>
+            {
+                frmDistribution f = Seating("KG3", 1, 1);
+                Seat(f, s1, 0, 0);
+                Ui.Click(f, "butSave00");
+                Unseat(f, 0, 0);
+                Ui.Click(f, "butSave00");
+                Seat(f, s1, 0, 0);
+                Ui.Click(f, "butSave00");
+                Ui.CloseAll();
+            });
+            object oPlan = Sql("SELECT CDNUMB FROM CSCDPT WHERE CDBANB='0000000001' AND CDAANB='KG3' AND CDABNB='00'");
+            Assert.NotNull(oPlan);
+            Assert.Equal(s1, Sql("SELECT CEADNB FROM CSCEPT WHERE CECDNB=@C AND CERONB=0 AND CECONB=0", "@C", oPlan));
         }
 
         // ---- phone numbers
