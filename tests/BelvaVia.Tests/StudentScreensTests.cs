@@ -412,6 +412,29 @@ namespace BelvaVia.Tests
             Assert.Equal(s1, Sql("SELECT CEADNB FROM CSCEPT WHERE CECDNB=@C AND CERONB=0 AND CECONB=0", "@C", oPlan));
         }
 
+        [Fact]
+        public void Seating_plan_saved_again_gives_its_connection_back()
+        {
+            School.Ready();
+            string sConStr = cls_Static.sConStr;
+            try
+            {
+                // a pool of one connection: a save that keeps it leaves none for the next save
+                cls_Static.sConStr = sConStr + ";Max Pool Size=1;Connect Timeout=3";
+                Ui.Run(() =>
+                {
+                    frmDistribution f = new frmDistribution();
+                    f.Show(); Ui.Pump();
+                    Ui.Messages.Clear();
+                    Ui.Click(f, "butSave00");
+                    Ui.Click(f, "butSave00");
+                    Assert.Equal(2, Ui.Messages.Count(m => m == "Success\n\nData has been Saved..."));
+                    Ui.CloseAll();
+                });
+            }
+            finally { cls_Static.sConStr = sConStr; }
+        }
+
         // ---- phone numbers
 
         [Fact]
