@@ -1184,7 +1184,7 @@ namespace BelvaVia.Tests
                 Ui.Click(f, "butExHighMarks");
                 Ui.Click(f, "butS12A04");
                 Report("rptStatistic01.rdlc");
-                string sClass = Ui.Get<ReportViewer>(Ui.Open("frmReport"), "reportViewer1").LocalReport.GetParameters().First(p => p.Name == "psClasName").Values[0];
+                string sClass = Parameter("psClasName");
                 Assert.DoesNotContain("شعبة", sClass);
                 CloseAll();
             });

@@ -323,9 +323,7 @@ namespace BelvaVia.Tests
                 f = Seating("07", 2, 3);
                 dgvSeats = Ui.Get<DataGridView>(f, "DGV00_CCs");
                 Assert.Equal("جالس أول سامي حداد", dgvSeats.Rows[0].Cells[0].Value);
-                Rectangle rc = dgvSeats.GetCellDisplayRectangle(0, 0, false);
-                Ui.Call(f, "DGV00_CCs_MouseDown", dgvSeats, new MouseEventArgs(MouseButtons.Right, 1, rc.X + 5, rc.Y + 5, 0));
-                Ui.Click(f, "cMMRemove");
+                Unseat(f, 0, 0);
                 Assert.Equal("", Convert.ToString(dgvSeats.Rows[0].Cells[0].Value));
                 Ui.Click(f, "butSave00");
 
